@@ -1,0 +1,9 @@
+namespace DataLINE
+{
+	public class TestMonitorHelper
+	{
+		public TestMonitorHelper()
+		{
+		}
+	}
+}

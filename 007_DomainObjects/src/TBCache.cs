@@ -1,0 +1,40 @@
+using CommEngine;
+
+namespace DomainObjects
+{
+    public class TBCache
+    {
+        static object _cacheLockObject;
+        static TableBlockCache _cache;
+        public static object CacheLockObject
+        {
+            get
+            {
+                if (_cacheLockObject == null)
+                {
+                    _cacheLockObject = new object();
+                    _cacheLockObject = 9;
+                }
+                return _cacheLockObject;
+            }
+        }
+        /// <summary>
+        /// This is a cache used across all schedulers and Active API
+        /// to cache read registers
+        /// </summary>
+        public static TableBlockCache DataCache
+        {
+            get
+            {
+                if (_cache == null)
+                {
+                    _cache = new TableBlockCache();
+                    _cacheLockObject = new object();
+                    _cacheLockObject = 9;
+                }
+                return _cache;
+            }
+
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using Common;
+using System.Text;
+using Utilities;
+
+namespace EventParser
+{
+
+    public class Event19
+    {
+        
+        #region Public Member Functions
+        public static string ParseEvent(int length, byte[] eventData, out string strOutput)
+        {
+            StringBuilder subResult = new StringBuilder();
+
+            try
+            {
+                switch (length)
+                {
+                    case 1:
+                        subResult.Append("Economy Mode Terminated:");
+
+                        CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref subResult, 0, "1= By Keypad ,2= By Communications (ML3) ,7= Due to Setpoint Change ,8= Due to Pre-Trip Initiation ,9= Due to Dehumidification Mode ,17= Due to Low Ambient Temp ,23= Due to QUEST II / Frozen Economy Active ,31= Due to QUEST II Active ,128= By Communication RS232 Rear Interrogator (ML5) ,136= By Communication RS232 Device (ML5) ,144= By Communication Wi-Fi (ML5) ,160= By Communication USB (ML5)", false, true, true);
+                        break;
+                    default:
+                        subResult.Append("Economy Mode Terminated:");
+
+                        CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref subResult, 0, "1= By Keypad ,2= By Communications (ML3) ,7= Due to Setpoint Change ,8= Due to Pre-Trip Initiation ,9= Due to Dehumidification Mode ,17= Due to Low Ambient Temp ,23= Due to QUEST II / Frozen Economy Active ,31= Due to QUEST II Active ,128= By Communication RS232 Rear Interrogator (ML5) ,136= By Communication RS232 Device (ML5) ,144= By Communication Wi-Fi (ML5) ,160= By Communication USB (ML5)", false, true, true);
+                        break;
+                }
+            }
+
+            catch (Exception ex)
+            {
+                MessageLogger.HandleException(ex, Common.LoggingType.Error);
+                subResult.Clear();
+                throw;
+            }
+            strOutput = subResult.ToString();
+            return subResult.ToString();
+        }
+        #endregion
+    }
+
+}

@@ -1,0 +1,43 @@
+using Common;
+using System;
+using System.Text;
+using Utilities;
+
+namespace EventParser
+{
+
+    public class Event34
+    {
+        #region Public Member Functions
+        public static string ParseEvent(int length, byte[] eventData, out string strOutput)
+        {
+            StringBuilder subResult = new StringBuilder();
+
+            try
+            {
+                switch (length)
+                {
+                    case 1:
+                        subResult.Append("Data Retrieval");
+
+                        break;
+                    default:
+                        subResult.Append("Data Retrieval");
+
+                        break;
+                }
+            }
+
+            catch (Exception ex)
+            {
+                MessageLogger.HandleException(ex, Common.LoggingType.Error);
+                subResult.Clear();
+                throw;
+            }
+            strOutput = subResult.ToString();
+            return subResult.ToString();
+        }
+        #endregion
+    }
+
+}

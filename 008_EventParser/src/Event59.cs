@@ -1,0 +1,47 @@
+using System;
+
+namespace EventParser
+{
+	/// <summary>
+	/// Summary description for Event59.
+	/// </summary>
+	public class Event59
+	{
+		/// <summary>
+		/// Based on requirements, this method parses the event's byte array into readable, understandable data that can be displayed and in messages.
+		/// </summary>
+		/// <param name="length">The length of the event's data array</param>
+		/// <param name="eventData">The event's byte array</param>
+		/// <param name="strOutput">An out parameter containing the same data as the return value</param>
+		/// <returns>The full event's data parsed out and combined as a single string</returns>
+		public static string ParseEvent(int length, byte[] eventData, out string strOutput)
+		{
+			System.Text.StringBuilder WorkingString = new System.Text.StringBuilder();
+
+			try
+			{
+				switch (length)		//based on the length of the byte array, variations in parsing occur
+				{
+					case 1:
+						WorkingString.Append("CA Lockout (Standby) Termination");
+						break;
+
+					default: 
+						WorkingString.Append("CA Lockout (Standby) Termination");
+						break;
+				}
+			}
+			catch(Exception ex)
+			{
+				Utilities.MessageLogger.HandleException(ex, Common.LoggingType.Modbus);
+				WorkingString.Clear();
+				throw;
+			}
+
+			strOutput = WorkingString.ToString();
+			return WorkingString.ToString();
+
+		}
+
+	}
+}

@@ -1,0 +1,23 @@
+/*
+ * Describes the result of importing one file: its name, full path, a status text, and an
+ * ImportStatus value whose three outcomes start at zero for success.
+ */
+namespace DataManager
+{
+    using System;
+
+    public class FileImportStatus
+    {
+        public String FileName { get; set; }
+        public String FullPath { get; set; }
+        public String ImportStatus { get; set; }
+        public ImportStatus Status { get; set; }
+    }
+
+    public enum ImportStatus
+    {
+        Success = 0,
+        AlreadyExists,
+        Error
+    }
+}

@@ -1,0 +1,34 @@
+/*
+ * Fixed lengths, block sizes, record identifiers and a record delimiter used across the library.
+ * Most are public static fields rather than const, so they are read at run time and any caller can
+ * reassign them.
+ */
+namespace Common
+{
+    public class Constants
+    {
+        public static ushort MAX_CONTID_LENGTH = 11;
+        public static ushort MAX_DCSERIAL_LENGTH = 8;
+        public static ushort MAX_CONTSERIAL_LENGTH = 8;
+        public static ushort MAX_CASERIAL_LENGTH = 8;
+
+        /// <summary>
+        /// The five TABLE13 block sizes add up to 141.
+        /// </summary>
+        public static ushort TABLE13_BLK1_SIZE = 53;
+        public static ushort TABLE13_BLK2_SIZE = 4;
+        public static ushort TABLE13_BLK3_SIZE = 15;
+        public static ushort TABLE13_BLK4_SIZE = 53;
+        public static ushort TABLE13_BLK5_SIZE = 16;
+        public static ushort RAWOFF2_RECNUM = 2;
+
+        public const string DELIMITER_QQQZZ = "QQQZZ";
+        public static int SENSORDATA_PSEUDO_EVENTID = 100;
+        public static int EVENTDATA_OVERHEAD = 4;
+        public static int FIXED_PORTION_SIZE = 11;
+
+        public const byte SUPPLYRET_LOWRES_RAWID = 1;
+        public const byte USDA_LOWRES_RAWID = 3;
+        public const ushort NUM_PROBES_IN_T5B5 = 6;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Common.ReportClass
+{
+    public class SensorList
+    {
+        public string ReportLine { get; set; }
+    }
+
+}

@@ -1,0 +1,71 @@
+using System;
+
+namespace Common
+{
+	/// <summary>
+	/// This enumeration defines the IMPULSE System Type as defined by
+	/// the Datacorder
+	/// </summary>
+	public enum SystemType
+	{
+		/// <summary>
+		/// Used to identify ML1 systems
+		/// </summary>
+		ML1 = 0x00,
+
+		/// <summary>
+		/// Used to identify ML2 systems
+		/// </summary>
+		ML2 = 0x01,
+
+		/// <summary>
+		/// Used to identify ML2i recip systems
+		/// </summary>
+		ML2iRecip = 0x02,
+
+		/// <summary>
+		/// Used to identify ML2i scroll systems
+		/// </summary>
+		ML2iScroll = 0x04,
+
+		/// <summary>
+		/// Used to identify ML3 recip systems
+		/// </summary>
+		ML3Recip = 0x08,
+
+		/// <summary>
+		/// Used to identify ML3 scroll systems
+		/// </summary>
+		ML3Scroll = 0x10,
+
+		/// <summary>
+		/// Used to identify ML3 janus systems
+		/// </summary>
+		ML3Janus = 0x20,
+
+		/// <summary>
+		/// Used to identify ML3 CCPP systems
+		/// </summary>
+		ML3CCPP = 0x40,
+
+		/// <summary>
+		/// Used to identify ML4 systems
+		/// </summary>
+		ML4 = 0x80,
+
+		/// <summary>
+		/// Used to identify ML5 scroll systems
+		/// </summary>
+		ML5Scroll = 0x100,
+
+		/// <summary>
+		/// Used to identify ML5 janus systems
+		/// </summary>
+		ML5Janus = 0x200,
+
+		/// <summary>Undetermined</summary>
+		UnKnown = -1,
+
+		SYSNONE = 0xff,
+	}
+}

@@ -1,0 +1,8 @@
+namespace OnlineServices.Monitor
+{
+    public enum DigitalSensorEnabled : byte
+    {
+        OFF,
+        ON
+    }
+}

@@ -1,0 +1,10 @@
+namespace OnlineServices.Monitor
+{
+    public enum SensorType
+    {
+        AI,
+        DI,
+        AO,
+        DO
+    }
+}

@@ -1,0 +1,11 @@
+namespace OnlineServices.Monitor 
+{
+    public enum UnitType
+    {
+        Any,
+        Temperature,
+        Pressure,
+        Percent,
+        Flow
+    }
+}

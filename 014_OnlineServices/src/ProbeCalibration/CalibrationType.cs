@@ -1,0 +1,11 @@
+namespace OnlineServices.ProbeCalibration
+{
+    public enum CalibrationType
+    {
+        Auto = 0,
+        Internal,
+        External,
+        CalibrateSupply,
+        CalibrateReturn
+    }
+}
