@@ -41,11 +41,11 @@ namespace Utilities
 
                 return true;
             }
-            else   // bCalcEleventh = true, Calculate Eleventh No. i.e., User wanted us to actually calculate & display checksum
+            else   // bCalcEleventh = true, Calculate Eleventh No. from the first ten and compare it with the given one
             {
-                strID = strID.Substring(1, 10);
-                strID += Convert.ToString(checksum);
-                return true;
+                string calculatedID = strID.Substring(0, 10);
+                calculatedID += Convert.ToString(checksum);
+                return calculatedID == strID;
             }
         }
 
@@ -81,11 +81,12 @@ namespace Utilities
                     break;                      // Stop further iteration, found an error
                 }
 
-                // Get the lookup value for "chrTemp" and add to accumulator. 
+                // Get the lookup value for "chrTemp" and add to accumulator; the eleventh char is the check digit itself and is not summed.
                 // NOTE: Don't need to check the return value from CharToCheckSumNum
                 //   since it's already been checked to be within the valid char
                 //   range defined for this "i" position in the string.
-                checkSum += (int)(CharToCheckSumNum(charTemp) * Math.Pow(2, i));
+                if (i < MAX_CONTID_LENGTH - 1)
+                    checkSum += (int)(CharToCheckSumNum(charTemp) * Math.Pow(2, i));
             }
 
             return success;

@@ -559,11 +559,11 @@ namespace Common
                     return l_Status;
                 }
                 l_Status = StatusCodes.MSG_SUCCESS;
-				// The system type is cast to byte and then widened to the short parameter, and
+				// The system type is passed as a short, so ML5 types keep their value, and
 				// CompType picks the component band. For example, ML2iRecip 5150 is checked
 				// against the 5101-5199 band of the record for code 5. On REL_NO_SUPPORT the
 				// caller's Release is left unchanged.
-				bool rel = GetMaxrelSupported((byte)bySysType, (MLComponents)CompType, (ushort)Version);
+				bool rel = GetMaxrelSupported((short)bySysType, (MLComponents)CompType, (ushort)Version);
 				if (rel == false)
 					l_Status = StatusCodes.REL_NO_SUPPORT;
 				else

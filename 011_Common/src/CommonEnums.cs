@@ -125,7 +125,8 @@ namespace Common
 		Warning=0x00000004,
 		Information=0x00000008,
 		Debug=0x00000010,
-		All=0x000000FF
+		All=0x000000FF,
+		ALL = All
 	};
 
     /// <summary>
