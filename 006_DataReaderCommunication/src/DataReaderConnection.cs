@@ -119,6 +119,9 @@ namespace DataReaderCommunication
             _statusTimer.Elapsed += new ElapsedEventHandler(_statusTimer_Elapsed);
             
             _comPort.DataReceived += new SerialDataReceivedEventHandler(_comPort_DataReceived);
+            // Mono's SerialPort never raises DataReceived, so there a thread hands arriving bytes to the handler.
+            if (Type.GetType("Mono.Runtime") != null)
+                new System.Threading.Thread(PollReceivedData) { IsBackground = true }.Start();
 
             PopulateCommandList();
 
@@ -565,6 +568,22 @@ namespace DataReaderCommunication
             }
         }
 
+        private void PollReceivedData()
+        {
+            while (!_disposed)
+            {
+                try
+                {
+                    if (_comPort.IsOpen && _comPort.BytesToRead > 0)
+                        _comPort_DataReceived(_comPort, null);
+                }
+                catch (Exception)
+                {
+                }
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         #endregion
 
         #region Process Received Messages
@@ -673,12 +692,12 @@ namespace DataReaderCommunication
                             }
                        
                             
-                            // When cancelled, no ACK is sent and the command is cleared; the state
-                            // is left as it was, and CancelProcess sets CANCELLED when it is
-                            // called directly.
+                            // When cancelled, no ACK is sent, the command is cleared and the state
+                            // becomes CANCELLED, which ends DownloadFile's wait.
                             if (_cancelProcess)
                             {
                                 StopCommandProcess();
+                                _commandState = CommandStates.CMDSTATE_CANCELLED;
                             }
                             else
                             {
