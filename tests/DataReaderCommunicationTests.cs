@@ -106,12 +106,11 @@ public class DataReaderCommunicationTests
     [Fact]
     public void NoDataReaderOnThePortIsAnError()
     {
-        using (new DataReaderStandIn())
         using (DataReaderConnection connection = new DataReaderConnection())
         {
             string fileList = null;
-            Assert.Equal(CommandStates.CMDSTATE_ERROR, connection.DownloadDirectoryInfoString(Port + 1, ref fileList));
-            Assert.Equal(CommandStates.CMDSTATE_ERROR, connection.EraseFiles(Port + 1));
+            Assert.Equal(CommandStates.CMDSTATE_ERROR, connection.DownloadDirectoryInfoString(Port, ref fileList));
+            Assert.Equal(CommandStates.CMDSTATE_ERROR, connection.EraseFiles(Port));
         }
     }
 }

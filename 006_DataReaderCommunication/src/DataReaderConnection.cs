@@ -568,6 +568,10 @@ namespace DataReaderCommunication
             }
         }
 
+        /// <summary>
+        /// Under Mono, looks for arrived bytes every 20 ms until the instance is disposed, and hands
+        /// them to the same handler the DataReceived event would call.
+        /// </summary>
         private void PollReceivedData()
         {
             while (!_disposed)

@@ -48,9 +48,13 @@ namespace DataReader
             _filesFolder = Directory.CreateDirectory(Path.Combine(folder, "files")).FullName;
             _configsFile = Path.Combine(folder, "configs.txt");
             string deviceEnd = Path.Combine(folder, "DataReader.pty");
+            string hostEnd = Path.Combine(folder, "COM" + args[1]);
+            // Links left by an earlier run that was killed
+            File.Delete(deviceEnd);
+            File.Delete(hostEnd);
 
             Process socat = Process.Start(new ProcessStartInfo("socat", string.Format(
-                "pty,link={0},raw,echo=0,ignoreeof pty,link={1},raw,echo=0", Path.Combine(folder, "COM" + args[1]), deviceEnd))
+                "pty,link={0},raw,echo=0,ignoreeof pty,link={1},raw,echo=0", hostEnd, deviceEnd))
                 { UseShellExecute = false });
             try
             {
