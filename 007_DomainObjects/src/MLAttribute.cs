@@ -643,9 +643,8 @@ namespace DomainObjects
                     switch (AttributeType)
                     {
                         case Common.AttributeType.BYTE_FORMAT:
-                            // The byte is widened to ushort, giving two bytes with the low byte
-                            // first; for example, 200 gives C8 00.
-                            arbyDataOutbytes = System.BitConverter.GetBytes((ushort)((Int16)(byte)AttributeValue));
+                            // Only byte 0 is written, so the next attribute in the block keeps its value.
+                            arbyDataOutbytes[0] = (byte)AttributeValue;
                             break;
                         case Common.AttributeType.INTEGER_FORMAT:
                             // Only byte 0 is written. An Int32 is masked to its low eight bits, so
@@ -668,8 +667,8 @@ namespace DomainObjects
                             break;
                         case Common.AttributeType.UNSIGNED_INT_FORMAT_X10:
                             // Integer division drops the last digit, so 1234 is sent as 123, in
-                            // four bytes.
-                            arbyDataOutbytes = System.BitConverter.GetBytes((Int32)AttributeValue / 10);
+                            // two bytes.
+                            arbyDataOutbytes = System.BitConverter.GetBytes((UInt16)((Int32)AttributeValue / 10));
                             break;
                         case Common.AttributeType.UNSIGNED_INT_FORMAT_D100:
                             float dTemp = (float)AttributeValue;
@@ -742,7 +741,7 @@ namespace DomainObjects
                             break;
                         case Common.AttributeType.UNSIGNED_INT_FORMAT_UF100:
                             float fTemp = (float)AttributeValue;
-                            UInt16 nTemp2 = (UInt16)(fTemp * 100);
+                            UInt16 nTemp2 = (UInt16)(fTemp * 10);
                             arbyDataOutbytes = System.BitConverter.GetBytes(nTemp2);
                             break;
                     }
@@ -861,9 +860,9 @@ namespace DomainObjects
                         break;
                     case Common.AttributeType.OCTEL_FORMAT:
                         varAttribData = GetValueFromBytes(arbyDataInbytes, offSetData); //MTO PBRC DPMIN etc
-                        // The raw value is offset by 65535, so raw 65035 gives -500, which becomes
-                        // -5.0 after dividing by 100 and rounding to one place.
-                        value = (Int32)varAttribData - 65535;
+                        // The raw value is a signed 16-bit number, so raw 65036 gives -500, which
+                        // becomes -5.0 after dividing by 100 and rounding to one place.
+                        value = (Int16)(Int32)varAttribData;
                         float fTemp = value / 100f;
                         varAttribData = (float)Math.Round(fTemp, 1);//getting and setting controller temp min probe and RTransport
                         break;
@@ -925,9 +924,8 @@ namespace DomainObjects
                         break;
                     case Common.AttributeType.UNSIGNED_INT_FORMAT_UF100:
                         varAttribData = GetValueFromBytes(arbyDataInbytes, offSetData); //TC RCA_MIN
-                        // The integer division by 10 happens before the float cast, so raw 1234
-                        // reads as 123.0.
-                        varAttribData = (float)((Int32)varAttribData / 10);
+                        // Raw 1234 reads as 123.4.
+                        varAttribData = (Int32)varAttribData / 10f;
                         break;
                     case Common.AttributeType.BINARY_QUOTIENT:  //ML5 Leak Test Results
                         byte[] resultBytes = new byte[2];

@@ -152,7 +152,8 @@ namespace Common
     public enum SensorResolution
     {
         Low = 1,
-        Normal = 2
+        Normal = 2,
+        NORMALRESOLUTION = Normal,
     }
 
     /// <summary>
@@ -180,21 +181,28 @@ namespace Common
     {
        RO = 1,
        WO  = 2,
-       RW = 3
+       RW = 3,
+       READ_ONLY = RO,
     }
 
     public enum SensorTypes
     {
         DC = 0,
         CTRL,
-        CA
+        CA,
+        SDGEN = 3,
+        SDSENSITIVEWHOLEDEG = 4,
+        SDFAHRENHEIT = 5,
     }
 
     public enum AttrSRC
     {
         DC = 0,
         CTRL = 1,
-        CACTRL = 2
+        CACTRL = 2,
+        ATTR_SRC_CNTRLRTB = DC,
+        ATTR_SRC_SSIO1TB = CTRL,
+        ATTR_SRC_SSIO2TB = CACTRL,
     }
 
     #region Comm Port Enums
@@ -203,7 +211,9 @@ namespace Common
     {
         Serial = 1,
         USB = 2,
-        IP = 3
+        IP = 3,
+        TCP = IP,
+        UDP = 4,
     }
 
     public enum ConnectionState
@@ -234,7 +244,10 @@ namespace Common
     {
         COMP_DC   = 0,
         COMP_CONT = 1,
-        COMP_CA   =	2
+        COMP_CA   =	2,
+        MLAdmin = COMP_DC,
+        MLCIFS = COMP_CONT,
+        MLCPU = COMP_CA,
     }
 
 
@@ -259,8 +272,9 @@ namespace Common
         Centigrade=0,
         
         ///<summary>Used to identify Fahrenheit</summary> 
-        Fahrenheit=1
-
+        Fahrenheit=1,
+        CELCIUS = Centigrade,
+        FAHRENHEIT = Fahrenheit,
 	}
 
     #endregion
@@ -299,6 +313,8 @@ namespace Common
         /// OFF
         ///</summary>
         OFF = 2,
+        LOG_ALARMS = ON,
+        DO_NOT_LOG_ALARMS = OFF,
     };
 
     #endregion
@@ -467,8 +483,27 @@ namespace Common
         /// <summary>System type and REL do not match</summary>
         SYSTYPE_NO_MATCH=-1502,
 
-        REL_NO_MATCH =-1503
-        
+        REL_NO_MATCH =-1503,
+        Ok = MSG_SUCCESS,
+        OK = MSG_SUCCESS,
+        SUCCESS = MSG_SUCCESS,
+        /// <summary>The action succeeded with a warning</summary>
+        OkWithWarning = 1,
+        GeneralError = MSG_UNKNOWN_ERROR,
+        CommunicationFailed = CCN_COMM_FAILED,
+        ERR_COULD_NOT_CONNECT = CCN_NO_CONNECTION,
+        CCN_PORT_ALREADY_OPEN = CCN_PORT_OPEN,
+        CCN_WRITE_NAK = CCN_NAK,
+        /// <summary>No answer came in time</summary>
+        TimedOut = -1307,
+        /// <summary>The communications port could not be closed</summary>
+        CCN_DISCONNECT_FAILED = -1308,
+        /// <summary>The device did not answer</summary>
+        WARN_NOT_RESPONDING = -1309,
+        /// <summary>The data read is missing or shorter than the attribute</summary>
+        I2C_DATA_ERROR = -1310,
+        /// <summary>The attribute may not be written</summary>
+        I2C_INSUFFICIENT_POWER = -1311,
     }
 
     #endregion
@@ -701,7 +736,24 @@ namespace Common
         /// <summary>Attribute Unsigned Division by 10</summary>
         ATT_UINT_10 = 16,
         /// <summary>Attribute Signed Int Div by 100 w/ Composite</summary>
-        ATT_SINT_100_COMP = 17
+        ATT_SINT_100_COMP = 17,
+        BYTE_FORMAT = ATT_1_BYTE_BITMAP,
+        BYTE_FORMAT_1D = ATT_2_BYTE_BITMAP,
+        INTEGER_FORMAT = ATT_UNSIGNED_BYTE,
+        UNSIGNED_INT_FORMAT = ATT_UNSIGNED_INT,
+        UNSIGNED_INT_FORMAT_X10 = ATT_UINT_DIV_10,
+        UNSIGNED_INT_FORMAT_D100 = ATT_UINT_100,
+        INTEGER_FORMAT_D10 = ATT_SIGNED_INT,
+        OCTEL_FORMAT = ATT_SINT_100,
+        FLOAT_FORMAT = ATT_FLOATING_POINT,
+        ATTR_DATA = ATT_BYTE_ARRAY,
+        STRING = ATT_TEXT,
+        BUFFER = ATT_COMPOSITE,
+        MMDDYY = ATT_DC_DATE_MMDDYY,
+        DDMMYY = ATT_DC_DATETIME_MMDDYYHHMM,
+        TIME = ATT_DC_TIMEDATE_HHMMDOWMMDDYY,
+        UNSIGNED_INT_FORMAT_UF100 = ATT_UINT_10,
+        BINARY_QUOTIENT = ATT_SINT_100_COMP,
     }
 
     #endregion
@@ -731,7 +783,11 @@ namespace Common
         /// <summary>Identifies a flow sensor</summary>
         Flow,
         /// <summary>Undefined</summary>
-        UnDefined = 9
+        UnDefined = 9,
+        TEMPERATURE = Temperature,
+        ANALOGPRESSURE = Pressure,
+        THERMISTORVALUE = Flow,
+        UNSPECIFIED = UnDefined,
     }
 
     #endregion

@@ -67,5 +67,10 @@ namespace Common
 		UnKnown = -1,
 
 		SYSNONE = 0xff,
+		MLX = ML2,
+		ML3 = ML2iScroll,
+		MLN = ML3Scroll,
+		ML1I = ML3Janus,
+		ML5 = ML5Scroll,
 	}
 }

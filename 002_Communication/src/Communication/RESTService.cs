@@ -15,16 +15,16 @@ namespace Communication
     public class RESTService : IRESTService
     {
         #region Private Constants
-        private const string Url_Login = "https://192.168.7.2/api/login";
-        private const string Url_InitiateDownload = "https://192.168.7.2/api/interrogator/recorder/tripdata/init";
-        private const string Url_DownloadDCX = "https://192.168.7.2/api/interrogator/recorder/tripdata/next";
-        private const string Url_Interrogator_Recorder = "https://192.168.7.2/api/interrogator/recorder";
-        private const string Url_Interrogator_Controller = "https://192.168.7.2/api/interrogator/controller";
-        private const string Url_GetDateTime = "https://192.168.7.2/api/interrogator/gettime";
-        private const string Url_DownloadDCX_Cancel = "https://192.168.7.2/api/interrogator/recorder/tripdata/cancel";
-        private const string Url_DownloadFile = "https://192.168.7.2/assets/download.dcx";
-        private const string Url_AutoRelogin = "https://192.168.7.2/api/login/auto";
-        private const string Url_GetTripdata = "https://192.168.7.2/api/interrogator/recorder/tripdata/tripinfo";
+        private static string Url_Login => AppSettings.RESTBaseAddress + "/api/login";
+        private static string Url_InitiateDownload => AppSettings.RESTBaseAddress + "/api/interrogator/recorder/tripdata/init";
+        private static string Url_DownloadDCX => AppSettings.RESTBaseAddress + "/api/interrogator/recorder/tripdata/next";
+        private static string Url_Interrogator_Recorder => AppSettings.RESTBaseAddress + "/api/interrogator/recorder";
+        private static string Url_Interrogator_Controller => AppSettings.RESTBaseAddress + "/api/interrogator/controller";
+        private static string Url_GetDateTime => AppSettings.RESTBaseAddress + "/api/interrogator/gettime";
+        private static string Url_DownloadDCX_Cancel => AppSettings.RESTBaseAddress + "/api/interrogator/recorder/tripdata/cancel";
+        private static string Url_DownloadFile => AppSettings.RESTBaseAddress + "/assets/download.dcx";
+        private static string Url_AutoRelogin => AppSettings.RESTBaseAddress + "/api/login/auto";
+        private static string Url_GetTripdata => AppSettings.RESTBaseAddress + "/api/interrogator/recorder/tripdata/tripinfo";
 
         #endregion
 
@@ -174,31 +174,31 @@ namespace Communication
             try
             {
                 Enum.TryParse(downloadStatusCode, out statuscode);
-                if (statuscode == Common.DCXDownloadStatus.DCX_DOWNLOAD_IN_PROGRESS)
+                if (statuscode == DCXDownloadStatus.DCX_DOWNLOAD_IN_PROGRESS)
                 {
                     MessageLogger.LogMessageToFile(string.Format("Download Statuscode: {0}", "DCX_DOWNLOAD_IN_PROGRESS"));
                 }
-                else if (statuscode == Common.DCXDownloadStatus.DCX_DOWNLOAD_COMPLETE)
+                else if (statuscode == DCXDownloadStatus.DCX_DOWNLOAD_COMPLETE)
                 {
                     MessageLogger.LogMessageToFile(string.Format("Download Statuscode: {0}", "DCX_DOWNLOAD_COMPLETE"));
                 }
-                else if (statuscode == Common.DCXDownloadStatus.DCX_DOWNLOAD_FAIL)
+                else if (statuscode == DCXDownloadStatus.DCX_DOWNLOAD_FAIL)
                 {
                     MessageLogger.LogMessageToFile(string.Format("Download Statuscode: {0}", "DCX_DOWNLOAD_FAIL"));
                 }
-                else if (statuscode == Common.DCXDownloadStatus.DCX_DOWNLOAD_OOM)
+                else if (statuscode == DCXDownloadStatus.DCX_DOWNLOAD_OOM)
                 {
                     MessageLogger.LogMessageToFile(string.Format("Download Statuscode: {0}", "DCX_DOWNLOAD_OOM"));
                 }
-                else if (statuscode == Common.DCXDownloadStatus.DCX_DOWNLOAD_ERROR)
+                else if (statuscode == DCXDownloadStatus.DCX_DOWNLOAD_ERROR)
                 {
                     MessageLogger.LogMessageToFile(string.Format("Download Statuscode: {0}", "DCX_DOWNLOAD_ERROR"));
                 }
-                else if (statuscode == Common.DCXDownloadStatus.DCX_DOWNLOAD_BUSY)
+                else if (statuscode == DCXDownloadStatus.DCX_DOWNLOAD_BUSY)
                 {
                     MessageLogger.LogMessageToFile(string.Format("Download Statuscode: {0}", "DCX_DOWNLOAD_BUSY"));
                 }
-                else if (statuscode == Common.DCXDownloadStatus.DCX_DOWNLOAD_INVALID)
+                else if (statuscode == DCXDownloadStatus.DCX_DOWNLOAD_INVALID)
                 {
                     MessageLogger.LogMessageToFile(string.Format("Download Statuscode: {0}", "DCX_DOWNLOAD_INVALID"));
                 }
