@@ -126,7 +126,9 @@ namespace Common
 		Information=0x00000008,
 		Debug=0x00000010,
 		All=0x000000FF,
-		ALL = All
+		ALL = All,
+		DEBUG_AND_LOG = Debug | Error,
+		ExceptionLog = Error,
 	};
 
     /// <summary>
@@ -183,6 +185,18 @@ namespace Common
        WO  = 2,
        RW = 3,
        READ_ONLY = RO,
+       READONLY = RO,
+       ReadOnly = RO,
+       Readable = RO,
+       READ = RO,
+       MR_READ = RO,
+       WriteOnly = WO,
+       Writable = WO,
+       WRITE = WO,
+       MR_READ_WRITE = WO,
+       ReadWrite = RW,
+       READ_WRITE = RW,
+       ProgrammingOnly = RW,
     }
 
     public enum SensorTypes
@@ -203,6 +217,20 @@ namespace Common
         ATTR_SRC_CNTRLRTB = DC,
         ATTR_SRC_SSIO1TB = CTRL,
         ATTR_SRC_SSIO2TB = CACTRL,
+        NONE = DC,
+        Controller = DC,
+        PCB = DC,
+        CONTROLLER = DC,
+        AttrSRC_Unknown = DC,
+        Computed = CTRL,
+        APP = CTRL,
+        SENSOR_MODULE = CTRL,
+        DERIVED = CTRL,
+        AttrSRC_IF2 = CTRL,
+        MAU = CACTRL,
+        CA = CACTRL,
+        SmartView = CACTRL,
+        SecondaryCntrl = CACTRL,
     }
 
     #region Comm Port Enums
@@ -237,7 +265,10 @@ namespace Common
         /// <summary>
         /// Port was opened successfully
         /// </summary>
-        Connected = 3
+        Connected = 3,
+        CONNECTING = Connecting,
+        CONNECTED = Connected,
+        UNABLE_TO_CONNECT = NotConnected,
     }
 
     public enum MLComponents
@@ -248,6 +279,7 @@ namespace Common
         MLAdmin = COMP_DC,
         MLCIFS = COMP_CONT,
         MLCPU = COMP_CA,
+        Controller = COMP_CONT,
     }
 
 
@@ -275,6 +307,8 @@ namespace Common
         Fahrenheit=1,
         CELCIUS = Centigrade,
         FAHRENHEIT = Fahrenheit,
+        Celcius = Centigrade,
+        C = Centigrade,
 	}
 
     #endregion
@@ -504,6 +538,18 @@ namespace Common
         I2C_DATA_ERROR = -1310,
         /// <summary>The attribute may not be written</summary>
         I2C_INSUFFICIENT_POWER = -1311,
+        CMD_OK = MSG_SUCCESS,
+        ENGDLL_CMD_OK = MSG_SUCCESS,
+        Good = MSG_SUCCESS,
+        Success = MSG_SUCCESS,
+        Normal = MSG_SUCCESS,
+        Failure = MSG_UNKNOWN_ERROR,
+        General_Error = MSG_UNKNOWN_ERROR,
+        OTHER_ERROR = MSG_UNKNOWN_ERROR,
+        ErrorStatus = MSG_UNKNOWN_ERROR,
+        NotInitialized = MSG_UNKNOWN_ERROR,
+        DATAPLUGIN_NULL_POINTER_ERROR = MSG_UNKNOWN_ERROR,
+        EID_NOT_ISSUED = I2C_DATA_ERROR,
     }
 
     #endregion
@@ -754,6 +800,21 @@ namespace Common
         TIME = ATT_DC_TIMEDATE_HHMMDOWMMDDYY,
         UNSIGNED_INT_FORMAT_UF100 = ATT_UINT_10,
         BINARY_QUOTIENT = ATT_SINT_100_COMP,
+        AA_SCALED_INT_BYTE = ATT_1_BYTE_BITMAP,
+        AA_USCALED_BYTE = ATT_UNSIGNED_BYTE,
+        AA_SCALED_INT_SHORT = ATT_SIGNED_INT,
+        AA_USCALED_SHORT = ATT_UNSIGNED_INT,
+        AA_SCALED_SHORT = ATT_SINT_100,
+        AA_SCALED_FLOAT = ATT_FLOATING_POINT,
+        AA_TEXT = ATT_TEXT,
+        AA_TIMEDATE = ATT_DC_TIMEDATE_HHMMDOWMMDDYY,
+        AA_BITMAPPED = ATT_2_BYTE_BITMAP,
+        AA_RANGED = 18,
+        AA_RESET = 19,
+        AA_ENUMERATED = 20,
+        AA_EVENT_STRING = 21,
+        AA_COMMAND = 22,
+        AA_EMPTY_INT_BYTE = 23,
     }
 
     #endregion
@@ -788,6 +849,31 @@ namespace Common
         ANALOGPRESSURE = Pressure,
         THERMISTORVALUE = Flow,
         UNSPECIFIED = UnDefined,
+        TIC = UnDefined,
+        String = UnDefined,
+        Status = UnDefined,
+        DIRECT = UnDefined,
+        STRING = UnDefined,
+        UTF8String = UnDefined,
+        Integer = Temperature,
+        NORMAL = Temperature,
+        DOUBLE = Temperature,
+        AttributeDataSourceType_Unknown = Temperature,
+        DegC = Temperature,
+        Decimal2 = Voltage,
+        BATTERY = Voltage,
+        NAVC = Voltage,
+        Decimal1 = Pressure,
+        BAR = Pressure,
+        NAVP = Pressure,
+        ASTERISK = Percent,
+        NAVPE = Percent,
+        Enum_CO2Limit = Percent,
+        F = Flow,
+        SENSOR = Flow,
+        CFM = Flow,
+        AirFlow = Flow,
+        CMH = Flow,
     }
 
     #endregion

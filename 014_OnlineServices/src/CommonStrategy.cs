@@ -102,6 +102,7 @@ namespace OnlineServices
             try
             {
                 SystemType previousSystemType = CommonData.SysType;
+                Intialize();
                 CommonData.ConnState = ConnectionState.CONNECTING;
                 MessageLogger.LogMessage(".... Trying to Connect....");
                 CommonData.IsSystemTypeModified = false;
@@ -136,6 +137,7 @@ namespace OnlineServices
                 else
                 {
                     CommonData.IsML3Platform = false;
+                    CommonData.IsML5Platform = false;
                     readStatus = attributePlatform.Read();
                     CommonData.CommunicationMessage = MessageResource.Status_TestingDevices;
                     if (readStatus != StatusCodes.EID_NOT_ISSUED)

@@ -10,8 +10,6 @@ namespace OnlineServices
 {
     public partial class ML5ScrollStrategy: Strategy
     {
-        public override List<MLAttribute> Attributes { get; set; }
-                
         public override bool ReadAttribute(int attributeId, ref MLAttribute attribute)
         {
             attribute = null;

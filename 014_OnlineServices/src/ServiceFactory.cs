@@ -67,7 +67,7 @@ namespace OnlineServices
                     default:
                         break;                    
                 }
-                _strategy.Intialize();
+                _strategy?.Intialize();
             }
             finally
             { 

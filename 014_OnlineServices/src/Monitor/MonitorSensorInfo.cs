@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using DataPlugin;
 using Communication;
 using Utilities;
 using Common;
