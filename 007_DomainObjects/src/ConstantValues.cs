@@ -39,13 +39,6 @@ namespace DomainObjects
         DB_LOGTYPE_SNAPSHOT = 1
     }
 
-    public enum DCXSensorResType
-    {
-        SENSOR_RES_NORMAL = 0,
-        SENSOR_RES_HIGH,
-        SENSOR_RES_LOW
-    }
-
     public enum DCXConfigTypes
     {
         CFGTYPE_STD,

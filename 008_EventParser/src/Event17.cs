@@ -5,7 +5,7 @@ using Common;
 
 namespace EventParser
 {
-    public class Event17
+    public partial class Event17
     {
         public static String ParseEvent(int length, byte[] eventData, out string strOutput)
         {

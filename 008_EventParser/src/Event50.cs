@@ -17,7 +17,7 @@ namespace EventParser
                 {
                     case 6:
                         outputString.Append("CA Setpoint Changed");
-                        CommonEventParsing.GetData(eventData, 5,0,8, DataFormats.STRINGSET, ref outputString, 0, "0= By Unknown ,1= By Keypad 2= By Communications ", false, true, true, false, false);
+                        CommonEventParsing.GetData(eventData, 5,0,8, DataFormats.STRINGSET, ref outputString, 0, "0= By Unknown ,1= By Keypad ,2= By Communications ", false, true, true, false, false);
                         outputString.Append(", O2=");
                         CommonEventParsing.GetData(eventData, 2,0,16, DataFormats.UINT10, ref outputString, 1, "", false, true, true, false, false);
                         outputString.Append(", CO2=");
@@ -25,7 +25,7 @@ namespace EventParser
                         break;
                     default:
                         outputString.Append("CA Setpoint Changed");
-                        CommonEventParsing.GetData(eventData, 5,0,8, DataFormats.STRINGSET, ref outputString, 0, "0= By Unknown ,1= By Keypad 2= By Communications ", false, true, true, false, false);
+                        CommonEventParsing.GetData(eventData, 5,0,8, DataFormats.STRINGSET, ref outputString, 0, "0= By Unknown ,1= By Keypad ,2= By Communications ", false, true, true, false, false);
                         outputString.Append(", O2=");
                         CommonEventParsing.GetData(eventData, 2,0,16, DataFormats.UINT10, ref outputString, 1, "", false, true, true, false, false);
                         outputString.Append(", CO2=");

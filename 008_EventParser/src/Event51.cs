@@ -17,11 +17,11 @@ namespace EventParser
                 {
                     case 1:
                         outputString.Append("CA Alarm Reset");
-                        CommonEventParsing.GetData(eventData, 0,0,8, DataFormats.STRINGSET, ref outputString, 0, "0= By Unknown ,1= By Keypad 2= By Communications ", false, true, true, false, false);
+                        CommonEventParsing.GetData(eventData, 0,0,8, DataFormats.STRINGSET, ref outputString, 0, "0= By Unknown ,1= By Keypad ,2= By Communications ", false, true, true, false, false);
                         break;
                     default:
                         outputString.Append("CA Alarm Reset");
-                        CommonEventParsing.GetData(eventData, 0,0,8, DataFormats.STRINGSET, ref outputString, 0, "0= By Unknown ,1= By Keypad 2= By Communications ", false, true, true, false, false);
+                        CommonEventParsing.GetData(eventData, 0,0,8, DataFormats.STRINGSET, ref outputString, 0, "0= By Unknown ,1= By Keypad ,2= By Communications ", false, true, true, false, false);
                         break;
                 }
             }

@@ -29,7 +29,7 @@ namespace EventParser
 
                         sbOutput.Append("Remote Setpoint Changed to");
                         CommonEventParsing.GetData(eventData, 0, 0, 16, DataFormats.TEMP100, ref sbOutput, 2, "", false, true, true, false, false);
-                        CommonEventParsing.GetData(eventData, 3, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "0=  By Unknown , 1=  By Keypad ,2=  By Communication ,6=  - Active from Previous Day ,8=  Due to Pretrip Initiation 14=  Due to ACT ", false, true, true, false, false);
+                        CommonEventParsing.GetData(eventData, 3, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "0=  By Unknown , 1=  By Keypad ,2=  By Communication ,6=  - Active from Previous Day ,8=  Due to Pretrip Initiation ,14=  Due to ACT ", false, true, true, false, false);
 
                         break;
 
@@ -38,7 +38,7 @@ namespace EventParser
 
                             sbOutput.Append("Remote Setpoint Changed to");
                             CommonEventParsing.GetData(eventData, 0, 0, 16, DataFormats.TEMP100, ref sbOutput, 2, "", false, true, true, false, false);
-                            CommonEventParsing.GetData(eventData, 3, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "0=  By Unknown , 1=  By Keypad ,2=  By Communication ,6=  - Active from Previous Day ,8=  Due to Pretrip Initiation 14=  Due to ACT ", false, true, true, false, false);
+                            CommonEventParsing.GetData(eventData, 3, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "0=  By Unknown , 1=  By Keypad ,2=  By Communication ,6=  - Active from Previous Day ,8=  Due to Pretrip Initiation ,14=  Due to ACT ", false, true, true, false, false);
 
                             break;
                         }

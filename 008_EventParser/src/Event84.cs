@@ -28,7 +28,7 @@ namespace EventParser
                     case 1:
 
                         sbOutput.Append("Remote Defrost Terminated");
-                        CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "2= By Communication 3= By Timer ,4= Due to Normal Operation ,5= Due to HTT ", false, true, true, false, false);
+                        CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "2= By Communication ,3= By Timer ,4= Due to Normal Operation ,5= Due to HTT ", false, true, true, false, false);
 
                         break;
 
@@ -36,7 +36,7 @@ namespace EventParser
                         {
 
                             sbOutput.Append("Remote Defrost Terminated");
-                            CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "2= By Communication 3= By Timer ,4= Due to Normal Operation ,5= Due to HTT ", false, true, true, false, false);
+                            CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "2= By Communication ,3= By Timer ,4= Due to Normal Operation ,5= Due to HTT ", false, true, true, false, false);
 
                             break;
                         }

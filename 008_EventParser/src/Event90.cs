@@ -28,7 +28,7 @@ namespace EventParser
                     case 1:
 
                         sbOutput.Append("Remote Evaporator Operation Disabled");
-                        CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "1= By Keypad 2= By Communication ", false, true, true, false, false);
+                        CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "1= By Keypad ,2= By Communication ", false, true, true, false, false);
 
                         break;
 
@@ -36,7 +36,7 @@ namespace EventParser
                         {
 
                             sbOutput.Append("Remote Evaporator Operation Disabled");
-                            CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "1= By Keypad 2= By Communication ", false, true, true, false, false);
+                            CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "1= By Keypad ,2= By Communication ", false, true, true, false, false);
 
                             break;
                         }

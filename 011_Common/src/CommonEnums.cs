@@ -126,7 +126,14 @@ namespace Common
 		Information=0x00000008,
 		Debug=0x00000010,
 		All=0x000000FF,
-		ALL = All
+		ALL = All,
+		DebugLog = Debug,
+		DebugWrite = Debug,
+		Modbus = 0x00000020,
+		Both = Error | Debug,
+		ApplicationLog = 0x00000040,
+		ERROR_LOG = Error,
+		ERROR = Error,
 	};
 
     /// <summary>
