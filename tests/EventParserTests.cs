@@ -26,6 +26,7 @@ public class EventParserTests
         // alarm bitmap: texts hold commas, the next key alone splits
         Assert.StartsWith("Controller Alarms:  21,    20,  ", Event10.ParseEvent(4, new byte[] { 3, 0, 0, 0 }, out text));
         Assert.Equal("Frozen Economy Mode Active ", Event123.ParseEvent(1, new byte[] { 4 }, out text));
+        Assert.Contains("Comp Hours Reset: NOT RESET \n      Comp Minor Service Reset: YES ", Event62.ParseEvent(7, new byte[] { 0x10, 0, 0, 0, 0, 0, 0 }, out text));
     }
 
     [Fact]

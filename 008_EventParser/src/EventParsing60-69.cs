@@ -224,7 +224,7 @@ namespace EventParser
                         d.Append("\n      ");
 
                         d.Append("Comp Minor Service Reset:");
-                        CommonEventParsing.GetData(eventData, 0, 3, 1, DataFormats.STRINGSET, ref d, 0, "0= " +
+                        CommonEventParsing.GetData(eventData, 0, 4, 1, DataFormats.STRINGSET, ref d, 0, "0= " +
                             "NOT RESET ,1= YES ", false, true, true, false, false);
 
                         d.Append(", O2 Service Life:");
@@ -263,7 +263,7 @@ namespace EventParser
                         d.Append("\n      ");
 
                         d.Append("Comp Minor Service Reset:");
-                        CommonEventParsing.GetData(eventData, 0, 3, 1, DataFormats.STRINGSET, ref d, 0, "0= " +
+                        CommonEventParsing.GetData(eventData, 0, 4, 1, DataFormats.STRINGSET, ref d, 0, "0= " +
                             "NOT RESET ,1= YES ", false, true, true, false, false);
 
                         d.Append(", O2 Service Life:");
