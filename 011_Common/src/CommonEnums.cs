@@ -127,6 +127,13 @@ namespace Common
 		Debug=0x00000010,
 		All=0x000000FF,
 		ALL = All,
+		DebugLog = Debug,
+		DebugWrite = Debug,
+		Modbus = 0x00000020,
+		Both = Error | Debug,
+		ApplicationLog = 0x00000040,
+		ERROR_LOG = Error,
+		ERROR = Error,
 		DEBUG_AND_LOG = Debug | Error,
 		ExceptionLog = Error,
 	};
