@@ -40,8 +40,8 @@ namespace DataLINE
                         if (response.IsSuccessStatusCode)
                         {
                             CommonData.ConnState = ConnectionState.Connected;
-                            AppSettings.IPToCommunicate = "192.168.7.2";
-                            AppSettings.PortNumberToCommunicate = 2167;
+                            AppSettings.IPToCommunicate = AppSettings.UnitIPAddress;
+                            AppSettings.PortNumberToCommunicate = AppSettings.UnitPortNumber;
                             ConnectionManager.GetConnection.TryConnection();
                             isSuccess = true;
                         }

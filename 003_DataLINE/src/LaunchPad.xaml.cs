@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using DataLINE.DomainModel;
 using DataLINE.Resources;
 using DataLINE.View;
 using DataLINE.ViewModel;
@@ -25,9 +24,7 @@ using DataPlugin;
 using CommEngine;
 using System.IO;
 using Microsoft.Win32;
-using Utilities.TokenHandler;
 using System.Windows.Threading;
-using OnlineServices.BaseClasses;
 
 namespace DataLINE
 {
@@ -71,6 +68,7 @@ namespace DataLINE
                 InitializeComponent();
 
                 AppSettings.Read();
+                CommonData.CommType = AppSettings.CommunicationType;
 
                 MessageLogger.LogMessage("Current Culture is : " + ControlResource.Culture.Name);
 
@@ -674,8 +672,8 @@ namespace DataLINE
                         {
                             CommonData.ConnState = ConnectionState.Connected;
 
-                            AppSettings.IPToCommunicate = "192.168.7.2";
-                            AppSettings.PortNumberToCommunicate = 2167;
+                            AppSettings.IPToCommunicate = AppSettings.UnitIPAddress;
+                            AppSettings.PortNumberToCommunicate = AppSettings.UnitPortNumber;
                             // Try connecting with communication library
                             ConnectionManager.GetConnection.TryConnection();
                         }

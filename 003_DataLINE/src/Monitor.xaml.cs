@@ -411,7 +411,6 @@ namespace DataLINE
         private void btnClose_Click(object sender, RoutedEventArgs e)
         {
             this.Close();
-            this.StopTimers();
         }
 
         private async void Window_ContentRendered(object sender, EventArgs e)
@@ -604,6 +603,7 @@ namespace DataLINE
             ComboBox cb = (ComboBox)sender;
             TextBlock textBlock = (TextBlock)((StackPanel)cb.Parent).Children[0];
             MonitorSensor sensor = (MonitorSensor)textBlock.DataContext;
+            sensor.DisplayText = (string)cb.SelectedItem;
 
             if (!sensor.Write())
             {

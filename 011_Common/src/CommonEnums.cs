@@ -249,6 +249,9 @@ namespace Common
         IP = 3,
         TCP = IP,
         UDP = 4,
+        Wired = Serial,
+        Wireless = TCP,
+        ConnectionLess = UDP,
     }
 
     public enum ConnectionState
@@ -276,6 +279,11 @@ namespace Common
         CONNECTING = Connecting,
         CONNECTED = Connected,
         UNABLE_TO_CONNECT = NotConnected,
+        NotConnstate = NotConnected,
+        Connstate = Connected,
+        ControllerVerified = 4,
+        Timeout = 5,
+        FirmwareNotConnected = 6,
     }
 
     public enum MLComponents

@@ -107,5 +107,7 @@ namespace Common
 		MagnumXLE_LH = ML3Janus,
 		SuperGenset = ML5Scroll,
 		Genset = ML2,
+		UNKNOWN = UnKnown,
+		Phantom = 0x800,
 	}
 }

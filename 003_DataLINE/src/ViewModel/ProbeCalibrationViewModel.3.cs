@@ -1,8 +1,4 @@
-using DataLINE.DataAccess;
 using DataLINE.Model;
-using DataLINE.Utilities;
-using DomainObjects.COM;
-using DomainObjects.Shipment;
 using OnlineServices;
 using System;
 using System.ComponentModel;
@@ -17,84 +13,72 @@ namespace DataLINE.ViewModel
 
         #region "PDF HEADER PROPERTIES"
 
-        string calibrationHeaderDate;
         public string CalibrationHeaderDate
         {
             get { return calibrationHeaderDate; }
             set { calibrationHeaderDate = value; OnPropertyChanged("CalibrationHeaderDate"); }
         }
 
-        bool showUSDAHeaderReadings;
         public bool ShowUSDAHeaderReadings
         {
             get { return showUSDAHeaderReadings; }
             set { showUSDAHeaderReadings = value; OnPropertyChanged("ShowUSDAHeaderReadings"); }
         }
 
-        string probeUSDA1UIHeaderDownloadOffset;
         public string ProbeUSDA1UIHeaderDownloadOffset
         {
             get { return probeUSDA1UIHeaderDownloadOffset; }
             set { probeUSDA1UIHeaderDownloadOffset = value; OnPropertyChanged("ProbeUSDA1UIHeaderDownloadOffset"); }
         }
 
-        string probeUSDA2UIHeaderDownloadOffset;
         public string ProbeUSDA2UIHeaderDownloadOffset
         {
             get { return probeUSDA2UIHeaderDownloadOffset; }
             set { probeUSDA2UIHeaderDownloadOffset = value; OnPropertyChanged("ProbeUSDA2UIHeaderDownloadOffset"); }
         }
 
-        string probeUSDA3UIHeaderDownloadOffset;
         public string ProbeUSDA3UIHeaderDownloadOffset
         {
             get { return probeUSDA3UIHeaderDownloadOffset; }
             set { probeUSDA3UIHeaderDownloadOffset = value; OnPropertyChanged("ProbeUSDA3UIHeaderDownloadOffset"); }
         }
 
-        string probeCargoUIHeaderDownloadOffset;
         public string ProbeCargoUIHeaderDownloadOffset
         {
             get { return probeCargoUIHeaderDownloadOffset; }
             set { probeCargoUIHeaderDownloadOffset = value; OnPropertyChanged("ProbeCargoUIHeaderDownloadOffset"); }
         }
 
-        bool showPTIReportData;
         public bool ShowPTIReportData
         {
             get { return showPTIReportData; }
             set { showPTIReportData = value; OnPropertyChanged("ShowPTIReportData"); }
         }
 
-        string preTripDate;
         public string PreTripDate
         {
             get { return preTripDate; }
             set { preTripDate = value; OnPropertyChanged("PreTripDate"); }
         }
 
-        string setPoint;
         public string SetPoint
         {
             get { return setPoint; }
             set { setPoint = value; OnPropertyChanged("SetPoint"); }
         }
 
-        string cO2SetPoint;
         public string CO2SetPoint
         {
             get { return cO2SetPoint; }
             set { cO2SetPoint = value; OnPropertyChanged("CO2SetPoint"); }
         }
 
-        string o2SetPoint;
         public string O2SetPoint
         {
             get { return o2SetPoint; }
             set { o2SetPoint = value; OnPropertyChanged("O2SetPoint"); }
         }
 
-        string setPointsHeader;
         public string SetPointsHeader
         {
             get { return setPointsHeader; }
@@ -104,84 +88,72 @@ namespace DataLINE.ViewModel
 
         #region "PDF VALUES"
 
-        string priTripP0Id;
         public string PriTripP0Id
         {
             get { return priTripP0Id; }
             set { priTripP0Id = value; OnPropertyChanged("PriTripP0Id"); }
         }
 
-        string priTripP0Year;
         public string PriTripP0Year
         {
             get { return priTripP0Year; }
             set { priTripP0Year = value; OnPropertyChanged("PriTripP0Year"); }
         }
 
-        string priTripP0Month;
         public string PriTripP0Month
         {
             get { return priTripP0Month; }
             set { priTripP0Month = value; OnPropertyChanged("PriTripP0Month"); }
         }
 
-        string priTripP0Date;
         public string PriTripP0Date
         {
             get { return priTripP0Date; }
             set { priTripP0Date = value; OnPropertyChanged("PriTripP0Date"); }
         }
 
-        string priTripP0Hour;
         public string PriTripP0Hour
         {
             get { return priTripP0Hour; }
             set { priTripP0Hour = value; OnPropertyChanged("PriTripP0Hour"); }
         }
 
-        string priTripP0Min;
         public string PriTripP0Min
         {
             get { return priTripP0Min; }
             set { priTripP0Min = value; OnPropertyChanged("PriTripP0Min"); }
         }
 
-        string priTripP1Id;
         public string PriTripP1Id
         {
             get { return priTripP1Id; }
             set { priTripP1Id = value; OnPropertyChanged("PriTripP1Id"); }
         }
 
-        string priTripP1Year;
         public string PriTripP1Year
         {
             get { return priTripP1Year; }
             set { priTripP1Year = value; OnPropertyChanged("PriTripP1Year"); }
         }
 
-        string priTripP1Month;
         public string PriTripP1Month
         {
             get { return priTripP1Month; }
             set { priTripP1Month = value; OnPropertyChanged("PriTripP1Month"); }
         }
 
-        string priTripP1Date;
         public string PriTripP1Date
         {
             get { return priTripP1Date; }
             set { priTripP1Date = value; OnPropertyChanged("PriTripP1Date"); }
         }
 
-        string priTripP1Hour;
         public string PriTripP1Hour
         {
             get { return priTripP1Hour; }
             set { priTripP1Hour = value; OnPropertyChanged("PriTripP1Hour"); }
         }
 
-        string priTripP1Min;
         public string PriTripP1Min
         {
             get { return priTripP1Min; }
@@ -189,42 +161,36 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP2Id;
         public string PriTripP2Id
         {
             get { return priTripP2Id; }
             set { priTripP2Id = value; OnPropertyChanged("PriTripP2Id"); }
         }
 
-        string priTripP2Year;
         public string PriTripP2Year
         {
             get { return priTripP2Year; }
             set { priTripP2Year = value; OnPropertyChanged("PriTripP2Year"); }
         }
 
-        string priTripP2Month;
         public string PriTripP2Month
         {
             get { return priTripP2Month; }
             set { priTripP2Month = value; OnPropertyChanged("PriTripP2Month"); }
         }
 
-        string priTripP2Date;
         public string PriTripP2Date
         {
             get { return priTripP2Date; }
             set { priTripP2Date = value; OnPropertyChanged("PriTripP2Date"); }
         }
 
-        string priTripP2Hour;
         public string PriTripP2Hour
         {
             get { return priTripP2Hour; }
             set { priTripP2Hour = value; OnPropertyChanged("PriTripP2Hour"); }
         }
 
-        string priTripP2Min;
         public string PriTripP2Min
         {
             get { return priTripP2Min; }
@@ -232,42 +198,36 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP3Id;
         public string PriTripP3Id
         {
             get { return priTripP3Id; }
             set { priTripP3Id = value; OnPropertyChanged("PriTripP3Id"); }
         }
 
-        string priTripP3Year;
         public string PriTripP3Year
         {
             get { return priTripP3Year; }
             set { priTripP3Year = value; OnPropertyChanged("PriTripP3Year"); }
         }
 
-        string priTripP3Month;
         public string PriTripP3Month
         {
             get { return priTripP3Month; }
             set { priTripP3Month = value; OnPropertyChanged("PriTripP3Month"); }
         }
 
-        string priTripP3Date;
         public string PriTripP3Date
         {
             get { return priTripP3Date; }
             set { priTripP3Date = value; OnPropertyChanged("PriTripP3Date"); }
         }
 
-        string priTripP3Hour;
         public string PriTripP3Hour
         {
             get { return priTripP3Hour; }
             set { priTripP3Hour = value; OnPropertyChanged("PriTripP3Hour"); }
         }
 
-        string priTripP3Min;
         public string PriTripP3Min
         {
             get { return priTripP3Min; }
@@ -276,42 +236,36 @@ namespace DataLINE.ViewModel
 
 
 
-        string priTripP4Id;
         public string PriTripP4Id
         {
             get { return priTripP4Id; }
             set { priTripP4Id = value; OnPropertyChanged("PriTripP4Id"); }
         }
 
-        string priTripP4Year;
         public string PriTripP4Year
         {
             get { return priTripP4Year; }
             set { priTripP4Year = value; OnPropertyChanged("PriTripP4Year"); }
         }
 
-        string priTripP4Month;
         public string PriTripP4Month
         {
             get { return priTripP4Month; }
             set { priTripP4Month = value; OnPropertyChanged("PriTripP4Month"); }
         }
 
-        string priTripP4Date;
         public string PriTripP4Date
         {
             get { return priTripP4Date; }
             set { priTripP4Date = value; OnPropertyChanged("PriTripP4Date"); }
         }
 
-        string priTripP4Hour;
         public string PriTripP4Hour
         {
             get { return priTripP4Hour; }
             set { priTripP4Hour = value; OnPropertyChanged("PriTripP4Hour"); }
         }
 
-        string priTripP4Min;
         public string PriTripP4Min
         {
             get { return priTripP4Min; }
@@ -319,42 +273,36 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP5Id;
         public string PriTripP5Id
         {
             get { return priTripP5Id; }
             set { priTripP5Id = value; OnPropertyChanged("PriTripP5Id"); }
         }
 
-        string priTripP5Year;
         public string PriTripP5Year
         {
             get { return priTripP5Year; }
             set { priTripP5Year = value; OnPropertyChanged("PriTripP5Year"); }
         }
 
-        string priTripP5Month;
         public string PriTripP5Month
         {
             get { return priTripP5Month; }
             set { priTripP5Month = value; OnPropertyChanged("PriTripP5Month"); }
         }
 
-        string priTripP5Date;
         public string PriTripP5Date
         {
             get { return priTripP5Date; }
             set { priTripP5Date = value; OnPropertyChanged("PriTripP5Date"); }
         }
 
-        string priTripP5Hour;
         public string PriTripP5Hour
         {
             get { return priTripP5Hour; }
             set { priTripP5Hour = value; OnPropertyChanged("PriTripP5Hour"); }
         }
 
-        string priTripP5Min;
         public string PriTripP5Min
         {
             get { return priTripP5Min; }
@@ -362,42 +310,36 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP6Id;
         public string PriTripP6Id
         {
             get { return priTripP6Id; }
             set { priTripP6Id = value; OnPropertyChanged("PriTripP6Id"); }
         }
 
-        string priTripP6Year;
         public string PriTripP6Year
         {
             get { return priTripP6Year; }
             set { priTripP6Year = value; OnPropertyChanged("PriTripP6Year"); }
         }
 
-        string priTripP6Month;
         public string PriTripP6Month
         {
             get { return priTripP6Month; }
             set { priTripP6Month = value; OnPropertyChanged("PriTripP6Month"); }
         }
 
-        string priTripP6Date;
         public string PriTripP6Date
         {
             get { return priTripP6Date; }
             set { priTripP6Date = value; OnPropertyChanged("PriTripP6Date"); }
         }
 
-        string priTripP6Hour;
         public string PriTripP6Hour
         {
             get { return priTripP6Hour; }
             set { priTripP6Hour = value; OnPropertyChanged("PriTripP6Hour"); }
         }
 
-        string priTripP6Min;
         public string PriTripP6Min
         {
             get { return priTripP6Min; }
@@ -405,42 +347,36 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP7Id;
         public string PriTripP7Id
         {
             get { return priTripP7Id; }
             set { priTripP7Id = value; OnPropertyChanged("PriTripP7Id"); }
         }
 
-        string priTripP7Year;
         public string PriTripP7Year
         {
             get { return priTripP7Year; }
             set { priTripP7Year = value; OnPropertyChanged("PriTripP7Year"); }
         }
 
-        string priTripP7Month;
         public string PriTripP7Month
         {
             get { return priTripP7Month; }
             set { priTripP7Month = value; OnPropertyChanged("PriTripP7Month"); }
         }
 
-        string priTripP7Date;
         public string PriTripP7Date
         {
             get { return priTripP7Date; }
             set { priTripP7Date = value; OnPropertyChanged("PriTripP7Date"); }
         }
 
-        string priTripP7Hour;
         public string PriTripP7Hour
         {
             get { return priTripP7Hour; }
             set { priTripP7Hour = value; OnPropertyChanged("PriTripP7Hour"); }
         }
 
-        string priTripP7Min;
         public string PriTripP7Min
         {
             get { return priTripP7Min; }
@@ -448,42 +384,36 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP8Id;
         public string PriTripP8Id
         {
             get { return priTripP8Id; }
             set { priTripP8Id = value; OnPropertyChanged("PriTripP8Id"); }
         }
 
-        string priTripP8Year;
         public string PriTripP8Year
         {
             get { return priTripP8Year; }
             set { priTripP8Year = value; OnPropertyChanged("PriTripP8Year"); }
         }
 
-        string priTripP8Month;
         public string PriTripP8Month
         {
             get { return priTripP8Month; }
             set { priTripP8Month = value; OnPropertyChanged("PriTripP8Month"); }
         }
 
-        string priTripP8Date;
         public string PriTripP8Date
         {
             get { return priTripP8Date; }
             set { priTripP8Date = value; OnPropertyChanged("PriTripP8Date"); }
         }
 
-        string priTripP8Hour;
         public string PriTripP8Hour
         {
             get { return priTripP8Hour; }
             set { priTripP8Hour = value; OnPropertyChanged("PriTripP8Hour"); }
         }
 
-        string priTripP8Min;
         public string PriTripP8Min
         {
             get { return priTripP8Min; }
@@ -491,42 +421,36 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP9Id;
         public string PriTripP9Id
         {
             get { return priTripP9Id; }
             set { priTripP9Id = value; OnPropertyChanged("PriTripP9Id"); }
         }
 
-        string priTripP9Year;
         public string PriTripP9Year
         {
             get { return priTripP9Year; }
             set { priTripP9Year = value; OnPropertyChanged("PriTripP9Year"); }
         }
 
-        string priTripP9Month;
         public string PriTripP9Month
         {
             get { return priTripP9Month; }
             set { priTripP9Month = value; OnPropertyChanged("PriTripP9Month"); }
         }
 
-        string priTripP9Date;
         public string PriTripP9Date
         {
             get { return priTripP9Date; }
             set { priTripP9Date = value; OnPropertyChanged("PriTripP9Date"); }
         }
 
-        string priTripP9Hour;
         public string PriTripP9Hour
         {
             get { return priTripP9Hour; }
             set { priTripP9Hour = value; OnPropertyChanged("PriTripP9Hour"); }
         }
 
-        string priTripP9Min;
         public string PriTripP9Min
         {
             get { return priTripP9Min; }
@@ -534,42 +458,36 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP10Id;
         public string PriTripP10Id
         {
             get { return priTripP10Id; }
             set { priTripP10Id = value; OnPropertyChanged("PriTripP10Id"); }
         }
 
-        string priTripP10Year;
         public string PriTripP10Year
         {
             get { return priTripP10Year; }
             set { priTripP10Year = value; OnPropertyChanged("PriTripP10Year"); }
         }
 
-        string priTripP10Month;
         public string PriTripP10Month
         {
             get { return priTripP10Month; }
             set { priTripP10Month = value; OnPropertyChanged("PriTripP10Month"); }
         }
 
-        string priTripP10Date;
         public string PriTripP10Date
         {
             get { return priTripP10Date; }
             set { priTripP10Date = value; OnPropertyChanged("PriTripP10Date"); }
         }
 
-        string priTripP10Hour;
         public string PriTripP10Hour
         {
             get { return priTripP10Hour; }
             set { priTripP10Hour = value; OnPropertyChanged("PriTripP10Hour"); }
         }
 
-        string priTripP10Min;
         public string PriTripP10Min
         {
             get { return priTripP10Min; }
@@ -577,49 +495,42 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP20Id;
         public string PriTripP20Id
         {
             get { return priTripP20Id; }
             set { priTripP20Id = value; OnPropertyChanged("PriTripP20Id"); }
         }
 
-        string priTripP20Year;
         public string PriTripP20Year
         {
             get { return priTripP20Year; }
             set { priTripP20Year = value; OnPropertyChanged("PriTripP20Year"); }
         }
 
-        string priTripP20Month;
         public string PriTripP20Month
         {
             get { return priTripP20Month; }
             set { priTripP20Month = value; OnPropertyChanged("PriTripP20Month"); }
         }
 
-        string priTripP20Date;
         public string PriTripP20Date
         {
             get { return priTripP20Date; }
             set { priTripP20Date = value; OnPropertyChanged("PriTripP20Date"); }
         }
 
-        string priTripP20Hour;
         public string PriTripP20Hour
         {
             get { return priTripP20Hour; }
             set { priTripP20Hour = value; OnPropertyChanged("PriTripP20Hour"); }
         }
 
-        string priTripP20Min;
         public string PriTripP20Min
         {
             get { return priTripP20Min; }
             set { priTripP20Min = value; OnPropertyChanged("PriTripP20Min"); }
         }
 
-        string priTripP00Result;
         public string PriTripP00Result
         {
             get { return priTripP00Result; }
@@ -627,7 +538,6 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP10Result;
         public string PriTripP10Result
         {
             get { return priTripP10Result; }
@@ -635,7 +545,6 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP11Result;
         public string PriTripP11Result
         {
             get { return priTripP11Result; }
@@ -643,7 +552,6 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP12Result;
         public string PriTripP12Result
         {
             get { return priTripP12Result; }
@@ -651,7 +559,6 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP20Result;
         public string PriTripP20Result
         {
             get { return priTripP20Result; }
@@ -659,7 +566,6 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP21Result;
         public string PriTripP21Result
         {
             get { return priTripP21Result; }
@@ -667,7 +573,6 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP30Result;
         public string PriTripP30Result
         {
             get { return priTripP30Result; }
@@ -675,7 +580,6 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP31Result;
         public string PriTripP31Result
         {
             get { return priTripP31Result; }
@@ -683,7 +587,6 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP40Result;
         public string PriTripP40Result
         {
             get { return priTripP40Result; }
@@ -691,7 +594,6 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP41Result;
         public string PriTripP41Result
         {
             get { return priTripP41Result; }
@@ -699,294 +601,252 @@ namespace DataLINE.ViewModel
         }
 
 
-        string priTripP42Result;
         public string PriTripP42Result
         {
             get { return priTripP42Result; }
             set { priTripP42Result = value; OnPropertyChanged("PriTripP42Result"); }
         }
 
-        string priTripP5ProbeResult;
         public string PriTripP5ProbeResult
         {
             get { return priTripP5ProbeResult; }
             set { priTripP5ProbeResult = value; OnPropertyChanged("PriTripP5ProbeResult"); }
         }
 
-        string priTripSupplyReturnResult;
         public string PriTripSupplyReturnResult
         {
             get { return priTripSupplyReturnResult; }
             set { priTripSupplyReturnResult = value; OnPropertyChanged("PriTripSupplyReturnResult"); }
         }
 
-        string priTripP53Result;
         public string PriTripP53Result
         {
             get { return priTripP53Result; }
             set { priTripP53Result = value; OnPropertyChanged("PriTripP53Result"); }
         }
 
-        string priTripP5RemoteProbeResult;
         public string PriTripP5RemoteProbeResult
         {
             get { return priTripP5RemoteProbeResult; }
             set { priTripP5RemoteProbeResult = value; OnPropertyChanged("PriTripP5RemoteProbeResult"); }
         }
 
-        string priTripP57Result;
         public string PriTripP57Result
         {
             get { return priTripP57Result; }
             set { priTripP57Result = value; OnPropertyChanged("PriTripP57Result"); }
         }
 
-        string priTripP58Result;
         public string PriTripP58Result
         {
             get { return priTripP58Result; }
             set { priTripP58Result = value; OnPropertyChanged("PriTripP58Result"); }
         }
 
-        string priTripP59Result;
         public string PriTripP59Result
         {
             get { return priTripP59Result; }
             set { priTripP59Result = value; OnPropertyChanged("PriTripP59Result"); }
         }
 
-        string priTripP5HumidityResult;
         public string PriTripP5HumidityResult
         {
             get { return priTripP5HumidityResult; }
             set { priTripP5HumidityResult = value; OnPropertyChanged("PriTripP5HumidityResult"); }
         }
 
-        string priTripP60Result;
         public string PriTripP60Result
         {
             get { return priTripP60Result; }
             set { priTripP60Result = value; OnPropertyChanged("PriTripP60Result"); }
         }
 
-        string priTripP61Result;
         public string PriTripP61Result
         {
             get { return priTripP61Result; }
             set { priTripP61Result = value; OnPropertyChanged("PriTripP61Result"); }
         }
 
-        string priTripP62Result;
         public string PriTripP62Result
         {
             get { return priTripP62Result; }
             set { priTripP62Result = value; OnPropertyChanged("PriTripP62Result"); }
         }
 
-        string priTripP63Result;
         public string PriTripP63Result
         {
             get { return priTripP63Result; }
             set { priTripP63Result = value; OnPropertyChanged("PriTripP63Result"); }
         }
 
-        string priTripP64Result;
         public string PriTripP64Result
         {
             get { return priTripP64Result; }
             set { priTripP64Result = value; OnPropertyChanged("PriTripP64Result"); }
         }
 
-        string priTripP65Result;
         public string PriTripP65Result
         {
             get { return priTripP65Result; }
             set { priTripP65Result = value; OnPropertyChanged("PriTripP65Result"); }
         }
 
-        string priTripP66Result;
         public string PriTripP66Result
         {
             get { return priTripP66Result; }
             set { priTripP66Result = value; OnPropertyChanged("PriTripP66Result"); }
         }
 
-        string priTripP67Result;
         public string PriTripP67Result
         {
             get { return priTripP67Result; }
             set { priTripP67Result = value; OnPropertyChanged("PriTripP67Result"); }
         }
 
-        string priTripP68Result;
         public string PriTripP68Result
         {
             get { return priTripP68Result; }
             set { priTripP68Result = value; OnPropertyChanged("PriTripP68Result"); }
         }
 
-        string priTripP69Result;
         public string PriTripP69Result
         {
             get { return priTripP69Result; }
             set { priTripP69Result = value; OnPropertyChanged("PriTripP69Result"); }
         }
 
-        string priTripP610Result;
         public string PriTripP610Result
         {
             get { return priTripP610Result; }
             set { priTripP610Result = value; OnPropertyChanged("PriTripP610Result"); }
         }
 
-        string priTripP70Result;
         public string PriTripP70Result
         {
             get { return priTripP70Result; }
             set { priTripP70Result = value; OnPropertyChanged("PriTripP70Result"); }
         }
 
-        string priTripP71Result;
         public string PriTripP71Result
         {
             get { return priTripP71Result; }
             set { priTripP71Result = value; OnPropertyChanged("PriTripP71Result"); }
         }
 
-        string priTripP80Result;
         public string PriTripP80Result
         {
             get { return priTripP80Result; }
             set { priTripP80Result = value; OnPropertyChanged("PriTripP80Result"); }
         }
 
-        string priTripP81Result;
         public string PriTripP81Result
         {
             get { return priTripP81Result; }
             set { priTripP81Result = value; OnPropertyChanged("PriTripP81Result"); }
         }
 
-        string priTripP82Result;
         public string PriTripP82Result
         {
             get { return priTripP82Result; }
             set { priTripP82Result = value; OnPropertyChanged("PriTripP82Result"); }
         }
 
-        string priTripP90Result;
         public string PriTripP90Result
         {
             get { return priTripP90Result; }
             set { priTripP90Result = value; OnPropertyChanged("PriTripP90Result"); }
         }
 
-        string priTripP9DTTResult;
         public string PriTripP9DTTResult
         {
             get { return priTripP9DTTResult; }
             set { priTripP9DTTResult = value; OnPropertyChanged("PriTripP9DTTResult"); }
         }
 
-        string priTripP100Result;
         public string PriTripP100Result
         {
             get { return priTripP100Result; }
             set { priTripP100Result = value; OnPropertyChanged("PriTripP100Result"); }
         }
 
-        string priTripP101Result;
         public string PriTripP101Result
         {
             get { return priTripP101Result; }
             set { priTripP101Result = value; OnPropertyChanged("PriTripP101Result"); }
         }
 
-        string priTripP102Result;
         public string PriTripP102Result
         {
             get { return priTripP102Result; }
             set { priTripP102Result = value; OnPropertyChanged("PriTripP102Result"); }
         }
 
-        string priTripP2001Result;
         public string PriTripP2001Result
         {
             get { return priTripP2001Result; }
             set { priTripP2001Result = value; OnPropertyChanged("PriTripP2001Result"); }
         }
 
-        string priTripP2002TransducerValidResult;
         public string PriTripP2002TransducerValidResult
         {
             get { return priTripP2002TransducerValidResult; }
             set { priTripP2002TransducerValidResult = value; OnPropertyChanged("PriTripP2002TransducerValidResult"); }
         }
 
-        string priTripP2003TransducerReadsResult;
         public string PriTripP2003TransducerReadsResult
         {
             get { return priTripP2003TransducerReadsResult; }
             set { priTripP2003TransducerReadsResult = value; OnPropertyChanged("PriTripP2003TransducerReadsResult"); }
         }
 
-        string priTripP2011Result;
         public string PriTripP2011Result
         {
             get { return priTripP2011Result; }
             set { priTripP2011Result = value; OnPropertyChanged("PriTripP2011Result"); }
         }
 
-        string priTripP2012CurrentResult;
         public string PriTripP2012CurrentResult
         {
             get { return priTripP2012CurrentResult; }
             set { priTripP2012CurrentResult = value; OnPropertyChanged("PriTripP2012CurrentResult"); }
         }
 
-        string priTripP2013SystemPressureResult;
         public string PriTripP2013SystemPressureResult
         {
             get { return priTripP2013SystemPressureResult; }
             set { priTripP2013SystemPressureResult = value; OnPropertyChanged("PriTripP2013SystemPressureResult"); }
         }
 
-        string priTripP2014ContactorCurrentResult;
         public string PriTripP2014ContactorCurrentResult
         {
             get { return priTripP2014ContactorCurrentResult; }
             set { priTripP2014ContactorCurrentResult = value; OnPropertyChanged("PriTripP2014ContactorCurrentResult"); }
         }
 
-        string priTripP2021Result;
         public string PriTripP2021Result
         {
             get { return priTripP2021Result; }
             set { priTripP2021Result = value; OnPropertyChanged("PriTripP2021Result"); }
         }
 
-        string priTripP2022EACurrentResult;
         public string PriTripP2022EACurrentResult
         {
             get { return priTripP2022EACurrentResult; }
             set { priTripP2022EACurrentResult = value; OnPropertyChanged("PriTripP2022EACurrentResult"); }
         }
 
-        string priTripP2023SystemPressureDeltaResult;
         public string PriTripP2023SystemPressureDeltaResult
         {
             get { return priTripP2023SystemPressureDeltaResult; }
             set { priTripP2023SystemPressureDeltaResult = value; OnPropertyChanged("PriTripP2023SystemPressureDeltaResult"); }
         }
 
-        string priTripP2031Result;
         public string PriTripP2031Result
         {
             get { return priTripP2031Result; }
             set { priTripP2031Result = value; OnPropertyChanged("PriTripP2031Result"); }
         }
 
-        string probeSecINTVUSDA2CommentMonth;
         public string ProbeSecINTVUSDA2CommentMonth
         {
             get
@@ -1000,7 +860,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVUSDA2CommentDay;
         public string ProbeSecINTVUSDA2CommentDay
         {
             get
@@ -1014,7 +873,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVUSDA2CommentYear;
         public string ProbeSecINTVUSDA2CommentYear
         {
             get
@@ -1029,7 +887,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVUSDA2ServiceCenter;
         public string ProbeSecINTVUSDA2ServiceCenter
         {
             get
@@ -1044,7 +901,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVUSDA2Location;
         public string ProbeSecINTVUSDA2Location
         {
             get
@@ -1058,7 +914,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVUSDA3CommentHour;
         public string ProbeSecINTVUSDA3CommentHour
         {
             get
@@ -1076,7 +931,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVUSDA3CommentMinute;
         public string ProbeSecINTVUSDA3CommentMinute
         {
             get
@@ -1094,7 +948,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVUSDA3CommentMonth;
         public string ProbeSecINTVUSDA3CommentMonth
         {
             get
@@ -1108,7 +961,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVUSDA3CommentDay;
         public string ProbeSecINTVUSDA3CommentDay
         {
             get
@@ -1122,7 +974,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVUSDA3CommentYear;
         public string ProbeSecINTVUSDA3CommentYear
         {
             get
@@ -1137,7 +988,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVUSDA3ServiceCenter;
         public string ProbeSecINTVUSDA3ServiceCenter
         {
             get
@@ -1152,7 +1002,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVUSDA3Location;
         public string ProbeSecINTVUSDA3Location
         {
             get
@@ -1166,7 +1015,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVCARGOCommentHour;
         public string ProbeSecINTVCARGOCommentHour
         {
             get
@@ -1184,7 +1032,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVCARGOCommentMinute;
         public string ProbeSecINTVCARGOCommentMinute
         {
             get
@@ -1202,7 +1049,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVCARGOCommentMonth;
         public string ProbeSecINTVCARGOCommentMonth
         {
             get
@@ -1216,7 +1062,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVCARGOCommentDay;
         public string ProbeSecINTVCARGOCommentDay
         {
             get
@@ -1230,7 +1075,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVCARGOCommentYear;
         public string ProbeSecINTVCARGOCommentYear
         {
             get
@@ -1245,7 +1089,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVCARGOServiceCenter;
         public string ProbeSecINTVCARGOServiceCenter
         {
             get
@@ -1260,7 +1103,6 @@ namespace DataLINE.ViewModel
             }
         }
 
-        string probeSecINTVCARGOLocation;
         public string ProbeSecINTVCARGOLocation
         {
             get

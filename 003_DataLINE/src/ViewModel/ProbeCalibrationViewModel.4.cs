@@ -4,31 +4,20 @@ using System.ComponentModel;
 
 using System.Runtime.ExceptionServices;
 
-using ViewData;
 
 using Utilities;
 
-using DataLINE.XmlDataStore;
 using DataLINE.Model;
-using DataLINE.PlugIn;
 
 using OnlineServices;
-using OnlineServices.DataCollection;
 using OnlineServices.ProbeCalibration;
-using OnlineServices.SiteInformation;
 
 using CommEngine;
 
-using Interrogator.Argos;
 
 
 using System.Windows;
 
-using Syncfusion.Pdf;
-using Syncfusion.Pdf.Grid;
-using Syncfusion.Pdf.Tables;
-using Syncfusion.Pdf.Graphics;
-using Syncfusion.Pdf.Interactive;
 
 
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Timers;
-using ViewData.DataDisplay;
 using CommEngine;
 
 namespace DataLINE.ViewModel

@@ -1,22 +1,14 @@
 namespace DataLINE.ViewModel
 {
-    using DataLINE.CommandWrappers;
-    using DataLINE.Common;
     using DataLINE.Model;
-    using DataLINE.Utilities;
     using OnlineServices;
     using OnlineServices.ProbeCalibration;
-    using Syncfusion.Pdf;
-    using Syncfusion.Pdf.Graphics;
-    using Syncfusion.Pdf.Grid;
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.ComponentModel;
-    using System.Web;
     using System.Windows;
     using System.Windows.Threading;
-    using Trace = Utilities.Trace;
 
     /// <summary>
     /// Represents the view model for the Probe Calibration UI.

@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace DataLINE
+{
+    /// <summary>
+    /// Interaction logic for App.xaml: starts the LaunchPad as the main window.
+    /// </summary>
+    public partial class App : Application
+    {
+    }
+}
