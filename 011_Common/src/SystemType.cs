@@ -108,6 +108,6 @@ namespace Common
 		SuperGenset = ML5Scroll,
 		Genset = ML2,
 		UNKNOWN = UnKnown,
-		Phantom = 0x800,
+		Phantom = 0x1000,
 	}
 }

@@ -22,14 +22,12 @@ namespace DataLINE.View
 
         private void TxtServiceName_OnTextChanged(object sender, TextChangedEventArgs e)
         {
-            if(TxtServiceName.Text.Length>0 && TxtServiceLocation.Text.Length >0)
-                BtnSend.IsEnabled = true;
+            BtnSend.IsEnabled = TxtServiceName.Text.Length>0 && TxtServiceLocation.Text.Length >0;
         }
 
         private void TxtServiceLocation_OnTextChanged(object sender, TextChangedEventArgs e)
         {
-            if (TxtServiceName.Text.Length > 0 && TxtServiceLocation.Text.Length > 0)
-                BtnSend.IsEnabled = true;
+            BtnSend.IsEnabled = TxtServiceName.Text.Length > 0 && TxtServiceLocation.Text.Length > 0;
         }
     }
 }

@@ -61,5 +61,10 @@ namespace DataLINE.View
             CommonData.CommType = AppSettings.CommunicationType;
             Close();
         }
+
+        private void btnCancel_Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
     }
 }

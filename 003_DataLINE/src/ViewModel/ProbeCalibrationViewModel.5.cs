@@ -50,7 +50,7 @@ namespace DataLINE.ViewModel
                 bool success = float.TryParse(CO2SetPoint, out float result);
                 if (success)
                 {
-                    CO2SetPoint = (result / 10f).ToString();
+                    CO2SetPoint = (result / 10f).ToString(System.Globalization.CultureInfo.InvariantCulture);
                     CO2SetPoint = CO2SetPoint == "25.5" ? "OFF" : CO2SetPoint;
                     CO2SetPoint = CO2SetPoint == "24" ? dashes : CO2SetPoint;
                 }
@@ -62,7 +62,7 @@ namespace DataLINE.ViewModel
                 bool success = float.TryParse(O2SetPoint, out float result);
                 if (success)
                 {
-                    O2SetPoint = (result / 10f).ToString();
+                    O2SetPoint = (result / 10f).ToString(System.Globalization.CultureInfo.InvariantCulture);
                     O2SetPoint = O2SetPoint == "25.5" ? "OFF" : O2SetPoint;
                     O2SetPoint = O2SetPoint == "24" ? dashes : O2SetPoint;
                 }
