@@ -86,7 +86,23 @@ namespace Utilities
         BIT12_MASK = 0x1000,
         BIT13_MASK = 0x2000,
         BIT14_MASK = 0x4000,
-        BIT15_MASK = 0x8000
+        BIT15_MASK = 0x8000,
+        BIT0 = BIT0_MASK,
+        BIT1 = BIT1_MASK,
+        BIT2 = BIT2_MASK,
+        BIT3 = BIT3_MASK,
+        BIT4 = BIT4_MASK,
+        BIT5 = BIT5_MASK,
+        BIT6 = BIT6_MASK,
+        BIT7 = BIT7_MASK,
+        BIT8 = BIT8_MASK,
+        BIT9 = BIT9_MASK,
+        BIT10 = BIT10_MASK,
+        BIT11 = BIT11_MASK,
+        BIT12 = BIT12_MASK,
+        BIT13 = BIT13_MASK,
+        BIT14 = BIT14_MASK,
+        BIT15 = BIT15_MASK,
     }
 
     public enum NibbleMasks

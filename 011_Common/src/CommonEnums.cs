@@ -136,6 +136,8 @@ namespace Common
 		ERROR = Error,
 		DEBUG_AND_LOG = Debug | Error,
 		ExceptionLog = Error,
+		Serial = Modbus,
+		Application = ApplicationLog,
 	};
 
     /// <summary>
@@ -163,6 +165,12 @@ namespace Common
         Low = 1,
         Normal = 2,
         NORMALRESOLUTION = Normal,
+        Disable = 0,
+        LOW_RES = Low,
+        LowRes_Displacement = Low,
+        HIGH_RES = Normal,
+        HighRes_Velocity = Normal,
+        High = Normal,
     }
 
     /// <summary>
@@ -172,7 +180,11 @@ namespace Common
     {
         Average = 0,
         Snapshot = 1,
-        AveragedUSDA = 2
+        AveragedUSDA = 2,
+        Disable = 3,
+        Realtime = Snapshot,
+        Logged = Snapshot,
+        NoAlarmNoSample = Average,
     }
 
     /// <summary>
@@ -183,7 +195,14 @@ namespace Common
         CTRL_CFG = 1,
         DC_CFG = 2,
         RPT_TMPL = 3,
-        DMGR_FILE = 4
+        DMGR_FILE = 4,
+        Controller = CTRL_CFG,
+        DataCoder = DC_CFG,
+        RptTemplate = RPT_TMPL,
+        CUSTOM_CONFIG = CTRL_CFG,
+        File = CTRL_CFG,
+        Custom = DC_CFG,
+        Scroll = DC_CFG,
     }
 
     public enum Accessbility
@@ -214,6 +233,9 @@ namespace Common
         SDGEN = 3,
         SDSENSITIVEWHOLEDEG = 4,
         SDFAHRENHEIT = 5,
+        DataCoder = DC,
+        Local = DC,
+        CargoTemperature = DC,
     }
 
     public enum AttrSRC
@@ -316,6 +338,7 @@ namespace Common
         FAHRENHEIT = Fahrenheit,
         Celcius = Centigrade,
         C = Centigrade,
+        Celsius = Centigrade,
 	}
 
     #endregion
@@ -356,6 +379,9 @@ namespace Common
         OFF = 2,
         LOG_ALARMS = ON,
         DO_NOT_LOG_ALARMS = OFF,
+        NoAlarmNoLogging = Auto,
+        NoAlarmFullLogging = ON,
+        FullAlarmFullLogging = 3,
     };
 
     #endregion
@@ -557,6 +583,12 @@ namespace Common
         NotInitialized = MSG_UNKNOWN_ERROR,
         DATAPLUGIN_NULL_POINTER_ERROR = MSG_UNKNOWN_ERROR,
         EID_NOT_ISSUED = I2C_DATA_ERROR,
+        StatusNormal = MSG_SUCCESS,
+        SuccessResponse = MSG_SUCCESS,
+        ReadOnly = I2C_INSUFFICIENT_POWER,
+        CommErrDevRespDataMismatch = MSG_INVALID_DATA,
+        UnknownProcessingError = MSG_UNKNOWN_ERROR,
+        iFix_GeneralError = MSG_UNKNOWN_ERROR,
     }
 
     #endregion
@@ -822,6 +854,16 @@ namespace Common
         AA_EVENT_STRING = 21,
         AA_COMMAND = 22,
         AA_EMPTY_INT_BYTE = 23,
+        Enumeration = ATT_1_BYTE_BITMAP,
+        Enum16 = ATT_2_BYTE_BITMAP,
+        UInt8 = ATT_UNSIGNED_BYTE,
+        UInt16 = ATT_UNSIGNED_INT,
+        Float = ATT_UINT_100,
+        Int16 = ATT_SIGNED_INT,
+        SFloat = ATT_SINT_100,
+        UtcTime = ATT_DC_DATETIME_MMDDYYHHMM,
+        TimeOfDay = ATT_DC_TIMEDATE_HHMMDOWMMDDYY,
+        Currency32Bit = ATT_UINT_10,
     }
 
     #endregion
@@ -881,6 +923,7 @@ namespace Common
         CFM = Flow,
         AirFlow = Flow,
         CMH = Flow,
+        Lucid = Temperature,
     }
 
     #endregion

@@ -30,5 +30,19 @@ namespace Common
         public const byte SUPPLYRET_LOWRES_RAWID = 1;
         public const byte USDA_LOWRES_RAWID = 3;
         public const ushort NUM_PROBES_IN_T5B5 = 6;
+        public const int DC_CONFIG_CUSTOM = 2;
+        public const int ONE = 1;
+        public const int TWO = 2;
+
+        /// <summary>
+        /// Bit of each user probe in the recorder's probe selection mask (bits 0 and 1 are the supply and return sensors)
+        /// </summary>
+        public enum USDABit
+        {
+            USDA1Bit = 2,
+            USDA2Bit = 3,
+            USDA3Bit = 4,
+            CARGOBit = 5
+        }
     }
 }

@@ -107,5 +107,15 @@ namespace Common
 		MagnumXLE_LH = ML3Janus,
 		SuperGenset = ML5Scroll,
 		Genset = ML2,
+		None = SYSNONE,
+		ML2i = ML2iRecip,
+		MP3000 = ML3Recip,
+		MP4500 = ML3Scroll,
+		MP5000 = ML3Janus,
+		MPI = ML5Janus,
+		ML3SD = ML5Scroll,
+		ML3_A = ML3Scroll,
+		M4FR = ML3Janus,
+		C600S = 0x800,
 	}
 }

@@ -6,10 +6,8 @@ using System.Collections.Generic;
 
 namespace OnlineServices.Configuration
 {
-    public class ConfigurationData
+    public partial class ConfigurationData
     {
-        public DataCoderConfiguration DCConfig { get; set; }
-
         #region get functions
         public List<DataCoderConfiguration> GetStandardDataCoderConfiguration(ref DataCoderConfiguration dcConfig)
         {
@@ -37,7 +35,7 @@ namespace OnlineServices.Configuration
         {
             DCConfig.FindDataCoderSensorConfig(ref sensorConfig);
             DataCoderConfiguration configFound = null;
-            if (CommonData.SysType == Common.SystemTypes.ML5 && 
+            if (CommonData.SysType == SystemType.ML5 && 
                 CommonData.DatacorderSoftwareRev >= 6311 && 
                 CommonData.DataCorderBytes >=33)
             {
@@ -74,7 +72,7 @@ namespace OnlineServices.Configuration
         {
             DCConfig.FindDataCoderSensorConfig(ref sensorConfig);
             DataCoderConfiguration configFound = null;
-            if (CommonData.SysType == Common.SystemTypes.ML5 &&
+            if (CommonData.SysType == SystemType.ML5 &&
                 CommonData.DatacorderSoftwareRev >= 6311 &&
                 CommonData.DataCorderBytes >=33)
             {
@@ -134,7 +132,7 @@ namespace OnlineServices.Configuration
                 configFound.LocalSensorAlarmFlag = (ushort)configFound.GetLocalSensorAlarmFlagValue(sensorConfig.ActiveSensors);
                 configFound.NetworkSensorLoggingTypes = GetNWSensorLogging(sensorConfig.ActiveSensors);
             }
-            if (CommonData.SysType == Common.SystemTypes.ML5 &&
+            if (CommonData.SysType == SystemType.ML5 &&
                 CommonData.DatacorderSoftwareRev >= 6311 &&
                 CommonData.DataCorderBytes >= 33)
             {
@@ -479,7 +477,7 @@ namespace OnlineServices.Configuration
                     }
                     else
                     {
-                        if (CommonData.SysType == Common.SystemTypes.ML5 &&
+                        if (CommonData.SysType == SystemType.ML5 &&
                             CommonData.DatacorderSoftwareRev >= 6311 &&
                             CommonData.DataCorderBytes >=33)
                         {

@@ -1,7 +1,6 @@
 using Common;
 using Common.Resources;
 using DataPlugin;
-using SerialComm;
 using System;
 using System.Collections.Generic;
 using Utilities;

@@ -386,7 +386,7 @@ namespace OnlineServices.Configuration
             {
                 case 0x05:
                     {
-                        SysType = SystemType.ML2;
+                        SysType = SystemType.ML2i;
                         break;
                     }
                 case 0x06:
@@ -396,7 +396,7 @@ namespace OnlineServices.Configuration
                     }
                 case 0x07:
                     {
-                        SysType = SystemType.ML2i;
+                        SysType = SystemType.ML2;
                         break;
                     }
                 case 0x0A:

@@ -690,7 +690,7 @@ namespace OnlineServices.Configuration
 
                 // Slots 8 to 15 are added only on ML5 at software revision 6312 or later; every
                 // other system gets eight network entries at most.
-                if (CommonData.SysType == SystemTypes.ML5 && CommonData.DatacorderSoftwareRev >= 6312)
+                if (CommonData.SysType == SystemType.ML5 && CommonData.DatacorderSoftwareRev >= 6312)
                     {
                         GetStdDCConfigSensor(NWSensorID8, ref tmp, NWSensorID8);
                         GetStdDCConfigSensor(NWSensorID9, ref tmp, NWSensorID9);

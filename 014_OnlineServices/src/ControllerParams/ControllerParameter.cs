@@ -13,9 +13,7 @@ using System.ComponentModel;
 
 using Common;
 using Common.Resources;
-using CommBase;
 using CommEngine;
-using DataAccess;
 using DomainObjects;
 using Utilities;
 

@@ -1,7 +1,7 @@
 using Common;
 using DataPlugin;
 using DomainObjects;
-using DomainObjects.TBCache;
+using static DomainObjects.TBCache;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

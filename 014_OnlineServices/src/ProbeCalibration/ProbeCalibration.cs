@@ -15,7 +15,7 @@ using System.ComponentModel;
 //All the related business logic to probe calibration
 namespace OnlineServices.ProbeCalibration
 {
-    public class ProbeCalibrationData
+    public partial class ProbeCalibrationData
     {
         public ProbeCalibrationData()
         {
