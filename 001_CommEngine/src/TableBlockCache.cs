@@ -105,6 +105,7 @@ namespace CommEngine
                     else
                     {
                         dataBytes = cacheEntry.Data;
+                        bufferSize = cacheEntry.DataLength;
                     }
                 }
                 return statCode;

@@ -600,16 +600,14 @@ namespace OnlineServices.Configuration
         }
 
         /// <summary>
-        /// Unlike GetActiveSensor, this works on the catalog entry itself rather than a copy. The
-        /// Enabled, Resolution and SampleType it sets are written into
-        /// DataCoderConfiguration.DCSensors and seen by later lookups of that ID. Network sensors
-        /// are only ever enabled here, never disabled, so an earlier true stays.
+        /// Like GetActiveSensor, this works on a copy of the catalog entry, so each configuration's
+        /// list keeps its own Enabled, Resolution and SampleType.
         /// </summary>
         private void GetStdDCConfigSensor(byte sensorId, ref List<DataCoderSensor> sensors, byte alarmLoggingType)
         {
             AlarmLogging logging = AlarmLogging.NoAlarmNoLogging;
 
-            DataCoderSensor sensor = DataCoderConfiguration.DCSensors.Find(item => item.SensorID == sensorId);
+            DataCoderSensor sensor = DataCoderConfiguration.DCSensors.Find(item => item.SensorID == sensorId)?.DeepCopy();
 
             if (sensor != null)
             {
