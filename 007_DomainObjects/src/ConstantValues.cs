@@ -7,7 +7,13 @@ namespace DomainObjects
         SENSORID_USDA1 = 202,
         SENSORID_USDA2 = 203,
         SENSORID_USDA3 = 204,
-        SENSORID_CARGO = 209
+        SENSORID_CARGO = 209,
+        LOCALSENSORID_201 = SENSORID_RETURN,
+        LOCALSENSORID_202 = SENSORID_USDA1,
+        LOCALSENSORID_203 = SENSORID_USDA2,
+        LOCALSENSORID_204 = SENSORID_USDA3,
+        LOCALSENSORID_205 = 205,
+        LOCALSENSORID_209 = SENSORID_CARGO,
     }
 
     public enum SensorDataTypes
@@ -43,7 +49,9 @@ namespace DomainObjects
     {
         CFGTYPE_STD,
         CFGTYPE_CRO_CUSTOM,
-        CFGTYPE_USER_CUSTOM
+        CFGTYPE_USER_CUSTOM,
+        SUPPLY_AND_RETURN = CFGTYPE_STD,
+        USDA = 2,
     }
 
     public enum enumiscConsts

@@ -16,28 +16,49 @@ namespace Utilities
         RECTYPE_CONFIGURATION = 0x0001,
         RECTYPE_SETPOINT = 0x000E,
         RECTYPE_DCX_DAILY = 0x0002,
-        RECTYPE_DCX_DAILY_EXTENDED = 0x000F
+        RECTYPE_DCX_DAILY_EXTENDED = 0x000F,
+        RecStdHeader = RECTYPE_STD_HDR,
+        STDHDRREC_HDR = RECTYPE_STD_HDR,
+        TYPE_STDHEADER = RECTYPE_STD_HDR,
+        ConfigRec = RECTYPE_CONFIGURATION,
+        _CON_CONFIG_REV_REC = RECTYPE_CONFIGURATION,
+        RecDaily = RECTYPE_DCX_DAILY,
+        _DAILY_REC_OLD = RECTYPE_DCX_DAILY,
+        TYPE_RAWRECORD = RECTYPE_RAW,
+        RecRawDaily = RECTYPE_RAW,
+        recEnhancedHeader = RECTYPE_ENH_HDR,
+        TYPE_ENHHEADER = RECTYPE_ENH_HDR,
+        DCX_SETPOINT_REC = RECTYPE_SETPOINT,
+        _CON_SETPOINT_EVENT_REC = RECTYPE_SETPOINT,
+        RecLargeDaily = RECTYPE_DCX_DAILY_EXTENDED,
+        _DAILY_REC = RECTYPE_DCX_DAILY_EXTENDED,
     };
 
     public enum WaitTables
     {
         RECSRCH_WAIT_TABLE = 16,
         EVTREQ_WAIT_TABLE = 12,
-        RECDNLD_WAIT_TABLE = 12
+        RECDNLD_WAIT_TABLE = 12,
+        /// <summary>The interrogation table: its block 1 holds the daily record's status and block sizes</summary>
+        InterrStruct1 = 13,
     };
 
     public enum WaitBlocks
     {
         RECSRCH_WAIT_BLOCK = 1,
         EVTREQ_WAIT_BLOCK = 2,
-        RECDNLD_WAIT_BLOCK = EVTREQ_WAIT_BLOCK
+        RECDNLD_WAIT_BLOCK = EVTREQ_WAIT_BLOCK,
+        InterrStruct1Blk1 = 1,
     };
 
     public enum DCXLoggingTypes   // ref OutputType
     {
         DCX_LOGTYPE_AVERAGE = 0,
         DCX_LOGTYPE_SNAPSHOT = 1,
-        DCX_LOGTYPE_USDA = 2
+        DCX_LOGTYPE_USDA = 2,
+        LOG_ONLY = DCX_LOGTYPE_AVERAGE,
+        LOG_AND_DISP = DCX_LOGTYPE_SNAPSHOT,
+        LOGGED_CONTINUOUS = DCX_LOGTYPE_USDA,
     };
 
     public enum FieldOffsetsBlk3   // RECORD HEADER - Databyte defs (Actual RecLen = RECLEN; xfer recLen = RAWHDRLEN; includes hdrId only)
@@ -108,7 +129,14 @@ namespace Utilities
         HDRFLAG_FOUND_NONE = 0,
         HDRFLAG_FOUND_STD = 1,
         HDRFLAG_FOUND_ENH = 2,
-        HDRFLAG_FOUND_BOTH = 3
+        HDRFLAG_FOUND_BOTH = 3,
+        HDRRECFLAGS_NOTHING = HDRFLAG_FOUND_NONE,
+        HDRRECFLAGS_STANDARDHDR = HDRFLAG_FOUND_STD,
+        HDRRECORD_FOUND_STD = HDRFLAG_FOUND_STD,
+        BIT_0_IS_STD_HEADER_PRESENT = HDRFLAG_FOUND_STD,
+        HDRRECFLAGS_ENHANCEDHDR = HDRFLAG_FOUND_ENH,
+        HDRRECORD_FOUND_ENH = HDRFLAG_FOUND_ENH,
+        BIT_1_IS_ENH_HEADER_PRESENT = HDRFLAG_FOUND_ENH,
     };
 
     public enum InterrMgrErrCodes
@@ -147,7 +175,43 @@ namespace Utilities
         ML1ERR_RAWCONVERSION = -1593,           /*ML1 Error Msg*/
 
         DCX_CONNVERSION_CANCELLED = -1590,
-        ML1ERR_NO_DATA_TO_CONVERT = -1594       /*ML1 Error Msg*/
+        ML1ERR_NO_DATA_TO_CONVERT = -1594,      /*ML1 Error Msg*/
+        _SUCCESS = DVW_SUCCESS,
+        NO_ERROR = DVW_SUCCESS,
+        eOK = DVW_SUCCESS,
+        INTER_ERR_NONE = DVW_SUCCESS,
+        DCRes_Success = DVW_SUCCESS,
+        IRMERR_BASE = DVW_SUCCESS,
+        Unknown = UNKNOWN_ERROR,
+        eErrUnknownError = UNKNOWN_ERROR,
+        INTER_ERR_UNDEFINED = UNKNOWN_ERROR,
+        INTERROGACTION_ERROR = UNKNOWN_ERROR,
+        /// <summary>The end of the file was reached (BinaryFile's end-of-file code)</summary>
+        EndOfFile = -1351,
+        _NO_MORE_EVENTS = EndOfFile,
+        INTER_ERR_RECORDS_NOT_EQUAL = DCX_CONFIGS_NOT_EQUAL,
+        DCRes_ConfigChanged = DCX_CONFIGS_NOT_EQUAL,
+        DCRes_RawFileOpenFailure = DCX_CANT_OPEN_FILE,
+        DCRes_ReadFailure = DCX_FILE_READ_ERROR,
+        ERR_READDCX_FILE = DCX_FILE_READ_ERROR,
+        INTER_ERR_FILE_IO = DCX_FILE_READ_ERROR,
+        DCRes_FailedToWriteConvRecord = DCX_FILE_WRITE_ERROR,
+        CANT_WRITE_SETPOINT_REC = DCX_FILE_WRITE_ERROR,
+        INTER_ERR_BAD_HEADER = DCX_UNRECOGNIZED_REC,
+        DCRes_NoValidHdrRecord = DCX_INVALID_FILE_STRUCT,
+        DCRes_InvalidRecSize = DCX_INVALID_FILE_STRUCT,
+        NoValidRecAvail = DCX_INVALID_FILE_STRUCT,
+        _INVALID_FILE = DCX_INVALID_FILE_STRUCT,
+        INCOMPLETE_STDHDR_RECORD = DCX_INVALID_FILE_STRUCT,
+        INCOMPLETE_SETPOINT_RECORD = DCX_INVALID_FILE_STRUCT,
+        DCRes_DCXConvError = DCX_RECORD_NOT_CONVERTED,
+        DCRes_NoValidDailyRecs = DCX_NO_RECS_CONVERTED,
+        _CORRUPT_FILE = DVW_REC_IS_CORRUPT,
+        INTER_ERR_RECORD_EMPTY = DVW_CANNOT_EXTRACT_DATA,
+        /// <summary>The events of a daily record run past the record</summary>
+        eErrEventBufferOverflow = -1595,
+        /// <summary>A raw record could not be turned into its .dcx configuration; less 1, 3 and 5 for its causes</summary>
+        IRMERR_CANAUTOFILEERROR = -1600,
     };
 
     public enum DateTimeConstants

@@ -136,6 +136,7 @@ namespace Common
 		ERROR = Error,
 		DEBUG_AND_LOG = Debug | Error,
 		ExceptionLog = Error,
+		TraceTools = Debug,
 	};
 
     /// <summary>
@@ -287,6 +288,7 @@ namespace Common
         MLCIFS = COMP_CONT,
         MLCPU = COMP_CA,
         Controller = COMP_CONT,
+        COMP_Controller = COMP_CONT,
     }
 
 
@@ -557,6 +559,12 @@ namespace Common
         NotInitialized = MSG_UNKNOWN_ERROR,
         DATAPLUGIN_NULL_POINTER_ERROR = MSG_UNKNOWN_ERROR,
         EID_NOT_ISSUED = I2C_DATA_ERROR,
+        DCX_STATUS_OK = MSG_SUCCESS,
+        DCX_STATUS_BADSTATUS = MSG_UNKNOWN_ERROR,
+        /// <summary>No configuration is found for a sensor of a .dcx configuration record</summary>
+        DCXSENSORCONFIGNOTFOUND = -1583,
+        /// <summary>A file could not be written</summary>
+        kStatusCodeFileWriteFailure = -1573,
     }
 
     #endregion

@@ -30,5 +30,19 @@ namespace Common
         public const byte SUPPLYRET_LOWRES_RAWID = 1;
         public const byte USDA_LOWRES_RAWID = 3;
         public const ushort NUM_PROBES_IN_T5B5 = 6;
+
+        /// <summary>
+        /// DataCorder model flags of a daily record, as DCXUtils.GetDCXSystemType reads them.
+        /// </summary>
+        public const int SYS2000_MODEL = 1;
+        public const int SYS2002_MODEL = 2;
+        public const int SYS2003_MODEL = 3;
+        public const int SYS2004_MODEL = 4;
+        public const int SYS2004ST_MODEL = 5;
+        public const int SYS2012_MODEL = 6;
+        public const int SYS6325_MODEL = 7;
+        public const int SYS6800_MODEL = 8;
+        public const int SYS2012_2_MODEL = 9;
+        public const int SYS6326_MODEL = 10;
     }
 }

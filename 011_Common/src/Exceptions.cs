@@ -87,6 +87,7 @@ namespace Common
         public string Message { get; set; }
         public LoggingType MsgType { get; set; }
         public DCXConversionException() : base() { }
+        public DCXConversionException(int errNumber) : this(errNumber, string.Empty, LoggingType.Error) { }
         public DCXConversionException(int errNumber, string message, LoggingType msgType)
         {
             this.ErrorNumber = errNumber;

@@ -192,7 +192,7 @@ namespace OfflineServices
                     isAliasedSensor = false;
 
                 if (iConfigType == 4)
-                    sensorID = (byte)_USBSensor[sensorNumber - 1];
+                    sensorID = (byte)_USBSensor[sensorNumber - 3];
 
                 byte byLogType;
                 if (iConfigType != 2)
@@ -302,7 +302,7 @@ namespace OfflineServices
                 }
                 else if (irmErrRetVal != InterrMgrErrCodes.IRMERR_BASE)
                 {
-                    throw new OffLineDataProcessingException(InterrMgrErrCodes.IRMERR_CANAUTOFILEERROR - 3,
+                    throw new OffLineDataProcessingException((int)(InterrMgrErrCodes.IRMERR_CANAUTOFILEERROR - 3),
                         $"Could not convert DCX record"
                         , LoggingType.Error);
                 }
@@ -355,7 +355,7 @@ namespace OfflineServices
                 }
                 rbytes = new byte[recordHdr.RecDataSize];
                 statusOfOperation = (StatusCodes)dcxFile.Read(recordHdr.RecDataSize, rbytes);
-                currSensorLoc = dcxFile.GetCurrLocation();
+                currSensorLoc = originalPos = dcxFile.GetCurrLocation();
                 if (statusOfOperation != StatusCodes.Success)
                 {
                     throw new DCXConversionException(-1572, "Unable to read from DCX file", LoggingType.Warning);
@@ -423,7 +423,7 @@ namespace OfflineServices
                 while (currDCXLoc+ EACH_SENSOR_INFOSIZE <= rbytes.Length+1)
                 {
                     s = new DCXSensorCfg();
-                    statusOfOperation = s.InitFromDCXBytes(ref rbytes, currDCXLoc, ref isUSDA, ref isNetwork, ref bFirstCfg);
+                    statusOfOperation = (StatusCodes)s.InitFromDCXBytes(ref rbytes, currDCXLoc, ref isUSDA, ref isNetwork, ref bFirstCfg);
                     bFirstCfg = false;
                     if (statusOfOperation == StatusCodes.Success)
                     {

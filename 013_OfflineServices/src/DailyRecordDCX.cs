@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using Utilities;
 using Common;
-using Common.Interfaces;
 using OnlineServices.Configuration;
 
 namespace OfflineServices

@@ -144,7 +144,7 @@ namespace OfflineServices
         {
             ConfigRecordDCX cfgRec = new ConfigRecordDCX();
 
-            if (cfgRec.InitFromRawBytes(ref _byteData, this.Block4Offset, this.Block5Offset, sysType) != StatusCodes.DCX_STATUS_OK)
+            if ((StatusCodes)cfgRec.InitFromRawBytes(ref _byteData, this.Block4Offset, this.Block5Offset, sysType) != StatusCodes.DCX_STATUS_OK)
             {
                 return null;
             }
@@ -159,7 +159,7 @@ namespace OfflineServices
         public DailyRecordDCX GetRawDataRecDCX(ConfigRecordDCX configRecord)
         {
             DailyRecordDCX dayRec = new DailyRecordDCX();
-            if (dayRec.InitFromRawBytes(ref _byteData, this.RecDate, this.Block3Offset, this.SensorDataOffset, this.SensorBufferLen,
+            if ((StatusCodes)dayRec.InitFromRawBytes(ref _byteData, this.RecDate, this.Block3Offset, this.SensorDataOffset, this.SensorBufferLen,
                 this.EventDataOffset, this.EventBufferLen, ref configRecord) != StatusCodes.DCX_STATUS_OK)
             {
                 return null;
@@ -176,7 +176,7 @@ namespace OfflineServices
         {
             SetPointRecordDCX setptRec = new SetPointRecordDCX();
 
-            if (setptRec.InitFromRawBytes(this._byteData, this.Block3Offset, sysType) != StatusCodes.DCX_STATUS_OK)
+            if ((StatusCodes)setptRec.InitFromRawBytes(this._byteData, this.Block3Offset, sysType) != StatusCodes.DCX_STATUS_OK)
             {
                 return null;
             }

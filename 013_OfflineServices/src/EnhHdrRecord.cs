@@ -643,7 +643,7 @@ namespace OfflineServices
                 case (ushort)PROBECALDATA_FNUM:
                     {
                         var tmpraw = byteData.ToList();
-                        for (int i = 0; i < newLen; i++)
+                        for (int i = 0; i < bytesToAdd.Length; i++)
                         {
                             tmpraw.Insert(fieldPositon + i, (byte)0);
                         }

@@ -290,10 +290,12 @@ namespace OfflineServices
             catch (Common.DCXConversionException x)
             {
                 MessageLogger.HandleException(x);
+                retVal = (InterrMgrErrCodes)x.ErrorNumber;
             }
             catch (Exception x)
             {
                 MessageLogger.HandleException(x);
+                retVal = InterrMgrErrCodes.DCRes_DCXConvError;
             }
             finally
             {

@@ -82,14 +82,14 @@ namespace OfflineServices
             short num = BitConverter.ToInt16(array, 2);
             this.Setpoint = (float)Math.Round((double)(num / 100f), 2);
             num = BitConverter.ToInt16(array, 4);
-            this.O2Setpoint = (float)Math.Round((double)(num / 10f), 2);
+            this.O2Setpoint = (float)Math.Round((double)(num / 100f), 2);
 
             if (this.O2Setpoint == 555.5)
                 this.O2Setpoint = 55.55F;
             else if (this.O2Setpoint == -555.5)
                 this.O2Setpoint = -55.55F;
             num = BitConverter.ToInt16(array, 6);
-            this.CO2Setpoint = (float)Math.Round((double)(num / 10f), 2);
+            this.CO2Setpoint = (float)Math.Round((double)(num / 100f), 2);
 
             if (this.CO2Setpoint == 555.5)
                 this.CO2Setpoint = 55.55F;

@@ -269,6 +269,7 @@ namespace OfflineServices
 				if (result == InterrMgrErrCodes.NO_ERROR)
 				{
 					result = this.ConvRawToDCX(array);
+					base.RecordDate = this.FirstRecDate;
 				}
 			}
 			catch (DCXConversionException)

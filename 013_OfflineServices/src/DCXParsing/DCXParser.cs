@@ -1,6 +1,5 @@
 using Common;
 using Common.Resources;
-using OfflineServices.SetPoint;
 using System;
 using System.Collections.Generic;
 using Utilities;
@@ -521,7 +520,7 @@ namespace OfflineServices.DCXParsing
                         currentLoc = _DCXFile.GetCurrLocation(currentLoc);
                         headLength = currentLoc - REC_HDR_LENGTH;
                         configRecord = new ConfigRecordDCX();
-                        DoFullParseResponse = configRecord.ReadFromFile(ref _DCXFile, ref recHdr, ltSysType);
+                        DoFullParseResponse = (InterrMgrErrCodes)configRecord.ReadFromFile(ref _DCXFile, ref recHdr, ltSysType);
 
                         if (DoFullParseResponse == InterrMgrErrCodes._NO_MORE_EVENTS)
                         {
@@ -816,7 +815,7 @@ namespace OfflineServices.DCXParsing
                                     if (dailyRecord.SensorEventList[0].Hour == 0)
                                     {
                                         DateTime date = dailyRecord.RecordDate;
-                                        date.AddDays(1);
+                                        dailyRecord.RecordDate = date.AddDays(1);
                                     }
                                 }
                                 else
@@ -934,7 +933,7 @@ namespace OfflineServices.DCXParsing
             InterrMgrErrCodes responseCode = InterrMgrErrCodes._SUCCESS;
             try
             {
-                responseCode = CommonData.GetVerToSysTypeAndRel(componentType, versionNo, ref systemType, ref releaseNo);
+                responseCode = (InterrMgrErrCodes)CommonData.GetVerToSysTypeAndRel((AttrSRC)componentType, versionNo, ref systemType, ref releaseNo);
             }
             finally
             {
