@@ -210,7 +210,7 @@ namespace Utilities
         INTER_ERR_RECORD_EMPTY = DVW_CANNOT_EXTRACT_DATA,
         /// <summary>The events of a daily record run past the record</summary>
         eErrEventBufferOverflow = -1595,
-        /// <summary>A raw record could not be turned into its .dcx configuration; less 1, 3 and 5 for its causes</summary>
+        /// <summary>A raw record could not be converted; the code takes 1, 3 and 5 from it for the other causes</summary>
         IRMERR_CANAUTOFILEERROR = -1600,
     };
 
