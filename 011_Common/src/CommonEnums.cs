@@ -138,6 +138,7 @@ namespace Common
 		ExceptionLog = Error,
 		Serial = Modbus,
 		Application = ApplicationLog,
+		TraceTools = Debug,
 	};
 
     /// <summary>
@@ -317,6 +318,7 @@ namespace Common
         MLCIFS = COMP_CONT,
         MLCPU = COMP_CA,
         Controller = COMP_CONT,
+        COMP_Controller = COMP_CONT,
     }
 
 
@@ -597,6 +599,12 @@ namespace Common
         CommErrDevRespDataMismatch = MSG_INVALID_DATA,
         UnknownProcessingError = MSG_UNKNOWN_ERROR,
         iFix_GeneralError = MSG_UNKNOWN_ERROR,
+        DCX_STATUS_OK = MSG_SUCCESS,
+        DCX_STATUS_BADSTATUS = MSG_UNKNOWN_ERROR,
+        /// <summary>No configuration is found for a sensor of a .dcx configuration record</summary>
+        DCXSENSORCONFIGNOTFOUND = -1583,
+        /// <summary>A file could not be written</summary>
+        kStatusCodeFileWriteFailure = -1573,
     }
 
     #endregion
