@@ -1,6 +1,6 @@
 /*
  * Describes the result of importing one file: its name, full path, a status text, and an
- * ImportStatus value whose three outcomes start at zero for success.
+ * ImportStatus value.
  */
 namespace DataManager
 {
@@ -12,12 +12,5 @@ namespace DataManager
         public String FullPath { get; set; }
         public String ImportStatus { get; set; }
         public ImportStatus Status { get; set; }
-    }
-
-    public enum ImportStatus
-    {
-        Success = 0,
-        AlreadyExists,
-        Error
     }
 }

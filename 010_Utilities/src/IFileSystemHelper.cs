@@ -15,5 +15,6 @@ namespace Utilities
         Warning = 1,
 
         Info = 2,
+        Exclamation = Warning,
     }
 }

@@ -183,7 +183,8 @@ namespace Common
         CTRL_CFG = 1,
         DC_CFG = 2,
         RPT_TMPL = 3,
-        DMGR_FILE = 4
+        DMGR_FILE = 4,
+        UserFolder = DMGR_FILE,
     }
 
     public enum Accessbility
