@@ -204,6 +204,7 @@ namespace Common
         File = CTRL_CFG,
         Custom = DC_CFG,
         Scroll = DC_CFG,
+        UserFolder = DMGR_FILE,
     }
 
     public enum Accessbility
