@@ -1,7 +1,4 @@
-using System.IO;
-using System.Linq;
 using System.Net;
-using System.Threading;
 using System.Threading.Tasks;
 using Common;
 using Communication;
@@ -25,12 +22,9 @@ public class CommunicationTests
     }
 
     [Fact]
-    public async Task RestLoginInformationAndTripDownload()
+    public async Task RestLoginAndInformation()
     {
-        string folder = TestSetup.NewFolder();
-        string unitDcx = Path.Combine(folder, "unit.dcx");
-        File.WriteAllBytes(unitDcx, Enumerable.Range(0, 300).Select(i => (byte)i).ToArray());
-        using (new UnitStandIn(unitDcx))
+        using (new UnitStandIn())
         {
             IRESTService rest = RESTService.Instance;
             AppSettings.Token = AppSettings.Session_Id = null;
@@ -42,25 +36,6 @@ public class CommunicationTests
             Assert.Equal(300, AppSettings.LoginTimeout);
             Assert.Equal("5350", (await rest.GetInterrogatorControllerInformation()).SoftwareRevision);
             Assert.Equal("ABCU1234565", (await rest.GetInterrogatorRecorderInformation()).ContainerID);
-
-            TripFile trip = new TripFile { FileNamePath = Path.Combine(folder, "trip.dcx") };
-            Assert.Equal(HttpStatusCode.OK, (await rest.InitiateDownloadOperation("all", trip, "test trip", CancellationToken.None)).StatusCode);
-            Assert.Equal(HttpStatusCode.OK, (await rest.DownloadDCXFile(CancellationToken.None, trip)).StatusCode);
-            Assert.Equal(File.ReadAllBytes(unitDcx), File.ReadAllBytes(trip.FileNamePath));
-        }
-    }
-
-    /// <summary>The file the REST download writes</summary>
-    private class TripFile : IFileOperations
-    {
-        public string FileNamePath { get; set; }
-        public void CreateFile() => File.Create(FileNamePath).Close();
-        public bool DeleteFile() { File.Delete(FileNamePath); return true; }
-        public bool WriteBytesToFile(byte[] bytes) { File.WriteAllBytes(FileNamePath, bytes); return true; }
-        public bool WriteStreamToFile(Stream stream)
-        {
-            using (FileStream file = File.Create(FileNamePath)) stream.CopyTo(file);
-            return true;
         }
     }
 }

@@ -41,6 +41,7 @@ namespace Utilities
         RECDNLD_WAIT_TABLE = 12,
         /// <summary>The interrogation table: its block 1 holds the daily record's status and block sizes</summary>
         InterrStruct1 = 13,
+        DailyRecords = RECSRCH_WAIT_TABLE,
     };
 
     public enum WaitBlocks
@@ -49,6 +50,8 @@ namespace Utilities
         EVTREQ_WAIT_BLOCK = 2,
         RECDNLD_WAIT_BLOCK = EVTREQ_WAIT_BLOCK,
         InterrStruct1Blk1 = 1,
+        /// <summary>The record search block of the record search table, written whole (16 bytes) with a date-range request</summary>
+        BlocksInEntireTable = 16,
     };
 
     public enum DCXLoggingTypes   // ref OutputType

@@ -272,6 +272,9 @@ namespace Common
         IP = 3,
         TCP = IP,
         UDP = 4,
+        SERIAL = Serial,
+        /// <summary>The unit's REST API over HTTP</summary>
+        RESTAPI = 5,
     }
 
     public enum ConnectionState

@@ -253,12 +253,11 @@ namespace Interrogator
 				DailyRecordRaw firstRecord = new DailyRecordRaw();
 				DailyRecordRaw lastRecord = new DailyRecordRaw();
 
-				 BinaryFile rawFile = new BinaryFile();
+				 BinaryFile rawFile = _rawFile = new BinaryFile();
 
 				rawFile.Open(this.GetNextRawFilePath(dataFolerPath, GetContainerId()), false);
 
-				DataCorderInfo dcInfo = new DataCorderInfo();
-
+				InitializeVariables();
 				_numberOfRecordsAvailable = recordCount;
 
 				if (_numberOfRecordsAvailable == 0)
@@ -718,7 +717,7 @@ namespace Interrogator
 
                 for (int indexRecordNumber = 2; indexRecordNumber < NumberOfRecordsAvailable; indexRecordNumber++)
                 {
-                    if (isCancelled)
+                    if (isCancelled || _interrogatorBackgroundWorker.CancellationPending)
                     {
                         _interrogatorBackgroundWorker.CancelAsync();
                         status = (int)ReturnValues.ErrorUserCancelled;

@@ -67,7 +67,7 @@ namespace Interrogator
                 sByteCount = (short)(arbyBuf.Length + 1);
 
                 // Read status from table
-                iRetVal = oCCN.ReadData(byAddress, Convert.ToByte(byTable), Convert.ToByte(byBlock), ref arbyBuf, ref sByteCount, 0, 50);
+                iRetVal = (int)oCCN.ReadData(byAddress, Convert.ToByte(byTable), Convert.ToByte(byBlock), ref arbyBuf, ref sByteCount, 0, 50);
                 MessageLogger.LogMessage(string.Format("DoInterResponseWait()- Read Status({0}) for Table({1}), Block({2})", iRetVal, byTable.ToString(), byBlock.ToString()));
                 if (iRetVal != 0)
                 {
@@ -103,6 +103,9 @@ namespace Interrogator
                 }
                 iIdx++;
             } while ((iIdx < iNumRetires) && (!bWaitOver) && (!isCancelled));
+
+            if (arbyBuf[iOffset] != byReadyStatus)
+                iRetVal = -1554;
 
             if (isCancelled)
                 iRetVal = -1557;

@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Common;
+using Communication;
+using Interrogator;
+using OfflineServices;
+using OfflineServices.DCXParsing;
+using OnlineServices;
+using Utilities;
+using Xunit;
+
+public class InterrogatorTests
+{
+    [Fact]
+    public void InterrogatesADateRangeOverTheSerialLinkIntoADcxFile()
+    {
+        using (Connect())
+        {
+            InterrogationManager manager = new InterrogationManager(new InterrogatorUtils());
+            var (result, folder) = ByDate(manager, DcxFiles.Records.Date(2), DcxFiles.Records.Date(3));
+            Assert.True(result.Success);
+            Assert.Equal((2, 2, 2, 0), (result.NumberOfRecordsAttemptedForDownload, result.NumberOfRecordsSuccessfullyDownloaded, result.NumberOfRecordsSuccessfullyConverted, result.NumberOfRecordsConversionFailed));
+            Assert.Equal(new[] { "ABCU1234565aa.dcx" }, Directory.GetFiles(folder).Select(Path.GetFileName));
+            new DCXParser().DoBasicParse(Path.Combine(folder, result.DCXFileName), out List<HeaderRecord> records);
+            Assert.Equal(new[] { DcxFiles.Records.Date(2), DcxFiles.Records.Date(3) }, records.OfType<DailyRecordDCX>().Select(day => day.RecordDate));
+
+            // A start date after the end date finds no records
+            (result, folder) = ByDate(manager, DcxFiles.Records.Date(3), DcxFiles.Records.Date(2));
+            Assert.Equal((false, (int)ReturnValues.ErrorRecordNumberOutOfRange), (result.Success, result.ErrorCode));
+            Assert.Empty(Directory.GetFiles(folder));
+        }
+    }
+
+    [Fact]
+    public void InterrogatesByRecordCountAgainWithFreshCounts()
+    {
+        using (Connect())
+        {
+            InterrogationManager manager = new InterrogationManager(new InterrogatorUtils());
+            foreach (int run in new[] { 1, 2 })
+            {
+                string folder = TestSetup.NewFolder();
+                InterrogationCompletedEventArgs result = Run(manager, new InterrogationByRecordCountRequest { RecordCount = 3, DataFolderPath = folder, Comment = "count" });
+                Assert.Equal((true, 3, 3, 3), (result.Success, result.NumberOfRecordsAttemptedForDownload, result.NumberOfRecordsSuccessfullyDownloaded, result.NumberOfRecordsSuccessfullyConverted));
+                Assert.Equal(new[] { "ABCU1234565aa.dcx" }, Directory.GetFiles(folder).Select(Path.GetFileName));
+            }
+        }
+    }
+
+    [Fact]
+    public void CancelStopsADateRangeInterrogation()
+    {
+        using (Connect())
+        {
+            InterrogationManager manager = new InterrogationManager(new InterrogatorUtils());
+            List<(int, int)> progress = new List<(int, int)>();
+            manager.OnCheckProcessCancelled += (ref bool isCancelled, int total, int current) =>
+            {
+                progress.Add((total, current));
+                manager.Cancel();
+            };
+            var (result, folder) = ByDate(manager, DcxFiles.Records.Date(1), DcxFiles.Records.Date(4));
+            Assert.Equal((false, (int)ReturnValues.ErrorUserCancelled), (result.Success, result.ErrorCode));
+            Assert.Equal(new[] { (4, 1) }, progress);
+            Assert.Empty(Directory.GetFiles(folder));
+        }
+    }
+
+    [Fact]
+    public void TheWaitFailsWhileTheUnitIsStillSearching()
+    {
+        using (Connect())
+        {
+            Connection connection = CommEngine.ConnectionManager.GetConnection;
+            byte[] searching = { 0, 0, 0, 0, 0, 0, 2 };
+            Assert.Equal(StatusCodes.Ok, connection.WriteData(48, 16, 2, ref searching, 7));
+            Assert.Equal(-1554, new InterrogatorUtils().DoInterResponseWait(ref connection, 48, ref searching, WaitTables.RECSRCH_WAIT_TABLE, (WaitBlocks)2, 3, 10));
+        }
+    }
+
+    [Fact]
+    public async Task DownloadsTheUnitsDcxFileOverRestByDateAndAll()
+    {
+        string unitDcx = DcxFiles.Dcx();
+        using (new UnitStandIn(unitDcx))
+        {
+            Assert.True((await RESTService.Instance.Login("service", "unit")).IsSuccessStatusCode);
+            CommonData.CommType = CommunicationType.RESTAPI;
+            AppSettings.ContainerID = DcxFiles.ContainerID;
+            InterrogationManager manager = new InterrogationManager(new InterrogatorUtils());
+            var (byDate, folder) = ByDate(manager, DcxFiles.Records.Date(1), DcxFiles.Records.Date(2));
+            InterrogationCompletedEventArgs all = Run(manager, new InterrogationByRecordCountRequest { DataFolderPath = folder, Comment = "all" });
+
+            Assert.All(new[] { byDate, all }, result =>
+            {
+                Assert.True(result.Success, result.ResponseMessage);
+                Assert.Matches(@"^ABCU1234565_\d{14}\.dcx$", result.DCXFileName);
+                Assert.Equal(File.ReadAllBytes(unitDcx), File.ReadAllBytes(Path.Combine(folder, result.DCXFileName)));
+            });
+            Assert.NotEqual(byDate.DCXFileName, all.DCXFileName);
+        }
+    }
+
+    /// <summary>Starts the scroll unit's stand-in and identifies it over the serial link</summary>
+    private static UnitStandIn Connect()
+    {
+        UnitStandIn standIn = new UnitStandIn();
+        CommonData.CommType = CommunicationType.SERIAL;
+        Assert.True(MLControllerInfo.RefreshSystemType());
+        return standIn;
+    }
+
+    private static (InterrogationCompletedEventArgs, string) ByDate(InterrogationManager manager, DateTime start, DateTime end)
+    {
+        string folder = TestSetup.NewFolder();
+        return (Run(manager, new InterrogationByDateRequest { StartDate = start, EndDate = end, DataFolderPath = folder, Comment = "by date" }), folder);
+    }
+
+    /// <summary>Runs the interrogation of the request (by date or by record count) and gives its result</summary>
+    private static InterrogationCompletedEventArgs Run(InterrogationManager manager, object request)
+    {
+        BlockingCollection<InterrogationCompletedEventArgs> results = new BlockingCollection<InterrogationCompletedEventArgs>();
+        InterrogationManager.InterrogationProcessCompletedEventHandler handler = results.Add;
+        manager.OnInterrogationProcessCompleted += handler;
+        if (request is InterrogationByDateRequest byDate)
+            manager.StartInterrogationByDateAsync(byDate);
+        else
+            manager.StartInterrogationByRecordCountAsync((InterrogationByRecordCountRequest)request);
+        Assert.True(results.TryTake(out InterrogationCompletedEventArgs result, 60000));
+        manager.OnInterrogationProcessCompleted -= handler;
+        // the worker is free again once the completion is raised
+        Thread.Sleep(500);
+        return result;
+    }
+}
