@@ -15,6 +15,7 @@ namespace Utilities
         Warning = 1,
 
         Info = 2,
+        Exclamation = Warning,
         Information = Info,
     }
 }

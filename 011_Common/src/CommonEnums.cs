@@ -204,6 +204,7 @@ namespace Common
         File = CTRL_CFG,
         Custom = DC_CFG,
         Scroll = DC_CFG,
+        UserFolder = DMGR_FILE,
     }
 
     public enum Accessbility
@@ -272,9 +273,12 @@ namespace Common
         IP = 3,
         TCP = IP,
         UDP = 4,
+        SERIAL = Serial,
+        /// <summary>The unit's REST API over HTTP</summary>
+        RESTAPI = 5,
         Wired = Serial,
         Wireless = TCP,
-        ConnectionLess = UDP,
+        ConnectionLess = RESTAPI,
     }
 
     public enum ConnectionState
