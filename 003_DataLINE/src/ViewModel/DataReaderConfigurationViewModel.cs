@@ -49,6 +49,7 @@ namespace DataLINE.ViewModel
             set
             {
                 _selectedTemperatureConfigOption = value;
+                _dataReaderConfig.TempUnit.SelectedOption = _dataReaderConfig.TempUnit.Options[value];
                 _dataReaderConfig.TempSetpoint = (float)(value == 0 ? DataConversion.ConvertFtoC(_dataReaderConfig.TempSetpoint)
                                                                     : DataConversion.ConvertCtoF(_dataReaderConfig.TempSetpoint));
                 OnPropertyChanged("SelectedTemperatureConfigOption");
