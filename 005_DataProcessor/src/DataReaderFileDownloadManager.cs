@@ -151,6 +151,10 @@ namespace DataProcessor
                         {
                             rawFilePath = InterrogatorUtilities.GetInstance().GetNexFileName(request.DataFolder, downloadRequest.ContainerId, FileType.dcx, false);
                             rawFilePath = string.Format("{0}.{1}", Path.Combine(Path.GetDirectoryName(rawFilePath), Path.GetFileNameWithoutExtension(rawFilePath)), FileType.dc1.ToString().ToLower());
+                            // A file downloaded before in this request is still a .dc1, so the next .dc1 name counts too
+                            string nextRawFilePath = InterrogatorUtilities.GetInstance().GetNexFileName(request.DataFolder, downloadRequest.ContainerId, FileType.dc1, false);
+                            if (string.CompareOrdinal(nextRawFilePath, rawFilePath) > 0)
+                                rawFilePath = nextRawFilePath;
                             File.Create(rawFilePath).Close();
                             MessageLogger.LogMessage(string.Format("ProcessDownloadFilesRequest()- RawFilePath({0})", rawFilePath));
                             _fileName = Path.GetFileName(rawFilePath);

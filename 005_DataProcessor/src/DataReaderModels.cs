@@ -81,6 +81,8 @@ namespace DataProcessor
     {
         DR_KEYBASE = -2147483648,
         DB_KEYBASE = 0,
+        DataReaderKey = DR_KEYBASE,
+        DatabaseKey = DB_KEYBASE,
     }
 
     public enum DRConfigStatus
@@ -90,6 +92,10 @@ namespace DataProcessor
         CONFIG_DELETE = 2,
         CONFIG_NONE = 3,
         CONFIG_NEW_DELETE = 4,
+        NotDownloaded = CONFIG_NEW,
+        Modified = CONFIG_DIRTY,
+        Deleted = CONFIG_DELETE,
+        NotAccepted = CONFIG_NEW_DELETE,
     }
 
     public enum DataReaderResponseStatus
@@ -98,7 +104,10 @@ namespace DataProcessor
         Error,
         TimeOut,
         Cancelled,
-        DcxParseError
+        DcxParseError,
+        ConfigurationDownloaded = Success,
+        FailedToDownloadFromDataReader = TimeOut,
+        FailedToGetConfigsFromDataReader = Error,
     }
 
     public enum DataReaderRawFileDownloadStatus
@@ -120,7 +129,11 @@ namespace DataProcessor
         Success,
         Failure,
         NotAttempted,
-        TimedOut
+        TimedOut,
+        ConfigUpdateSuccessful = Success,
+        ConfigUpdateNotAttemped = NotAttempted,
+        ConfigUpdateFailure = Failure,
+        ConfigUpdateAckFailure = TimedOut,
     }
 
     public enum DRCfgTempUnits : byte

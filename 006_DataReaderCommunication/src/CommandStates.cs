@@ -14,5 +14,10 @@ namespace DataReaderCommunication
         CMDSTATE_TIMEOUT,       // ACK/NACK timeout
         CMDSTATE_CANCELLED,     // use calls the Abort() method
         CMDSTATE_ERROR,         // some error happened
+        CommandStateSuccess = CMDSTATE_CMPL,
+        CommandStateError = CMDSTATE_ERROR,
+        CommandStateTimeOut = CMDSTATE_TIMEOUT,
+        CommandStateCancelled = CMDSTATE_CANCELLED,
+        CommandStateLogEmpty = CMDSTATE_GOT_ACK,    // the DataReader acknowledged the erase of its files
     };
 }

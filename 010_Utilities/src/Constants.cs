@@ -6,6 +6,8 @@ namespace Utilities
     {
         RAW = 0,
         DCX = 1,
+        dcx = DCX,
+        dc1 = 2,
     };
 
     public enum RecTypes
@@ -228,6 +230,7 @@ namespace Utilities
         eErrEventBufferOverflow = -1595,
         /// <summary>A raw record could not be converted; the code takes 1, 3 and 5 from it for the other causes</summary>
         IRMERR_CANAUTOFILEERROR = -1600,
+        SUCCESS = DVW_SUCCESS,
     };
 
     public enum DateTimeConstants
