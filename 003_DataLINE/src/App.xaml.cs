@@ -7,5 +7,9 @@ namespace DataLINE
     /// </summary>
     public partial class App : Application
     {
+        private void App_Startup(object sender, StartupEventArgs e)
+        {
+            new LaunchPad().Show();
+        }
     }
 }
