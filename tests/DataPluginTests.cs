@@ -42,8 +42,8 @@ public class DataPluginTests
         SensorProperties properties = DCXDataPlugin.GetSensorFormat(SystemType.ML5Scroll).Single(item => item.SensorNum == 202);
         usda1.NormalFormat = new SensorFormat((byte)properties.NRawFmt, (byte)properties.NDCXFmt, (byte)properties.NRawSize, (byte)properties.NDCXSize, properties.NOutRngVal, properties.NOFFVal, properties.NLogMult);
         usda1.HighResFormat = new SensorFormat((byte)properties.HRawFmt, (byte)properties.HDCXFmt, (byte)properties.HRawSize, (byte)properties.HDCXSize, properties.HOutRngVal, properties.HOFFVal, properties.HLogMult);
-        Assert.Equal(2, usda1.GetDCXFmt(DCXSensorResType.SENSOR_RES_HIGH));
-        Assert.Equal(1, usda1.GetDCXFmt(DCXSensorResType.SENSOR_RES_LOW));
+        Assert.Equal(2, usda1.GetLogMult(DCXSensorResType.SENSOR_RES_HIGH));
+        Assert.Equal(1, usda1.GetLogMult(DCXSensorResType.SENSOR_RES_LOW));
         Assert.Equal(-5555, usda1.GetOffValue(DCXSensorResType.SENSOR_RES_NORMAL));
         Assert.NotNull(DCXDataPlugin.GetSensorFormat().Find(item => item.RawFmt == properties.NRawFmt));
     }

@@ -20,13 +20,15 @@ namespace DataPlugin
         private const byte FORMAT_WHOLE = 0;
         private const byte FORMAT_TENTHS = 1;
         private const byte FORMAT_HUNDREDTHS = 2;
+        /// <summary>The .dcx format of a 2-byte value scaled by its log multiplier (ReportingEngine's TWO_BYTE_THERISTOR_FLOAT)</summary>
+        private const byte DCX_FORMAT_TWO_BYTE = 4;
 
         #endregion
 
         #region Public Methods
 
         /// <summary>
-        /// The events that the EventN classes decode (event 24 ReportHandler decodes itself), with their
+        /// The events that the EventN classes decode (events 24 and 122 ReportHandler decodes itself), with their
         /// source (0 DataCorder, 1 controller, 2 CA) and acronym.
         /// </summary>
         public static List<EventAcronym> GetEventList(SystemType sysType)
@@ -135,6 +137,7 @@ namespace DataPlugin
                 events.Add(new EventAcronym(119, sysTypeCode, 1, @"XtendFRESH Status", @"XFS", 1, 0));
                 events.Add(new EventAcronym(120, sysTypeCode, 1, @"FuelWise", @"FW", 1, 0));
                 events.Add(new EventAcronym(121, sysTypeCode, 1, @"FuelWise", @"FW", 1, 0));
+                events.Add(new EventAcronym(122, sysTypeCode, 1, @"TripWise Test Instance", @"TWT", 0, 0));
                 events.Add(new EventAcronym(123, sysTypeCode, 1, @"Frozen Economy Mode", @"FEM", 1, 0));
                 events.Add(new EventAcronym(124, sysTypeCode, 1, @"TripWise", @"TW", 1, 0));
                 events.Add(new EventAcronym(125, sysTypeCode, 1, @"Controller Alarm List Cleared", @"CALC", 1, 0));
@@ -183,7 +186,7 @@ namespace DataPlugin
 
         /// <summary>
         /// The sensor value formats by raw format code: whole numbers, tenths and hundredths, each kept
-        /// in 2 bytes in the raw and the .dcx file.
+        /// in 2 bytes in the raw and the .dcx file, the .dcx format scaled by the log multiplier 0, 1 or 2.
         /// </summary>
         public static List<SensorFormat> GetSensorFormat()
         {
@@ -240,7 +243,7 @@ namespace DataPlugin
 
         private static SensorFormat NewFormat(byte format)
         {
-            return new SensorFormat(format, format, 2, 2, OUT_OF_RANGE_VALUE, OFF_VALUE, 0);
+            return new SensorFormat(format, DCX_FORMAT_TWO_BYTE, 2, 2, OUT_OF_RANGE_VALUE, OFF_VALUE, format);
         }
 
         #endregion

@@ -10,5 +10,8 @@ namespace DomainObjects
         DCX_HIGHRESOLUTION = SENSOR_RES_HIGH,
         HighRes = SENSOR_RES_HIGH,
         DCX_LOWRESOLUTION = SENSOR_RES_LOW,
+        eNORMAL = SENSOR_RES_NORMAL,
+        eHIGH = SENSOR_RES_HIGH,
+        eLOW = SENSOR_RES_LOW,
     }
 }

@@ -23,7 +23,14 @@ namespace EventParser
 
     public enum UnitVariant
     {
-        PrimeLINE_Edge, PrimeLINE, Unknown
+        PrimeLINE_Edge, PrimeLINE, Unknown,
+        Mk4,
+        Mk44,
+        RC,
+        RD,
+        RF,
+        PLUSPLUS_FSD,
+        PLUSPLUS_TAF,
     }
 
     /// <summary>

@@ -32,6 +32,17 @@ namespace Utilities
         _CON_SETPOINT_EVENT_REC = RECTYPE_SETPOINT,
         RecLargeDaily = RECTYPE_DCX_DAILY_EXTENDED,
         _DAILY_REC = RECTYPE_DCX_DAILY_EXTENDED,
+        FreshSetPointRecord = RECTYPE_SETPOINT,
+        SET_POINT = RECTYPE_SETPOINT,
+        TEMP_SETPOINT_RECORD_DCX = RECTYPE_SETPOINT,
+        SetPointRec = RECTYPE_SETPOINT,
+        DailyRecord = RECTYPE_DCX_DAILY,
+        RECORD_DCX = RECTYPE_DCX_DAILY,
+        DAILY_RECORD_DCX = RECTYPE_DCX_DAILY,
+        DailyRec = RECTYPE_DCX_DAILY,
+        recDailyRec = RECTYPE_DCX_DAILY,
+        ENHANCED_CFG = RECTYPE_ENH_HDR,
+        recHdrRec = RECTYPE_ENH_HDR,
     };
 
     public enum WaitTables
@@ -59,6 +70,9 @@ namespace Utilities
         LOG_ONLY = DCX_LOGTYPE_AVERAGE,
         LOG_AND_DISP = DCX_LOGTYPE_SNAPSHOT,
         LOGGED_CONTINUOUS = DCX_LOGTYPE_USDA,
+        LOGAVERAGE = DCX_LOGTYPE_AVERAGE,
+        LOGSNAPSHOT = DCX_LOGTYPE_SNAPSHOT,
+        LOGUSDA = DCX_LOGTYPE_USDA,
     };
 
     public enum FieldOffsetsBlk3   // RECORD HEADER - Databyte defs (Actual RecLen = RECLEN; xfer recLen = RAWHDRLEN; includes hdrId only)
@@ -228,6 +242,7 @@ namespace Utilities
         eErrEventBufferOverflow = -1595,
         /// <summary>A raw record could not be converted; the code takes 1, 3 and 5 from it for the other causes</summary>
         IRMERR_CANAUTOFILEERROR = -1600,
+        RPT_SUCCESS = DVW_SUCCESS,
     };
 
     public enum DateTimeConstants

@@ -139,6 +139,8 @@ namespace Common
 		Serial = Modbus,
 		Application = ApplicationLog,
 		TraceTools = Debug,
+		LOG_FILE = Error,
+		File = Error,
 	};
 
     /// <summary>
@@ -204,6 +206,8 @@ namespace Common
         File = CTRL_CFG,
         Custom = DC_CFG,
         Scroll = DC_CFG,
+        DataCorder = DC_CFG,
+        Template = RPT_TMPL,
     }
 
     public enum Accessbility
@@ -261,6 +265,13 @@ namespace Common
         CA = CACTRL,
         SmartView = CACTRL,
         SecondaryCntrl = CACTRL,
+        SRC_DC = DC,
+        SRC_DCT = CTRL,
+        SRC_CA = CACTRL,
+        ML2_DCX = DC,
+        ML2_CONTROLLER = CTRL,
+        ML2_PLUS = CACTRL,
+        Offline = DC,
     }
 
     #region Comm Port Enums
@@ -311,6 +322,7 @@ namespace Common
         MLCPU = COMP_CA,
         Controller = COMP_CONT,
         COMP_Controller = COMP_CONT,
+        ML2_CONTROLLER = COMP_CONT,
     }
 
 
@@ -341,6 +353,9 @@ namespace Common
         Celcius = Centigrade,
         C = Centigrade,
         Celsius = Centigrade,
+        Metric = Centigrade,
+        Temp_F = Fahrenheit,
+        English = Fahrenheit,
 	}
 
     #endregion

@@ -1,5 +1,3 @@
-using DataParser.DcxTrack;
-using DataParser.DcxWifi;
 using OfflineServices;
 using Utilities;
 using System;

@@ -1,5 +1,3 @@
-using DataParser.DcxTrack;
-using DataParser.DcxWifi;
 using EventParser;
 using OfflineServices;
 using OfflineServices.DCXParsing;

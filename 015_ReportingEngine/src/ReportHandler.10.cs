@@ -20,7 +20,6 @@ using System.Drawing.Printing;
 
 
 using EventParser;
-using DCXExceptions;
 using DataPlugin;
 using System.Diagnostics.CodeAnalysis;
 
@@ -31,8 +30,6 @@ using Common.Resources;
 using OfflineServices;
 using DomainObjects;
 using OnlineServices;
-using System.Windows.Documents;
-using System.Windows;
 
 namespace ReportingEngine
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using OfflineServices;
-using System.Windows;
 using Common;
 using Common.ReportClass;
-using System.Diagnostics;
 using DataPlugin;
 using Utilities;
 using Common.Resources;

@@ -8,7 +8,9 @@ using Common;
 using Utilities;
 using OnlineServices;
 using DomainObjects;
+using ReportClass = Common.ReportClass;
 using Common.Resources;
+using EventParser;
 using static EventParser.CommonEventParsing;
 using CommonPlugin = DataPlugin;
  

@@ -10,6 +10,7 @@ using Common.Resources;
 using Utilities;
 
 using OfflineServices;
+using EventParser;
 
 namespace ReportingEngine
 {
@@ -84,6 +85,7 @@ namespace ReportingEngine
                 setpoint.SensorID = 0;
                 setpoint.Acronym = "SetPoint";
                 setpoint.Desc = "SetPoint";
+                UserSelectedSenList = new List<DCXSensorCfg>(UserSelectedSenList);
                 UserSelectedSenList.Insert(0, setpoint);
 
                 MessageLogger.LogMessage("ZZZZ >>Enter PopulateGraphReport");
@@ -101,7 +103,7 @@ namespace ReportingEngine
                             break;
                         case RecTypes.DAILY_RECORD_DCX:
                             DailyRecordDCX rec = (DailyRecordDCX)header;
-                            dailyrecSensorList = rec.AssociatedConfigRecord.SensorConfigs;
+                            dailyrecSensorList = new List<DCXSensorCfg>(rec.AssociatedConfigRecord.SensorConfigs);
                             sensorEvents = rec.SensorEventList;
                             dailyEvents = rec.EventList;
 

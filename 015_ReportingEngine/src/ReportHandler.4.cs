@@ -10,8 +10,6 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 using System.Linq;
-using static Common.ReportClass.ReportingData;
-using static OfflineServices.DCXParsing.DCXDataDictionary;
 
 namespace ReportingEngine
 {
@@ -203,12 +201,14 @@ namespace ReportingEngine
                                                                 SensorList sensorsetpoint = _senandeventcolle.Where(x => x.ReportLine.Contains("Setpoint:")).LastOrDefault();
                                                                 int indexset = _senandeventcolle.IndexOf(sensorsetpoint);
                                                                 int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf("CO2:");
-                                                                _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "CO2:OFF");
+                                                                if (isetidx >= 0)
+                                                                    _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "CO2:OFF");
 
                                                                 ReportTextViewObjects sensordata = gridDataCollection.Where(x => x.StringData.Contains("Setpoint:")).LastOrDefault();
                                                                 int indexdata = gridDataCollection.IndexOf(sensordata);
                                                                 int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf("CO2:");
-                                                                gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "CO2:OFF");
+                                                                if (isetdataidx >= 0)
+                                                                    gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "CO2:OFF");
                                                         }
                                                 }
                                                 if (co2All != null && co2All.Count() > 0)
@@ -219,12 +219,14 @@ namespace ReportingEngine
                                                                 SensorList sensorsetpoint = _senandeventcolle.Where(x => x.ReportLine.Contains("Setpoint:")).LastOrDefault();
                                                                 int indexset = _senandeventcolle.IndexOf(sensorsetpoint);
                                                                 int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf("O2:");
-                                                                _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "O2:OFF");
+                                                                if (isetidx >= 0)
+                                                                    _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "O2:OFF");
 
                                                                 ReportTextViewObjects sensordata = gridDataCollection.Where(x => x.StringData.Contains("Setpoint:")).LastOrDefault();
                                                                 int indexdata = gridDataCollection.IndexOf(sensordata);
                                                                 int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf("O2:");
-                                                                gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "O2:OFF");
+                                                                if (isetdataidx >= 0)
+                                                                    gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "O2:OFF");
                                                         }
                                                 }
                                 }
@@ -563,12 +565,14 @@ namespace ReportingEngine
                                         SensorList sensorsetpoint = _senandeventcolle.Where(x => x.ReportLine.Contains("Setpoint:")).LastOrDefault();
                                         int indexset = _senandeventcolle.IndexOf(sensorsetpoint);
                                         int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf("CO2:");
-                                        _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "CO2:OFF");
+                                        if (isetidx >= 0)
+                                            _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "CO2:OFF");
 
                                         ReportTextViewObjects sensordata = gridDataCollection.Where(x => x.StringData.Contains("Setpoint:")).LastOrDefault();
                                         int indexdata = gridDataCollection.IndexOf(sensordata);
                                         int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf("CO2:");
-                                        gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "CO2:OFF");
+                                        if (isetdataidx >= 0)
+                                            gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "CO2:OFF");
                                 }
                         }
                         if (co2All != null && co2All.Count() > 0)
@@ -579,12 +583,14 @@ namespace ReportingEngine
                                         SensorList sensorsetpoint = _senandeventcolle.Where(x => x.ReportLine.Contains("Setpoint:")).LastOrDefault();
                                         int indexset = _senandeventcolle.IndexOf(sensorsetpoint);
                                         int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf("O2:");
-                                        _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "O2:OFF");
+                                        if (isetidx >= 0)
+                                            _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "O2:OFF");
 
                                         ReportTextViewObjects sensordata = gridDataCollection.Where(x => x.StringData.Contains("Setpoint:")).LastOrDefault();
                                         int indexdata = gridDataCollection.IndexOf(sensordata);
                                         int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf("O2:");
-                                        gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "O2:OFF");
+                                        if (isetdataidx >= 0)
+                                            gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "O2:OFF");
                                 }
                         }
                         string oset = string.Empty;

@@ -5,7 +5,6 @@ using System.Text;
 using Utilities;
 using System.Collections;
 using DomainObjects;
-using System.Windows;
 using Common;
 using OfflineServices;
 using DataPlugin;

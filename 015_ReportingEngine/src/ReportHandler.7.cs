@@ -262,7 +262,7 @@ namespace ReportingEngine
                     {
                         float maxmin = (_coldtrmntlist[i].MaxSpanMinutes) / 1440;
                         float hourcomp = _coldtrmntlist[i].MaxSpanMinutes % 1440;
-                        float hr = hourcomp / 60;
+                        int hr = (int)(hourcomp / 60);
                         float minutecomp = hourcomp % 60;
                         string time = string.Format("{0}{1}{2}{3}{4}", string.Format("{0:00}", (int)maxmin), ":", string.Format("{0:00}", hr), ":", string.Format("{0:00}", minutecomp));
                         string tempval = AddBlankSpaceToString(string.Format("{0}", string.Format("{0:0.00}", _coldtrmntlist[i].TempValue)), 4);
@@ -287,7 +287,7 @@ namespace ReportingEngine
                     {
                         float maxmin = (_coldtrmntlist[i + 25].MaxSpanMinutes) / 1440;
                         float hourcomp = _coldtrmntlist[i + 25].MaxSpanMinutes % 1440;
-                        float hr = hourcomp / 60;
+                        int hr = (int)(hourcomp / 60);
                         float minutecomp = hourcomp % 60;
                         string time = string.Format("{0}{1}{2}{3}{4}", string.Format("{0:00}", (int)maxmin), ":", string.Format("{0:00}", hr), ":", string.Format("{0:00}", minutecomp));
 
@@ -328,6 +328,7 @@ namespace ReportingEngine
             try
             {
                 ColdTreatment coldTrtmnt = new ColdTreatment();
+                _coldtrmntlist.Clear();
                 if (AppSettings.SelectedTemperatureUnits == TemperatureUnits.Metric)
                 {
                     foreach (double coldTempValue in coldTrtmnt_C_Vals)

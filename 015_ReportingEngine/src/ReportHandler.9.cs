@@ -9,7 +9,6 @@ using OwnUtilities = Utilities;
 using System.Collections.Generic;
 using OfflineServices;
 using System.Reflection;
-using static EventParser.CalibTest;
 
 namespace ReportingEngine
 {
@@ -117,8 +116,8 @@ namespace ReportingEngine
                                                     TestTime = recordinst.RecordDate + eventInst.TimeStamp.TimeOfDay,
                                                     TestData = new byte[eventInst.DataLen],
                                                     IsAvailable = true,
-                                                    PTIdentifier = RTDSTATUSLIST.Find(x => x.TestId == resvalue[0] && x.MK == variantSelected).PTIId,
-                                                    ReportOrder = RTDSTATUSLIST.Find(x => x.TestId == resvalue[0] && x.MK == variantSelected).ReportOrder
+                                                    PTIdentifier = RTDSTATUSLIST.Find(x => x.TestId == resvalue[0] && x.VariantType == variantSelected).PTIId,
+                                                    ReportOrder = RTDSTATUSLIST.Find(x => x.TestId == resvalue[0] && x.VariantType == variantSelected).ReportOrder
                                                 };
                                                 Array.Copy(resvalue, tripwiseInstance.TestData, eventInst.DataLen);
                                                 TripWiseTest existingInstance = null;
@@ -151,7 +150,7 @@ namespace ReportingEngine
                     }
                 }
 
-                foreach (RTDStatusDetails testInst in RTDSTATUSLIST.FindAll(x => x.MK == variantSelected))
+                foreach (RTDStatusDetails testInst in RTDSTATUSLIST.FindAll(x => x.VariantType == variantSelected))
                 {
                     if (TripWiseTestList.Find(x => x.PTIdentifier == testInst.PTIId) == null)
                     {

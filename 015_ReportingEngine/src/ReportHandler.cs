@@ -13,11 +13,7 @@ using Common;
 using System.Globalization;
 using Common.ReportClass;
 using DomainObjects;
-using ReportingEngine.SubReports;
 using Common.Resources;
-using OnlineServices.DataAcquisitionWSProxy;
-using System.Diagnostics;
-using Common.Constants;
 
 namespace ReportingEngine
 {
@@ -358,7 +354,7 @@ namespace ReportingEngine
 	public ReportHandler()
 	{
 	    sAssemblyPath = AppDomain.CurrentDomain.BaseDirectory;
-            Assembly = Assembly.LoadFrom(sAssemblyPath + "EventParser.dll");
+            Assembly = Assembly.LoadFrom(System.IO.Path.Combine(sAssemblyPath, "EventParser.dll"));
             _dcxParser = new DCXParser();
             _alarmEvents = new ArrayList();
             _alarmEvents.Add(10);//Passed Sensor Test End
