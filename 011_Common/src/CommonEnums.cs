@@ -139,6 +139,8 @@ namespace Common
 		Serial = Modbus,
 		Application = ApplicationLog,
 		TraceTools = Debug,
+		LOG_FILE = Error,
+		File = Error,
 	};
 
     /// <summary>
@@ -205,6 +207,8 @@ namespace Common
         Custom = DC_CFG,
         Scroll = DC_CFG,
         UserFolder = DMGR_FILE,
+        DataCorder = DC_CFG,
+        Template = RPT_TMPL,
     }
 
     public enum Accessbility
@@ -262,6 +266,13 @@ namespace Common
         CA = CACTRL,
         SmartView = CACTRL,
         SecondaryCntrl = CACTRL,
+        SRC_DC = DC,
+        SRC_DCT = CTRL,
+        SRC_CA = CACTRL,
+        ML2_DCX = DC,
+        ML2_CONTROLLER = CTRL,
+        ML2_PLUS = CACTRL,
+        Offline = DC,
     }
 
     #region Comm Port Enums
@@ -315,6 +326,7 @@ namespace Common
         MLCPU = COMP_CA,
         Controller = COMP_CONT,
         COMP_Controller = COMP_CONT,
+        ML2_CONTROLLER = COMP_CONT,
     }
 
 
@@ -345,6 +357,9 @@ namespace Common
         Celcius = Centigrade,
         C = Centigrade,
         Celsius = Centigrade,
+        Metric = Centigrade,
+        Temp_F = Fahrenheit,
+        English = Fahrenheit,
 	}
 
     #endregion
