@@ -16,5 +16,6 @@ namespace Utilities
 
         Info = 2,
         Exclamation = Warning,
+        Information = Info,
     }
 }

@@ -287,6 +287,9 @@ namespace Common
         SERIAL = Serial,
         /// <summary>The unit's REST API over HTTP</summary>
         RESTAPI = 5,
+        Wired = Serial,
+        Wireless = TCP,
+        ConnectionLess = RESTAPI,
     }
 
     public enum ConnectionState
@@ -314,6 +317,11 @@ namespace Common
         CONNECTING = Connecting,
         CONNECTED = Connected,
         UNABLE_TO_CONNECT = NotConnected,
+        NotConnstate = NotConnected,
+        Connstate = Connected,
+        ControllerVerified = 4,
+        Timeout = 5,
+        FirmwareNotConnected = 6,
     }
 
     public enum MLComponents

@@ -170,5 +170,6 @@ namespace Common
 		Generic = 0x1500000,
 		DART = 0x1600000,
 		DLS = 0x1700000,
+		Phantom = 0x1000,
 	}
 }
