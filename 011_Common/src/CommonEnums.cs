@@ -285,8 +285,8 @@ namespace Common
         TCP = IP,
         UDP = 4,
         SERIAL = Serial,
-        /// <summary>The unit's REST API over HTTP</summary>
-        RESTAPI = 5,
+        /// <summary>The unit's REST API over HTTP; ConnectionManager gives the network link for its CCN reads</summary>
+        RESTAPI = UDP,
         Wired = Serial,
         Wireless = TCP,
         ConnectionLess = RESTAPI,
