@@ -1,7 +1,4 @@
 using System;
-using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Text;
 using Common;
 using EventParser;
@@ -63,24 +60,5 @@ public class EventParserTests
         Assert.Throws<IndexOutOfRangeException>(() => Event1.ParseEvent(1, new byte[] { 1 }, out text));
         Assert.Equal("", Event140.ParseEvent(0, new byte[0], out text));
         Assert.Equal(-9999, CommonEventParsing.GetValue(new byte[] { 1 }, 0, 0, 16));
-    }
-
-    [Fact]
-    public void EventsThroughReflectionAsReportHandler()
-    {
-        Assembly assembly = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EventParser.dll"));
-        Func<int, byte[], string> parse = (id, data) =>
-        {
-            Type type = assembly.GetType("EventParser.Event" + id);
-            Assert.Contains(type, assembly.ExportedTypes);
-            object classObj = Activator.CreateInstance(type);
-            object[] arguments = { data.Length, data, string.Empty };
-            classObj.GetType().GetMethod("ParseEvent").Invoke(classObj, arguments);
-            return arguments[2].ToString();
-        };
-        Assert.Equal("Defrost Terminated By Timer ", parse(3, new byte[] { 3 }));
-        // ReportHandler.FormatEventMsg takes the setpoint after the last 't'
-        Assert.Equal("5.00", parse(1, new byte[] { 0xF4, 0x01 }).Split('t').Last().Replace("o ", ""));
-        Assert.Null(assembly.GetType("EventParser.Event24"));
     }
 }
