@@ -24,15 +24,15 @@ public class ReportingEngineTests
 
     /// <summary>
     /// A .dcx file of four days logging every interval minutes, USDA 1-3, supply and return from day 1 and the cargo probe from day 3;
-    /// the value of sensor k in row r is 1.00 + 0.25 k + 0.05 r. Each day has the events given: by default alarms at 08:00 and 09:00,
+    /// the value of sensor k in row r is 1.00 + 0.25 k + 0.05 r. Each day has alarms at 08:00 and 09:00,
     /// a pretrip from 10:00 to 11:00, a setpoint change to 2.00 at 12:00 and two pretrip test results at 13:00 and 14:00.
     /// </summary>
-    public static string Dcx(string events = EVENTS, int interval = 120)
+    public static string Dcx(int interval = 120)
     {
         JObject unit = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "unit.json")));
         JObject records = (JObject)unit["records"];
         records["setpoint"] = 100;
-        records["events"] = events;
+        records["events"] = EVENTS;
         foreach (JToken config in records["configs"])
         {
             config["local"] = "0000CACBCCC8C900";
