@@ -15,6 +15,7 @@ namespace DataManager.View
         public FileInformation()
         {
             InitializeComponent();
+            Utilities.AppSettings.Read();
             this.DataContext = new FileInformationViewModel();
         }
     }
