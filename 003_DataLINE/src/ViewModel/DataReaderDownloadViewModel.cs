@@ -28,7 +28,6 @@ namespace DataLINE.ViewModel
         private int _fileSize;
         private int _bytesReceived;
         private bool _isProcessRunning;
-        private bool _cancelRequested;
         #endregion Variables
 
         #region Constructor
@@ -137,10 +136,7 @@ namespace DataLINE.ViewModel
         private void OnCancelCommand(object context)
         {
             if (IsProcessRunning)
-            {
-                _cancelRequested = true;
                 _downloadManager.CancelProcess();
-            }
             else
             {
                 _dataReaderWindow.Close();
@@ -149,7 +145,6 @@ namespace DataLINE.ViewModel
 
         private void StartProcess(string message)
         {
-            _cancelRequested = false;
             IsProcessRunning = true;
             CommonData.CommunicationMessage = message;
         }
@@ -202,7 +197,6 @@ namespace DataLINE.ViewModel
 
         private void _downloadManager_OnStatusReceived(string fileName, int fileSize, int currentBytesReceived, int remainingBytes, ref bool cancelled)
         {
-            cancelled = _cancelRequested;
             CurrentFileName = fileName;
             FileSize = fileSize;
             BytesReceived = fileSize - remainingBytes;
