@@ -845,7 +845,7 @@ namespace DataLINE.ViewModel
             
         }
 
-        private void DisconnectCCN()
+        internal static void DisconnectCCN()
         {
             try
             {

@@ -110,7 +110,7 @@ namespace DataLINE.ViewModel
         {
             if (IsProcessRunning)
                 return;
-            DisconnectCCN();
+            DataReaderConfigurationUtilityViewModel.DisconnectCCN();
             StartProcess(MessageResource.Status_DownloadingDRFileList);
             _downloadManager.DownloadDirectoryInfotAsync(new DownloadDirectoryInfoRequest { PortNumber = AppSettings.ComPort });
         }
@@ -160,21 +160,6 @@ namespace DataLINE.ViewModel
                 CommonData.CommunicationMessage = message;
                 action();
             }));
-        }
-
-        /// <summary>
-        /// The DataReader is on the port of the controller's serial link: let go of that link.
-        /// </summary>
-        private void DisconnectCCN()
-        {
-            try
-            {
-                CommEngine.ConnectionManager.GetConnection.DisConnect();
-            }
-            catch (Exception ex)
-            {
-                MessageLogger.LogMessage(ex.ToString());
-            }
         }
         #endregion Commands
 
