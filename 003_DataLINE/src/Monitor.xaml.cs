@@ -612,6 +612,7 @@ namespace DataLINE
                     cb.SelectedIndex = 1;
                 else
                     cb.SelectedIndex = 0;
+                sensor.DisplayText = (string)cb.SelectedItem;
                 cb.SelectionChanged += this.ComboBox_SelectionChanged;
                 MessageBox.Show(MessageResource.RefrigerationUnitIsNotAcceptingOverridesAtThisTime, MessageResource.MessageBoxTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
             }
