@@ -28,7 +28,6 @@ namespace DataLINE.ViewModel
         private int _fileSize;
         private int _bytesReceived;
         private bool _isProcessRunning;
-        private bool _cancelRequested;
         #endregion Variables
 
         #region Constructor
@@ -111,7 +110,7 @@ namespace DataLINE.ViewModel
         {
             if (IsProcessRunning)
                 return;
-            DisconnectCCN();
+            DataReaderConfigurationUtilityViewModel.DisconnectCCN();
             StartProcess(MessageResource.Status_DownloadingDRFileList);
             _downloadManager.DownloadDirectoryInfotAsync(new DownloadDirectoryInfoRequest { PortNumber = AppSettings.ComPort });
         }
@@ -137,10 +136,7 @@ namespace DataLINE.ViewModel
         private void OnCancelCommand(object context)
         {
             if (IsProcessRunning)
-            {
-                _cancelRequested = true;
                 _downloadManager.CancelProcess();
-            }
             else
             {
                 _dataReaderWindow.Close();
@@ -149,7 +145,6 @@ namespace DataLINE.ViewModel
 
         private void StartProcess(string message)
         {
-            _cancelRequested = false;
             IsProcessRunning = true;
             CommonData.CommunicationMessage = message;
         }
@@ -165,21 +160,6 @@ namespace DataLINE.ViewModel
                 CommonData.CommunicationMessage = message;
                 action();
             }));
-        }
-
-        /// <summary>
-        /// The DataReader is on the port of the controller's serial link: let go of that link.
-        /// </summary>
-        private void DisconnectCCN()
-        {
-            try
-            {
-                CommEngine.ConnectionManager.GetConnection.DisConnect();
-            }
-            catch (Exception ex)
-            {
-                MessageLogger.LogMessage(ex.ToString());
-            }
         }
         #endregion Commands
 
@@ -202,7 +182,6 @@ namespace DataLINE.ViewModel
 
         private void _downloadManager_OnStatusReceived(string fileName, int fileSize, int currentBytesReceived, int remainingBytes, ref bool cancelled)
         {
-            cancelled = _cancelRequested;
             CurrentFileName = fileName;
             FileSize = fileSize;
             BytesReceived = fileSize - remainingBytes;
