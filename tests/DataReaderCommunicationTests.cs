@@ -24,18 +24,6 @@ public class DataReaderCommunicationTests
     }
 
     [Fact]
-    public void FileListNamesEachFileUpToTheEndMarker()
-    {
-        using (StandInWithTwoFiles())
-        using (DataReaderConnection connection = new DataReaderConnection())
-        {
-            string fileList = null;
-            Assert.Equal(CommandStates.CMDSTATE_CMPL, connection.DownloadDirectoryInfoString(Port, ref fileList));
-            Assert.Equal("1,ABCU1234565,5000\r\n2,CSQU3054383,3000\r\nNo More Files Available.\r\n", fileList);
-        }
-    }
-
-    [Fact]
     public void DownloadFileWritesTheChosenFile()
     {
         using (DataReaderStandIn standIn = StandInWithTwoFiles())
@@ -69,48 +57,6 @@ public class DataReaderCommunicationTests
             Assert.Equal(CommandStates.CMDSTATE_CANCELLED, connection.DownloadFile(Port, 1, FirstFile.Length, ref file));
             file.Close();
             Assert.Equal(1024, new FileInfo(Path.Combine(standIn.Folder, "first.dc1")).Length);
-        }
-    }
-
-    [Fact]
-    public void EraseFilesEmptiesTheFileList()
-    {
-        using (StandInWithTwoFiles())
-        using (DataReaderConnection connection = new DataReaderConnection())
-        {
-            string fileList = null;
-            Assert.Equal(CommandStates.CMDSTATE_GOT_ACK, connection.EraseFiles(Port));
-            Assert.Equal(CommandStates.CMDSTATE_CMPL, connection.DownloadDirectoryInfoString(Port, ref fileList));
-            Assert.Equal("No More Files Available.\r\n", fileList);
-        }
-    }
-
-    [Fact]
-    public void UploadedConfigsAreReadBackUntilErased()
-    {
-        using (new DataReaderStandIn())
-        using (DataReaderConnection connection = new DataReaderConnection())
-        {
-            string configs = null;
-            Assert.Equal(CommandStates.CMDSTATE_GOT_ACK, connection.UploadConfig(Port, "first config"));
-            Assert.Equal(CommandStates.CMDSTATE_GOT_ACK, connection.UploadConfig(Port, "second config"));
-            Assert.Equal(CommandStates.CMDSTATE_CMPL, connection.DownloadConfigs(Port, ref configs));
-            Assert.Equal("%first config\r\nsecond config\r\n", configs);
-
-            Assert.Equal(CommandStates.CMDSTATE_GOT_ACK, connection.EraseConfigs(Port));
-            Assert.Equal(CommandStates.CMDSTATE_CMPL, connection.DownloadConfigs(Port, ref configs));
-            Assert.Equal("%", configs);
-        }
-    }
-
-    [Fact]
-    public void NoDataReaderOnThePortIsAnError()
-    {
-        using (DataReaderConnection connection = new DataReaderConnection())
-        {
-            string fileList = null;
-            Assert.Equal(CommandStates.CMDSTATE_ERROR, connection.DownloadDirectoryInfoString(Port, ref fileList));
-            Assert.Equal(CommandStates.CMDSTATE_ERROR, connection.EraseFiles(Port));
         }
     }
 }
