@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Common;
 
 namespace DataProcessor
 {
@@ -11,7 +11,7 @@ namespace DataProcessor
     /// One DataReader configuration, as the DataReader lists it (*B5) and takes it (#B6), and as the database keeps it:
     /// one line of Key=Value pairs joined by ";", e.g. "TempUnit=C;TempSetpoint=-18;HumiditySetpoint=85;OxygenSetpoint=5;CO2Setpoint=10".
     /// </summary>
-    public class DataReaderConfig : INotifyPropertyChanged
+    public class DataReaderConfig : NotifyPropertyChangedBase
     {
         private static readonly string[] Keys = { "TempUnit", "TempSetpoint", "HumiditySetpoint", "OxygenSetpoint", "CO2Setpoint" };
 
@@ -21,8 +21,6 @@ namespace DataProcessor
         private float _humiditySetpoint;
         private float _oxygenSetpoint;
         private float _co2Setpoint;
-
-        public event PropertyChangedEventHandler PropertyChanged;
 
         public bool Selected { get { return _selected; } set { SetValue(ref _selected, value, false); } }
         public DRConfigStatus Status { get { return _status; } set { SetValue(ref _status, value, false); } }
@@ -82,20 +80,18 @@ namespace DataProcessor
 
         public DataReaderConfig DeepCopy()
         {
-            DataReaderConfig copy = (DataReaderConfig)MemberwiseClone();
-            copy.PropertyChanged = null;
-            copy.TempUnit = new DRConfigTempUnit((DRCfgTempUnits)TempUnit.SelectedOption.OptionIndex);
-            return copy;
+            return new DataReaderConfig()
+            {
+                Selected = Selected, Status = Status, AutoNumKey = AutoNumKey, TempUnit = new DRConfigTempUnit((DRCfgTempUnits)TempUnit.SelectedOption.OptionIndex),
+                TempSetpoint = TempSetpoint, HumiditySetpoint = HumiditySetpoint, OxygenSetpoint = OxygenSetpoint, CO2Setpoint = CO2Setpoint, ContentChanged = ContentChanged
+            };
         }
 
         private void SetValue<T>(ref T field, T value, bool changesContent, [CallerMemberName] string propertyName = null)
         {
             field = value;
             ContentChanged |= changesContent;
-            if (PropertyChanged != null)
-            {
-                PropertyChanged.Invoke(this, new PropertyChangedEventArgs(propertyName));
-            }
+            OnPropertyChanged(propertyName);
         }
     }
 
