@@ -292,7 +292,8 @@ namespace DataLINE.ViewModel
                     message = MessageResource.PC_InvalidUSDA3OffsetMsg;
                 else if (isSelected(ProbePosition.Cargo) && isInvalid(CargoOffset))
                     message = MessageResource.PC_InvalidCargoOffsetMsg;
-                calibInfo = new ExternalCalibInfo { CalType = CalibrationType.External, USDA1OffSet = USDA1Offset, USDA2OffSet = USDA2Offset, USDA3OffSet = USDA3Offset, CargoOffSet = CargoOffset };
+                // The box of a probe not selected may be empty: its offset goes as 0
+                calibInfo = new ExternalCalibInfo { CalType = CalibrationType.External, USDA1OffSet = USDA1Offset ?? 0, USDA2OffSet = USDA2Offset ?? 0, USDA3OffSet = USDA3Offset ?? 0, CargoOffSet = CargoOffset ?? 0 };
             }
             else
             {
@@ -345,11 +346,19 @@ namespace DataLINE.ViewModel
         private void OnDownloadCalibrationCommand(object context)
         {
             CommonData.CommunicationMessage = MessageResource.Status_RetrievingDCData;
-            DownloadCalibration(context);
-            UpdateProbeUSDA1UIHeaderDownloadOffset(ProbeUSDA1DownloadOffset);
-            UpdateProbeUSDA2UIHeaderDownloadOffset(ProbeUSDA2DownloadOffset);
-            UpdateProbeUSDA3UIHeaderDownloadOffset(ProbeUSDA3DownloadOffset);
-            UpdateProbeCargoUIHeaderDownloadOffset(ProbeCARGODownloadOffset);
+            try
+            {
+                DownloadCalibration(context);
+                UpdateProbeUSDA1UIHeaderDownloadOffset(ProbeUSDA1DownloadOffset);
+                UpdateProbeUSDA2UIHeaderDownloadOffset(ProbeUSDA2DownloadOffset);
+                UpdateProbeUSDA3UIHeaderDownloadOffset(ProbeUSDA3DownloadOffset);
+                UpdateProbeCargoUIHeaderDownloadOffset(ProbeCARGODownloadOffset);
+            }
+            catch (Exception)
+            {
+                // A unit without the download rows reads them empty, which the setters cannot take as numbers
+                MessageBox.Show(MessageResource.PC_ErrRetrievingDCDataMsg, MessageResource.MessageBoxTitle, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+            }
 
             // The result lists are filled in place: hand the views new lists
             ProbeResults = new List<ProbeResult>(ProbeResults);
