@@ -462,7 +462,7 @@ namespace DataLINE
                     return;
                 }
 
-                MLAttribute attribute = ServiceFactory.ActiveStrategy.Attributes.Find(item => item.AttributeID == sensor.MonitorAttribute.AttributeID && item.ReadWrite == Accessbility.ReadWrite);
+                MLAttribute attribute = ServiceFactory.ActiveStrategy.Attributes.Find(item => item.AttributeID == sensor.MonitorAttribute.AttributeID && item.ReadWrite == Accessbility.MR_READ_WRITE);
 
                 if (Equals(attribute, null))
                 {
