@@ -20,10 +20,8 @@ namespace DataLINE.View
             txtReportDirectory.Text = AppSettings.ReportDirectory;
             cmbComPort.ItemsSource = Enumerable.Range(1, 255).Select(port => (byte)port).ToList();
             cmbComPort.SelectedItem = AppSettings.ComPort;
-            cmbCommunicationType.ItemsSource = new[] { CommunicationType.Wired, CommunicationType.Wireless, CommunicationType.ConnectionLess };
-            cmbCommunicationType.SelectedItem = AppSettings.CommunicationType;
-            cmbTemperatureUnits.ItemsSource = new[] { TemperatureUnits.Centigrade, TemperatureUnits.Fahrenheit };
-            cmbTemperatureUnits.SelectedItem = AppSettings.SelectedTemperatureUnits;
+            cmbCommunicationType.SelectedValue = AppSettings.CommunicationType;
+            cmbTemperatureUnits.SelectedValue = AppSettings.SelectedTemperatureUnits;
         }
 
         /// <summary>
@@ -44,7 +42,7 @@ namespace DataLINE.View
         {
             string message = CheckFolder(txtWorkingDirectory.Text, MessageResource.PO_EmptyWorkingDirectoryMessage, MessageResource.PO_InvalidWorkingDirectoryMessage, MessageResource.PO_PathNotFoundWorkingDirectoryMessage)
                 ?? CheckFolder(txtReportDirectory.Text, MessageResource.PO_EmptyReportDirectoryMessage, MessageResource.PO_InvalidReportDirectoryMessage, MessageResource.PO_PathNotFoundReportDirectoryMessage);
-            if (message == null && (CommunicationType)cmbCommunicationType.SelectedItem == CommunicationType.Wired && !UserInterFaceHelper.IsPortConnected((byte)cmbComPort.SelectedItem))
+            if (message == null && (CommunicationType)cmbCommunicationType.SelectedValue == CommunicationType.Wired && !UserInterFaceHelper.IsPortConnected((byte)cmbComPort.SelectedItem))
                 message = MessageResource.PO_SelectedComportNotAvailableMessage;
             if (message != null)
             {
@@ -55,8 +53,8 @@ namespace DataLINE.View
             AppSettings.WorkingDirectory = txtWorkingDirectory.Text.Trim();
             AppSettings.ReportDirectory = txtReportDirectory.Text.Trim();
             AppSettings.ComPort = (byte)cmbComPort.SelectedItem;
-            AppSettings.CommunicationType = (CommunicationType)cmbCommunicationType.SelectedItem;
-            AppSettings.SelectedTemperatureUnits = (TemperatureUnits)cmbTemperatureUnits.SelectedItem;
+            AppSettings.CommunicationType = (CommunicationType)cmbCommunicationType.SelectedValue;
+            AppSettings.SelectedTemperatureUnits = (TemperatureUnits)cmbTemperatureUnits.SelectedValue;
             AppSettings.Save();
             CommonData.CommType = AppSettings.CommunicationType;
             Close();
