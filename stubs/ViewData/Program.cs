@@ -20,6 +20,11 @@ namespace ViewData
     {
         public static int Main(string[] args)
         {
+            if (args.Length == 0)
+            {
+                Console.WriteLine("ViewData needs a .dcx file: ViewData.exe <file.dcx> [report type]");
+                return 1;
+            }
             AppSettings.Read();
             ReportTypeTempalte reportType = args.Length > 1 ? (ReportTypeTempalte)Enum.Parse(typeof(ReportTypeTempalte), args[1], true) : ReportTypeTempalte.SENSOR_RPT;
             DCXParser parser = new DCXParser();
