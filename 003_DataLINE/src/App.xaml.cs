@@ -9,6 +9,8 @@ namespace DataLINE
     {
         private void App_Startup(object sender, StartupEventArgs e)
         {
+            // Boxes bound with UpdateSourceTrigger=PropertyChanged (the DataReader setpoints) keep the text typed, so "2." can go on to 2.5
+            FrameworkCompatibilityPreferences.KeepTextBoxDisplaySynchronizedWithTextProperty = false;
             new LaunchPad().Show();
         }
     }
