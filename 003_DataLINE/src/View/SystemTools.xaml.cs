@@ -14,13 +14,15 @@ namespace DataLINE.View
 {
     /// <summary>
     /// Interaction logic for SystemTools.xaml: the controller and recorder configuration, the
-    /// controller parameters and the start of a trip, each through its service.
+    /// controller parameters, the container ID and the start of a trip, each through its service.
     /// </summary>
     public partial class SystemTools : Window
     {
         private ConfigurationData _configData;
         private ControllerConfigurationModel _currentModel;
         private List<ConfigOption> _options;
+        private bool _optionsChanged;
+        private List<DataCoderSensor> _dcSensors;
         private ControllerParams _controllerParams;
 
         public SystemTools()
@@ -38,6 +40,7 @@ namespace DataLINE.View
             DataCoderConfiguration dcConfig = _configData.DCConfig;
             lstStandardDCConfigs.ItemsSource = _configData.GetStandardDataCoderConfiguration(ref dcConfig);
             lstCustomDCConfigs.ItemsSource = _configData.GetCustomDCConfigList();
+            ShowDCSensors(dcConfig.ConfiguredSensors, dcConfig.LoggingInterval);
         }
 
         private static void ShowMessage(string message)
@@ -49,7 +52,21 @@ namespace DataLINE.View
         private void ShowOptions(List<ConfigOption> options)
         {
             _options = options;
+            _optionsChanged = false;
             gridOptions.ItemsSource = options == null ? null : options.FindAll(option => option.IsVisible);
+        }
+
+        /// <summary>
+        /// Gives each option the code of the setting chosen in the grid, which the configuration words are built
+        /// from, and notes whether one was changed
+        /// </summary>
+        private void TakeSelectedSettings()
+        {
+            foreach (ConfigOption option in _options)
+            {
+                _optionsChanged |= option.OptionValueCode != option.SelectedSetting.SettingCode;
+                option.OptionValueCode = option.SelectedSetting.SettingCode;
+            }
         }
 
         private void btnReadCurrentModel_Click(object sender, RoutedEventArgs e)
@@ -70,7 +87,11 @@ namespace DataLINE.View
         {
             if (_options == null || _currentModel == null)
                 return;
-            StatusCodes status = _configData.WriteConfiguration(_options, _currentModel, _currentModel.ModelNumber);
+            TakeSelectedSettings();
+            // A catalogue model as it stands is written by its number (words, recorder configuration and model
+            // number), changed options and custom models by the words of the options
+            int modelNumber = _optionsChanged || _currentModel.CfgType == (int)ConfigSource.Custom ? 0 : _currentModel.ModelNumber;
+            StatusCodes status = _configData.WriteConfiguration(_options, _currentModel, modelNumber);
             ShowMessage(status == StatusCodes.StatusNormal || status == StatusCodes.CommErrDevRespDataMismatch ? MessageResource.ST_CTRLCfgSuccessMsg : MessageResource.ST_CTRLCfgFailedMsg);
         }
 
@@ -84,6 +105,7 @@ namespace DataLINE.View
                 ShowMessage(MessageResource.ST_CRONameDuplicateMsg);
                 return;
             }
+            TakeSelectedSettings();
             bool overWrite = _configData.IsCustomCTRLConfigNameDuplicate(name);
             if (overWrite && MessageBox.Show(MessageResource.ST_AnotherUserEefinedConfigurationWithSameNameMessage + Environment.NewLine + MessageResource.ST_DoYouWantToOverwriteMessage,
                     MessageResource.MessageBoxTitle, MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
@@ -94,6 +116,23 @@ namespace DataLINE.View
         #endregion
 
         #region Recorder Configuration
+        /// <summary>
+        /// Shows the sensors of a recorder configuration, logged when checked, and its logging interval
+        /// </summary>
+        private void ShowDCSensors(List<DataCoderSensor> sensors, byte loggingInterval)
+        {
+            _dcSensors = sensors;
+            lstDCSensors.ItemsSource = sensors;
+            txtLoggingInterval.Text = loggingInterval.ToString();
+        }
+
+        private void lstDCConfigs_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            DataCoderConfiguration config = (DataCoderConfiguration)((ListBox)sender).SelectedItem;
+            if (config != null)
+                ShowDCSensors(_configData.GetDCSensorConfig(config.DCSensorConfig, config.ConfigType), config.LoggingInterval);
+        }
+
         private void btnWriteStandardDCConfig_Click(object sender, RoutedEventArgs e)
         {
             DataCoderConfiguration config = (DataCoderConfiguration)lstStandardDCConfigs.SelectedItem;
@@ -103,24 +142,23 @@ namespace DataLINE.View
 
         private void btnWriteCustomDCConfig_Click(object sender, RoutedEventArgs e)
         {
-            DataCoderConfiguration config = (DataCoderConfiguration)lstCustomDCConfigs.SelectedItem;
-            if (config != null)
-                ShowMessage(_configData.WriteCustomDCConfig(config.ConfiguredSensors, config.LoggingInterval) ? MessageResource.ST_DCCfgSuccessMsg : MessageResource.ST_DCCfgFailedMsg);
+            byte loggingInterval;
+            if (_dcSensors != null && byte.TryParse(txtLoggingInterval.Text, out loggingInterval))
+                ShowMessage(_configData.WriteCustomDCConfig(_dcSensors, loggingInterval) ? MessageResource.ST_DCCfgSuccessMsg : MessageResource.ST_DCCfgFailedMsg);
         }
 
         private void btnSaveCustomDCConfig_Click(object sender, RoutedEventArgs e)
         {
-            DataCoderConfiguration config = (DataCoderConfiguration)lstStandardDCConfigs.SelectedItem;
             string name = txtCustomDCConfigName.Text.Trim();
-            if (config == null || name.Length == 0)
+            byte loggingInterval;
+            if (_dcSensors == null || name.Length == 0 || !byte.TryParse(txtLoggingInterval.Text, out loggingInterval))
                 return;
-            List<DataCoderSensor> sensors = _configData.GetDCSensorConfig(config.DCSensorConfig, 1);
             string existingName = name;
-            bool overWrite = _configData.CheckDuplicateDCConfig(sensors, ref existingName);
+            bool overWrite = _configData.CheckDuplicateDCConfig(_dcSensors, ref existingName);
             if (overWrite && MessageBox.Show(string.Format(MessageResource.ST_CustomNameDuplicateMsg, existingName) + Environment.NewLine + MessageResource.ST_DoYouWantToOverwriteMessage,
                     MessageResource.MessageBoxTitle, MessageBoxButton.YesNo, MessageBoxImage.Question) != MessageBoxResult.Yes)
                 return;
-            ShowMessage(_configData.SaveCustomDCConfig(sensors, config.LoggingInterval, name, overWrite) ? string.Format(MessageResource.ST_ConfigSaveSuccessMsg, name) : MessageResource.ST_ErrorSavingConfigMsg);
+            ShowMessage(_configData.SaveCustomDCConfig(_dcSensors, loggingInterval, name, overWrite) ? string.Format(MessageResource.ST_ConfigSaveSuccessMsg, name) : MessageResource.ST_ErrorSavingConfigMsg);
             lstCustomDCConfigs.ItemsSource = _configData.GetCustomDCConfigList();
         }
         #endregion
@@ -129,6 +167,7 @@ namespace DataLINE.View
         private void btnReadParams_Click(object sender, RoutedEventArgs e)
         {
             _controllerParams = new ControllerParams();
+            ControllerParams.InitializeParam();
             _controllerParams.Read();
             gridParams.ItemsSource = ControllerParams.ControlerParameters.FindAll(param => param.IsVisible);
             if (ControllerParams.ControlerParameters.Count == 0)
@@ -141,6 +180,21 @@ namespace DataLINE.View
                 ShowMessage(_controllerParams.Write() ? MessageResource.CP_ControllerParametersSendSuccessMessage : MessageResource.CP_ControllerParametersErrorMessage);
         }
         #endregion
+
+        private void btnSetContainerID_Click(object sender, RoutedEventArgs e)
+        {
+            string containerId = txtContainerID.Text.Trim();
+            if (!Utilities.Validation.ValidateContainerID(containerId))
+            {
+                ShowMessage(MessageResource.ST_InvalidContainerIDMessage);
+                return;
+            }
+            MLAttribute attribute = MLControllerInfo.GetAttribute((int)AttribIDs.CONTAINER_ID, CommonData.DatacorderSoftwareRev, CommonData.SysType, Accessbility.WriteOnly);
+            if (attribute != null)
+                attribute.AttributeValue = containerId;
+            if (attribute == null || attribute.Write(true) != StatusCodes.Success)
+                ShowMessage(MessageResource.ST_ErrorSendingContainerIDMsg);
+        }
 
         private void btnStartTrip_Click(object sender, RoutedEventArgs e)
         {
