@@ -71,7 +71,7 @@ namespace Utilities
         #region Public Methods
 
         /// <summary>
-        /// Reads the saved options; the defaults stay where the file or a value is missing
+        /// Reads the saved options; the defaults stay where the file or a value is missing. The TCP link takes the unit's address
         /// </summary>
         public static void Read()
         {
@@ -87,6 +87,8 @@ namespace Utilities
                 property.SetValue(null, property.PropertyType.IsEnum ? Enum.Parse(property.PropertyType, setting.Value)
                     : Convert.ChangeType(setting.Value, property.PropertyType, CultureInfo.InvariantCulture));
             }
+            IPToCommunicate = UnitIPAddress;
+            PortNumberToCommunicate = UnitPortNumber;
         }
 
         /// <summary>
