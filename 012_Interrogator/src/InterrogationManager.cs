@@ -828,7 +828,7 @@ namespace Interrogator
             });
                 }
             }
-            else if (CommonData.CommType == CommunicationType.SERIAL)
+            else if (CommonData.CommType == CommunicationType.SERIAL || CommonData.CommType == CommunicationType.TCP)
             {
                 try
                 {

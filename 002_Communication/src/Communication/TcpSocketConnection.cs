@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
@@ -615,7 +616,7 @@ namespace Communication
             objReturn.StatusCode = StatusCodes.ERR_COULD_NOT_CONNECT;
             try
             {
-                byte[] arbyRequest = CCNHelper.ConvertoWriteRequest(DestAddr, TableNum, BlockNum, arbyMsgBuf);
+                byte[] arbyRequest = CCNHelper.ConvertoWriteRequest(DestAddr, TableNum, BlockNum, arbyMsgBuf.Take(iBufferSize).ToArray());
 
                 Thread.Sleep(150);
 
