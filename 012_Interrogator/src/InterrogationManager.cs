@@ -914,6 +914,7 @@ namespace Interrogator
         private async Task<DCXDownloadRESTStatus> DownloadDCXDataREST(string dataFolderPath, string downloadRequestType, DateTime? startDate, DateTime? endDate, string comment)
         {
             AppSettings.DownloadInProgress = true;
+            AppSettings.ContainerID = (await RESTService.Instance.GetInterrogatorRecorderInformation())?.ContainerID;
             IFileOperations _fileOperations = new FileOperations(GetDCXFilePath(dataFolderPath, GetContainerId()));
             bool status = false;
             string returnMessage = string.Empty;
