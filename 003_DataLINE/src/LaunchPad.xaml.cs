@@ -85,6 +85,8 @@ namespace DataLINE
                 SystemEvents.SessionSwitch += new SessionSwitchEventHandler(SystemEvents_SessionSwitch);
                 SystemEvents.SessionEnding += new SessionEndingEventHandler(SystemEvents_SessionEnding);
                 SystemEvents.PowerModeChanged += SystemEvents_PowerModeChanged;
+                // Start the token timer when a REST login succeeds
+                EventHelper.LogedInEvent += EventHelper_LogedInEvent;
                 clickCount = 0;
                 this.Loaded += LaunchPad_Loaded;
             }

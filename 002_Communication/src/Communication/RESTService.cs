@@ -626,6 +626,7 @@ namespace Communication
                             AppSettings.LoginTimeout = Convert.ToInt32(element.Value?.FirstOrDefault());
                         }
                     }
+                    EventHelper.OnLogedIn(this);
                 }
             }
             catch (TaskCanceledException)
@@ -794,6 +795,7 @@ namespace Communication
                                 }
                             }
                         }
+                        EventHelper.OnLogedIn(this);
                     }
                 }
             }
