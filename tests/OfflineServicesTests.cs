@@ -26,9 +26,9 @@ public class OfflineServicesTests
         List<DailyRecordDCX> days = records.OfType<DailyRecordDCX>().ToList();
         Assert.Equal(Enumerable.Range(1, 4).Select(DcxFiles.Records.Date), days.Select(day => day.RecordDate));
         // Day 3 brings the cargo probe of network slot 8
-        Assert.Equal(new byte[] { 200, 201, 200, 201 }, days[0].AssociatedConfigRecord.SensorConfigs.Select(sensor => sensor.SensorID));
-        Assert.Equal(new byte[] { 200, 201, 209, 200, 201 }, days[3].AssociatedConfigRecord.SensorConfigs.Select(sensor => sensor.SensorID));
-        Assert.Equal(new[] { "SRS", "RRS", "CARGO" }, days[3].AssociatedConfigRecord.SensorConfigs.Take(3).Select(sensor => sensor.Acronym));
+        Assert.Equal(new byte[] { 200, 201 }, days[0].AssociatedConfigRecord.SensorConfigs.Select(sensor => sensor.SensorID));
+        Assert.Equal(new byte[] { 209, 200, 201 }, days[3].AssociatedConfigRecord.SensorConfigs.Select(sensor => sensor.SensorID));
+        Assert.Equal(new[] { "CARGO", "SRS", "RRS" }, days[3].AssociatedConfigRecord.SensorConfigs.Select(sensor => sensor.Acronym));
         Assert.All(days, day => Assert.Equal((12, 22), (day.SensorEventList.Count, day.SensorEventList.Last().Hour)));
         Assert.All(days, day => Assert.Equal(new[] { (1, 12, 0, 2), (35, 6, 30, 0) }, day.EventList.Select(e => (e.ID, e.Hour, e.Minute, e.DataLen))));
 
@@ -45,7 +45,7 @@ public class OfflineServicesTests
         byte[] split = DcxFiles.Records.Raw(2);
         int block3 = 53 + 4;
         split[block3 + 3] = (byte)DcxFiles.Records.Date(1).Day;
-        split[block3 + 11] = 1 + 4 * 2;
+        split[block3 + 11] = 1 + 2 * 2;
         new DCXParser().DoBasicParse(DcxFiles.Dcx(6350, DcxFiles.Records.Raw(1), split), out List<HeaderRecord> records);
         Assert.Equal(new[] { DcxFiles.Records.Date(1), DcxFiles.Records.Date(2) }, records.OfType<DailyRecordDCX>().Select(day => day.RecordDate));
     }

@@ -140,8 +140,10 @@ public class ReportingEngineTests
 
         lines = Report(Request(dcx, ReportTypeTempalte.SENSOREVENT_RPT), out header, out rows);
         int day3 = lines.IndexOf("03-Dec-2025");
-        Assert.Equal(new[] { "Time\t\t  CARGO   USDA1   USDA2   USDA3     SRS     RRS ", "24:00\t  1.00    1.25    1.50    1.75    2.00    2.25  " }, lines.Skip(day3 + 2).Take(2));
-        Assert.Equal("12:00 Setpoint Changed to 2.00", lines[day3 + 20]);
+        // Day 3 shows its new configuration first
+        Assert.Equal(new[] { "6 LOGGED 120INTERVAL", "SENSOR CONFIGURATION SETTINGS" }, lines.Skip(day3 + 2).Take(2));
+        Assert.Equal(new[] { "Time\t\t  CARGO   USDA1   USDA2   USDA3     SRS     RRS ", "24:00\t  1.00    1.25    1.50    1.75    2.00    2.25  " }, lines.Skip(day3 + 10).Take(2));
+        Assert.Equal("12:00 Setpoint Changed to 2.00", lines[day3 + 28]);
     }
 
     [Fact]

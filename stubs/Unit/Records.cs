@@ -5,7 +5,8 @@
  * one sensor row every logging interval and the events given. A record is the list of blocks of the interrogation
  * table (13) as the unit sends them: block 1 = [0, model, block count, size of block 1, 0, size of block 2, 0, ...],
  * 2 = record number at 2, 3 = configuration index, MMDDYY date, setpoint, O2, CO2, sensor and event data lengths,
- * 4 = configuration, 5 = one format byte per sensor slot, 6 = sensor rows [quarter hour, values], 7-18 empty, 19 = events.
+ * 4 = configuration index and configuration, 5 = one format byte per sensor slot, 6-18 = sensor rows [quarter hour, values]
+ * (up to 252 bytes a block, the rest empty), 19 = events.
  */
 using System;
 using System.Collections.Generic;
@@ -17,6 +18,8 @@ namespace Unit
     public class Records
     {
         private const int BLOCK_COUNT = 19;
+        /// <summary>The most data bytes a CCN frame carries (its length byte counts 3 more)</summary>
+        private const int BLOCK_DATA_SIZE = 252;
         private const byte TEMP_HUNDREDTHS = 0x82;
 
         private readonly JObject records;
@@ -35,11 +38,12 @@ namespace Unit
 
         /// <summary>
         /// The blocks of record number; the sensor slots are 1-2 (local indices 0-1), 3-8 (network indices 2-7)
-        /// and 9-16 (local indices 0-7), each sensor value 2 bytes
+        /// and 9-16 (local indices 0-7), each sensor value 2 bytes: a sensor at local index 0 or 1 is in two slots
         /// </summary>
         public List<byte[]> Blocks(int number)
         {
             JToken config = records["configs"].Last(item => (int)item["from"] <= number);
+            byte index = (byte)records["configs"].ToList().IndexOf(config);
             byte[] local = Hex((string)config["local"]), network = Hex((string)config["network"]);
             byte[] slots = local.Take(2).Concat(network.Skip(2)).Concat(local).ToArray();
             int sensors = slots.Count(id => id != 0), interval = (int)config["interval"];
@@ -55,16 +59,15 @@ namespace Unit
             byte[] events = Hex((string)records["events"]);
 
             List<byte[]> blocks = new List<byte[]> { new byte[53], new byte[] { 0, 0, (byte)number, (byte)(number >> 8) } };
-            blocks.Add(new byte[] { (byte)records["configs"].ToList().IndexOf(config), 0, (byte)date.Month, (byte)date.Day, (byte)(date.Year % 100) }
+            blocks.Add(new byte[] { index, 0, (byte)date.Month, (byte)date.Day, (byte)(date.Year % 100) }
                 .Concat(new[] { "setpoint", "o2", "co2" }.SelectMany(key => BitConverter.GetBytes((short)records[key])))
                 .Concat(BitConverter.GetBytes((short)rows.Count)).Concat(BitConverter.GetBytes((short)events.Length)).ToArray());
-            blocks.Add(new byte[2].Concat(identity.Take(8)).Concat(identity.Skip(22).Take(8)).Concat(identity.Skip(10).Take(11))
+            blocks.Add(new byte[] { index, 0 }.Concat(identity.Take(8)).Concat(identity.Skip(22).Take(8)).Concat(identity.Skip(10).Take(11))
                 .Concat(new byte[] { 48, 40, (byte)config["option"], (byte)interval }).Concat(local).Concat(new byte[1])
                 .Concat(network).Concat(new byte[3]).ToArray());
             blocks.Add(slots.Select(id => id == 0 ? (byte)0 : TEMP_HUNDREDTHS).ToArray());
-            blocks.Add(rows.ToArray());
             while (blocks.Count < BLOCK_COUNT - 1)
-                blocks.Add(new byte[0]);
+                blocks.Add(rows.Skip((blocks.Count - 5) * BLOCK_DATA_SIZE).Take(BLOCK_DATA_SIZE).ToArray());
             blocks.Add(events);
 
             blocks[0][2] = BLOCK_COUNT;
