@@ -1,3 +1,4 @@
+using System;
 using System.Net;
 using System.Threading.Tasks;
 using Common;
@@ -27,6 +28,9 @@ public class CommunicationTests
         using (new UnitStandIn())
         {
             IRESTService rest = RESTService.Instance;
+            int logins = 0;
+            EventHandler counted = (sender, e) => logins++;
+            EventHelper.LogedInEvent += counted;
             AppSettings.Token = AppSettings.Session_Id = null;
             Assert.Equal(HttpStatusCode.Unauthorized, (await rest.GetDateTime()).StatusCode);
             Assert.Equal(HttpStatusCode.OK, (await rest.AutoRelogin()).StatusCode);
@@ -34,6 +38,9 @@ public class CommunicationTests
             Assert.Equal(HttpStatusCode.Unauthorized, (await rest.Login("service", "wrong")).StatusCode);
             Assert.Equal(HttpStatusCode.OK, (await rest.Login("service", "unit")).StatusCode);
             Assert.Equal(300, AppSettings.LoginTimeout);
+            // The auto-login and the login with the right password start the LaunchPad's token timer
+            EventHelper.LogedInEvent -= counted;
+            Assert.Equal(2, logins);
             Assert.Equal("5350", (await rest.GetInterrogatorControllerInformation()).SoftwareRevision);
             Assert.Equal("ABCU1234565", (await rest.GetInterrogatorRecorderInformation()).ContainerID);
         }

@@ -11,6 +11,7 @@ using Interrogator;
 using OfflineServices;
 using OfflineServices.DCXParsing;
 using OnlineServices;
+using OnlineServices.ProbeCalibration;
 using Utilities;
 using Xunit;
 
@@ -53,6 +54,54 @@ public class InterrogatorTests
     }
 
     [Fact]
+    public void InterrogatesOverTheTcpLinkOfTheSavedUnitAddressAsOverSerial()
+    {
+        using (new UnitStandIn())
+        {
+            // Program Options saves the unit's address, the LaunchPad reads it back at start
+            AppSettings.Save();
+            AppSettings.IPToCommunicate = null;
+            AppSettings.PortNumberToCommunicate = 0;
+            AppSettings.Read();
+            InterrogationManager manager = new InterrogationManager(new InterrogatorUtils());
+            List<byte[]> files = new List<byte[]>();
+            foreach (CommunicationType link in new[] { CommunicationType.Wireless, CommunicationType.Wired })
+            {
+                CommonData.CommType = link;
+                Assert.True(MLControllerInfo.RefreshSystemType());
+                var (byDate, dateFolder) = ByDate(manager, DcxFiles.Records.Date(2), DcxFiles.Records.Date(3));
+                string countFolder = TestSetup.NewFolder();
+                InterrogationCompletedEventArgs byCount = Run(manager, new InterrogationByRecordCountRequest { RecordCount = 3, DataFolderPath = countFolder, Comment = "count" });
+                Assert.Equal((true, 2, true, 3), (byDate.Success, byDate.NumberOfRecordsSuccessfullyConverted, byCount.Success, byCount.NumberOfRecordsSuccessfullyConverted));
+                files.AddRange(new[] { dateFolder, countFolder }.Select(folder => File.ReadAllBytes(Directory.GetFiles(folder).Single())));
+            }
+            // The .dcx files by date and by record count over TCP are those over serial
+            Assert.Equal(files.Take(2), files.Skip(2));
+        }
+    }
+
+    [Fact]
+    public void ADcxFileOfACalibratedUnitCarriesTheProbeOffsetsInItsHeader()
+    {
+        using (Connect())
+        {
+            // USDA1 and the cargo probe read 0.5 and 1.2 in a bath of -0.5
+            CalibrationData calibration = new CalibrationData();
+            BlockingCollection<bool> completed = new BlockingCollection<bool>();
+            calibration.OnCalibrationCompleted += (isSuccess, isCancelled) => completed.Add(isSuccess);
+            calibration.StartCalibration(new InternalCalibInfo { CalType = CalibrationType.Internal, IsUSDA1Selected = true, IsCargoSelected = true, BathTemperature = -0.5f });
+            Assert.True(completed.TryTake(out bool success, 60000) && success);
+
+            string folder = TestSetup.NewFolder();
+            InterrogationCompletedEventArgs result = Run(new InterrogationManager(new InterrogatorUtils()), new InterrogationByRecordCountRequest { RecordCount = 1, DataFolderPath = folder, Comment = "calibrated" });
+            DCXParser parser = new DCXParser();
+            parser.DoBasicParse(Path.Combine(folder, result.DCXFileName), out List<HeaderRecord> records);
+            ReportHeaderFooterInfo info = parser.HeaderFooter;
+            Assert.Equal((-1f, 0f, 0f, -1.7f), (info.USDA1Reading, info.USDA2Reading, info.USDA3Reading, info.CargoReading));
+        }
+    }
+
+    [Fact]
     public void CancelStopsADateRangeInterrogation()
     {
         using (Connect())
@@ -91,7 +140,7 @@ public class InterrogatorTests
         {
             Assert.True((await RESTService.Instance.Login("service", "unit")).IsSuccessStatusCode);
             CommonData.CommType = CommunicationType.RESTAPI;
-            AppSettings.ContainerID = DcxFiles.ContainerID;
+            AppSettings.ContainerID = null;
             InterrogationManager manager = new InterrogationManager(new InterrogatorUtils());
             var (byDate, folder) = ByDate(manager, DcxFiles.Records.Date(1), DcxFiles.Records.Date(2));
             InterrogationCompletedEventArgs all = Run(manager, new InterrogationByRecordCountRequest { DataFolderPath = folder, Comment = "all" });
