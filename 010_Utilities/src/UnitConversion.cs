@@ -1,0 +1,13 @@
+namespace Utilities
+{
+    public class UnitConversion
+    {
+
+        #region Public Methods
+
+
+        #endregion
+
+
+    }
+}
