@@ -34,6 +34,8 @@ public class OfflineServicesTests
 
         ReportHeaderFooterInfo info = parser.HeaderFooter;
         Assert.Equal((DcxFiles.ContainerID, DcxFiles.ControllerSerial, DcxFiles.DCSerial, 5350, 4), (info.ContainerID, info.ContSerNum, info.DCSerNum, info.DCSWVersion, info.TotalNumberOfRecords));
+        // the name SystemType.cs declares first for the header's value 4, not one of its aliases
+        Assert.Equal((SystemType.ML2iScroll, "ML2iScroll"), (info.SysType, info.Platform));
         Assert.Equal((DcxFiles.Records.Date(1), DcxFiles.Records.Date(4), DateTime.Today), (info.DateOfFirstRecord, info.DateOfLastRecord, info.InterrDate));
         Assert.Equal((0.1f, 0.2f, 0.3f, 0.4f), (info.USDA1Reading, info.USDA2Reading, info.USDA3Reading, info.CargoReading));
     }

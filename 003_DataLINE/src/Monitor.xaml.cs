@@ -126,7 +126,7 @@ namespace DataLINE
             {
                 string[] clines =
                 {
-                    $"{"\""}Platform :{"\""} {"\""}Carrier Sellenix {CommonData.SysType.ToString()}{"\""}",
+                    $"{"\""}Platform :{"\""} {"\""}Carrier Sellenix {CommonData.GetSystemTypeName(CommonData.SysType)}{"\""}",
                     $"{"\""}Logged By :{"\""} {"\""}DataLine Version {Assembly.GetExecutingAssembly().GetName().Version.Major}.{Assembly.GetExecutingAssembly().GetName().Version.Minor}.{Assembly.GetExecutingAssembly().GetName().Version.Build}{"\""}",
                         $"{"\""}Date and Time of File Generation :{"\""} {"\""}{DateTime.Now.ToString("MMM dd, yyyy HH:mm:ss")}{"\""}",
                         string.Empty

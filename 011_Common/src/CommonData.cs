@@ -11,6 +11,8 @@ using System;
 using System.Diagnostics;
 using System.Drawing.Printing;
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 
 namespace Common
@@ -387,6 +389,16 @@ namespace Common
                     break;
             }
             return systype;
+        }
+
+        /// <summary>
+        /// The name that SystemType.cs declares first for the value; the aliases declared after it
+        /// share the value, so ToString could give any of them.
+        /// </summary>
+        public static string GetSystemTypeName(SystemType sysType)
+        {
+            FieldInfo field = typeof(SystemType).GetFields(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(item => (SystemType)item.GetValue(null) == sysType);
+            return field != null ? field.Name : sysType.ToString();
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace ViewData
             ReportHeader header = new ReportHeader();
             List<ReportTextViewObjects> rows = new List<ReportTextViewObjects>();
             new ReportHandler().GenerateReport(request, ref lines, ref header, ref rows, false);
-            foreach (string line in new[] { header.HeaderTitle, header.SysConfiguration, header.InterrogatedOn, header.CntrlSW, header.CntrlSerial,
+            foreach (string line in new[] { header.HeaderTitle, header.SysConfiguration + info.Platform, header.InterrogatedOn, header.CntrlSW, header.CntrlSerial,
                 header.DCSW, header.DCSerial, header.Comment, header.ProbeCalib, header.TempUnits }.Where(line => !string.IsNullOrEmpty(line)))
                 Console.WriteLine(line);
             foreach (SensorList line in lines)

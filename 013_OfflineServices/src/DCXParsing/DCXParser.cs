@@ -991,7 +991,7 @@ namespace OfflineServices.DCXParsing
                 rptHdrFtr.DvwVersionInfo = string.Format("{0} v{1}", MessageResource.MessageBoxTitle, dvwVersion);
                 rptHdrFtr.ContSWVersion = _contRev;
                 rptHdrFtr.DCSWVersion = _DCRev;
-                rptHdrFtr.Platform = oEnhHdr.SysType.ToString();
+                rptHdrFtr.Platform = CommonData.GetSystemTypeName(oEnhHdr.SysType);
 
                 rptHdrFtr.DateOfFirstRecord = _firstDailyRecDate;
                 rptHdrFtr.DateOfLastRecord = _lastDailyRecDate;
