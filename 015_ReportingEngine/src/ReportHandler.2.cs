@@ -199,7 +199,7 @@ namespace ReportingEngine
                                                 var lastSetpointEvent = setpointEvents[setpointEvents.Count - 1];
                                                 if (lastSetpointEvent != null && lastSetpointEvent.Data != null)
                                                 {
-                                                    var tempsetpointValue = EventParser.CommonEventParsing.GetValue(lastSetpointEvent.Data, 0, 0, 16);
+                                                    var tempsetpointValue = (short)EventParser.CommonEventParsing.GetValue(lastSetpointEvent.Data, 0, 0, 16);
                                                     Setpoint = (float)Math.Round((tempsetpointValue / 100F), 2);
 
                                                     o2Setpoint = GetFilteredSetpoint(sp_o2);

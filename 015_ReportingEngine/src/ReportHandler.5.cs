@@ -211,7 +211,7 @@ namespace ReportingEngine
                                             EventInstance eventinstancebeforeDataCollectTime = eventinstanceslist.LastOrDefault(x => ((x.Hour == item.TimeStamp.Hour) && (x.Minute <= item.TimeStamp.Minute)) || (x.Hour < item.TimeStamp.Hour));
                                             if (eventinstancebeforeDataCollectTime != null)
                                             {
-                                                int setvalue = CommonEventParsing.GetValue(eventinstancebeforeDataCollectTime.Data, 0, 0, 16, false);
+                                                int setvalue = (short)CommonEventParsing.GetValue(eventinstancebeforeDataCollectTime.Data, 0, 0, 16, false);
                                                 currSetpt = ((float)setvalue) / 100;
                                             }
                                         }
