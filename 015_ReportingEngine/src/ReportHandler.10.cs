@@ -771,9 +771,9 @@ namespace ReportingEngine
                                 break;
                         }
                     }
-                    datacollection = _TripWiseCollection;
-                    gridtripCollection = _TripWisegridCollection;
                 }
+                datacollection = _TripWiseCollection;
+                gridtripCollection = _TripWisegridCollection;
 
             }
             catch (Exception ex)

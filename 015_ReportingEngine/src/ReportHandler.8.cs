@@ -888,7 +888,7 @@ namespace ReportingEngine
 
         public string AssemblyVersion
         {
-            get { return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString().Remove(5, 5); }
+            get { return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(3); }
         }
 
         #endregion
