@@ -72,11 +72,11 @@ namespace DataManager.ViewModel
                 { ControlResource.VFD_DataCorderSerial, header.DCSerNum },
                 { ControlResource.VFD_DCVersion, header.DCSWVersion },
                 { ControlResource.VFD_DownloadDate, header.InterrDate },
-                { ControlResource.VFD_DownloadedBy, header.ExtractedBy },
+                { ControlResource.VFD_DownloadedBy, header.ExtractedBy.TrimEnd('\0') },
                 { ControlResource.VFD_FirstRecord, header.DateOfFirstRecord },
                 { ControlResource.VFD_LastRecord, header.DateOfLastRecord },
                 { ControlResource.VFD_TripStart, header.LastTripStartDate },
-                { ControlResource.VFD_InterrogationComment, header.InterrogationComment },
+                { ControlResource.VFD_InterrogationComment, header.InterrogationComment.TrimEnd('\0') },
             };
             OnPropertyChanged("FileInformation");
             OnPropertyChanged("HeaderInformation");

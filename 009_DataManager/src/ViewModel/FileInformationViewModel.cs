@@ -302,12 +302,13 @@ namespace DataManager.ViewModel
         /// <summary>
         /// Checks the rows whose column value meets the criteria and unchecks the others; the first
         /// match becomes the current row. Date columns compare by day, the others as text ignoring
-        /// case. A text that is no date throws FormatException for a date column.
+        /// case. A text that is no date throws FormatException for a date column, with no row checked.
         /// </summary>
         /// <returns>number of rows found</returns>
         public int Search(String column, Criteria criteria, String text)
         {
             Func<DataManagerFileInfo, object> value = Key(column);
+            Files.ToList().ForEach(file => file.Selected = false);
 
             foreach (DataManagerFileInfo file in Files)
             {
