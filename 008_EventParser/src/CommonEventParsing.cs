@@ -37,7 +37,8 @@ namespace EventParser
     /// Reads the fields of an event's data bytes for the EventN classes and appends them as text.
     /// A field is bitCount bits from bit bitIndex (bit 0 the least significant) of byte byteIndex on,
     /// its bytes little-endian; BYTE and LOGIC fields of 48 bits or more are runs of bytes.
-    /// Data too short for a field throws, and the EventN class handles it.
+    /// A field that starts past the end of the data appends nothing, as GetValue gives FAILED_VALUE
+    /// for it; data that ends inside a field throws, and the EventN class handles it.
     /// </summary>
     public static class CommonEventParsing
     {
@@ -59,6 +60,10 @@ namespace EventParser
         public static void GetData(byte[] data, int byteIndex, int bitIndex, int bitCount, DataFormats format, ref StringBuilder sb,
             int decimals = 0, string set = "", bool flag9 = false, bool flag10 = true, bool convertTemperature = true, bool flag12 = false, bool isDifference = false)
         {
+            if (byteIndex >= data.Length)
+            {
+                return;
+            }
             long field = bitCount <= 32 ? GetField(data, byteIndex, bitIndex, bitCount) : 0;
             long signedField = bitCount <= 32 && field >= 1L << (bitCount - 1) ? field - (1L << bitCount) : field;
 

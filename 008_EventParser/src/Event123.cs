@@ -18,8 +18,16 @@ namespace EventParser
                 switch (length)
                 {
                     case 1:
-                        strBlder.Append("Frozen Economy Mode");
+                        if (CommonEventParsing.GetValue(eventData, 1, 0, 8) == 0)
+                        {
+                            strBlder.Append("Frozen Economy Mode");
+                        }
+                        if (CommonEventParsing.GetValue(eventData, 1, 0, 8) == 1)
+                        {
+                            strBlder.Append("FuelWise");
+                        }
                         CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref strBlder, 0, @"1= Disabled ,2= Suspended ,4= Active ", false, true, true, false, false);
+                        CommonEventParsing.GetData(eventData, 1, 0, 8, DataFormats.STRINGSET, ref strBlder, 0, @"0= By Quest ,1= By EEM ", false, true, true, false, false);
                         break;
 
                     default:
