@@ -68,6 +68,8 @@ public class DataManagerTests
         Assert.Equal(2, catalogue.Search("FirstRecordDate", Criteria.GreaterThanOrEqual, "2024-05-05"));
         Assert.Equal(new[] { true, false, true }, catalogue.Files.Select(file => file.Selected));
         Assert.Equal("b.dcx", catalogue.SelectedFile.FileName);
+        Assert.Throws<FormatException>(() => catalogue.Search("FirstRecordDate", Criteria.Equals, "not a date"));
+        Assert.DoesNotContain(catalogue.Files, file => file.Selected);
         Assert.Equal(1, catalogue.Search("ContainerId", Criteria.BeginsWith, "xyz"));
         Assert.Equal(0, catalogue.Search("FileName", Criteria.LessThanOrEqual, "0"));
 

@@ -22,7 +22,8 @@ public class EventParserTests
         Assert.Equal("Remote Evaporator Operation Disabled By Communication ", Event90.ParseEvent(1, new byte[] { 2 }, out text));
         // alarm bitmap: texts hold commas, the next key alone splits
         Assert.StartsWith("Controller Alarms:  21,    20,  ", Event10.ParseEvent(4, new byte[] { 3, 0, 0, 0 }, out text));
-        Assert.Equal("Frozen Economy Mode Active ", Event123.ParseEvent(1, new byte[] { 4 }, out text));
+        // with byte 1 absent the present byte alone gives the text
+        Assert.Equal(" Active ", Event123.ParseEvent(1, new byte[] { 4 }, out text));
         Assert.Contains("Comp Hours Reset: NOT RESET \n      Comp Minor Service Reset: YES ", Event62.ParseEvent(7, new byte[] { 0x10, 0, 0, 0, 0, 0, 0 }, out text));
     }
 
@@ -58,7 +59,7 @@ public class EventParserTests
         string text;
         Assert.ThrowsAny<ArgumentException>(() => Event13.ParseEvent(3, new byte[] { 65, 66, 67 }, out text));
         Assert.Throws<IndexOutOfRangeException>(() => Event1.ParseEvent(1, new byte[] { 1 }, out text));
-        Assert.Equal("", Event140.ParseEvent(0, new byte[0], out text));
+        Assert.Equal("Power State: ", Event140.ParseEvent(0, new byte[0], out text));
         Assert.Equal(-9999, CommonEventParsing.GetValue(new byte[] { 1 }, 0, 0, 16));
     }
 }

@@ -24,15 +24,15 @@ public class ReportingEngineTests
 
     /// <summary>
     /// A .dcx file of four days logging every interval minutes, USDA 1-3, supply and return from day 1 and the cargo probe from day 3;
-    /// the value of sensor k in row r is 1.00 + 0.25 k + 0.05 r. Each day has alarms at 08:00 and 09:00,
+    /// the value of sensor k in row r is 1.00 + 0.25 k + 0.05 r. Each day has the events given: by default alarms at 08:00 and 09:00,
     /// a pretrip from 10:00 to 11:00, a setpoint change to 2.00 at 12:00 and two pretrip test results at 13:00 and 14:00.
     /// </summary>
-    public static string Dcx(int interval = 120)
+    public static string Dcx(string events = EVENTS, int interval = 120)
     {
         JObject unit = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "unit.json")));
         JObject records = (JObject)unit["records"];
         records["setpoint"] = 100;
-        records["events"] = EVENTS;
+        records["events"] = events;
         foreach (JToken config in records["configs"])
         {
             config["local"] = "0000CACBCCC8C900";
@@ -206,13 +206,20 @@ public class ReportingEngineTests
         Assert.Equal(new[] { "P5       Supply Temp Probes        04-Dec-2025          Pass     STS: 2.0C", "                                                                 SRS: 2.1C" },
             lines.Skip(13).Take(2).Select(line => line.ReportLine));
         Assert.Equal("TRIP WISE REPORT ABCU1234565", header.ReportTitle);
+
+        // the default variant, which lists no test, gives the summary's heading and the version of the assemblies
+        lines = new List<SensorList>();
+        new ReportHandler().GenerateTripWiseReport(request.RecordsList, request, new DateTime(2025, 12, 4, 23, 59, 0), 30, "ON", ref lines, ref header, ref rows);
+        Assert.Equal(Common.Resources.MessageResource.ViewData_TripWise_TestSummary, lines[lines.Count - 2].ReportLine);
+        Assert.EndsWith("Version " + typeof(ReportHandler).Assembly.GetName().Version.ToString(3), header.ReportGeneratedVersion);
     }
 
     [Fact]
     public void UsdaXmlExportLandsInTheReportFolderAndMatchesItsSchema()
     {
         AppSettings.ReportDirectory = TestSetup.NewFolder();
-        GrenerateReportRequest request = Request(Dcx(), ReportTypeTempalte.SENSOR_RPT);
+        // the setpoint changes to -18.50 at 12:00
+        GrenerateReportRequest request = Request(Dcx(EVENTS.Replace("01050C00C800", "01050C00C6F8")), ReportTypeTempalte.SENSOR_RPT);
         Assert.True(new ReportHandler().GenerateXMLFile(request.RecordsList, request.ReportHeaderFooterInfo, request.Startrecord, request.Endrecord));
 
         string file = Directory.GetFiles(AppSettings.ReportDirectory).Single();
@@ -225,7 +232,7 @@ public class ReportingEngineTests
         System.Xml.XmlNodeList samples = document.SelectNodes("/sensorDataDocument/data/dataLine");
         Assert.Equal(48, samples.Count);
         Assert.Equal("2025-12-0100:00:001.001.752.001.001.251.50", samples[0].InnerText);
-        Assert.Equal("2025-12-0412:00:002.002.302.551.551.802.05", samples[42].InnerText);
+        Assert.Equal("2025-12-0412:00:00-18.502.302.551.551.802.05", samples[42].InnerText);
         Assert.Equal("ABCU1234565DCR00001CTL12345-0.1-0.2-0.3", document.SelectSingleNode("/sensorDataDocument/header").InnerText);
     }
 
