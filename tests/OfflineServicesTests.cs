@@ -29,7 +29,7 @@ public class OfflineServicesTests
         Assert.Equal(new byte[] { 200, 201 }, days[0].AssociatedConfigRecord.SensorConfigs.Select(sensor => sensor.SensorID));
         Assert.Equal(new byte[] { 209, 200, 201 }, days[3].AssociatedConfigRecord.SensorConfigs.Select(sensor => sensor.SensorID));
         Assert.Equal(new[] { "CARGO", "SRS", "RRS" }, days[3].AssociatedConfigRecord.SensorConfigs.Select(sensor => sensor.Acronym));
-        Assert.All(days, day => Assert.Equal((12, 22), (day.SensorEventList.Count, day.SensorEventList.Last().Hour)));
+        Assert.All(days, day => Assert.Equal((12, 24), (day.SensorEventList.Count, day.SensorEventList.Last().Hour)));
         Assert.All(days, day => Assert.Equal(new[] { (1, 12, 0, 2), (35, 6, 30, 0) }, day.EventList.Select(e => (e.ID, e.Hour, e.Minute, e.DataLen))));
 
         ReportHeaderFooterInfo info = parser.HeaderFooter;
@@ -43,11 +43,12 @@ public class OfflineServicesTests
     [Fact]
     public void AnML5RecordOfTheMidnightRowAloneIsDatedTheNextDay()
     {
-        // Record 2 cut to its 00:00 row and dated like record 1, as an ML5 DataCorder (revision 6350) splits the midnight hour
+        // Record 2 cut to its first row, stamped 00:00, and dated like record 1, as an ML5 DataCorder (revision 6350) splits the midnight hour
         byte[] split = DcxFiles.Records.Raw(2);
         int block3 = 53 + 4;
         split[block3 + 3] = (byte)DcxFiles.Records.Date(1).Day;
         split[block3 + 11] = 1 + 2 * 2;
+        split[DcxFiles.Records.Blocks(2).Take(5).Sum(block => block.Length)] = 0;
         new DCXParser().DoBasicParse(DcxFiles.Dcx(6350, DcxFiles.Records.Raw(1), split), out List<HeaderRecord> records);
         Assert.Equal(new[] { DcxFiles.Records.Date(1), DcxFiles.Records.Date(2) }, records.OfType<DailyRecordDCX>().Select(day => day.RecordDate));
     }

@@ -73,20 +73,22 @@ public class ReportingEngineTests
         ReportHandler handler = new ReportHandler();
         List<string> lines = Report(Request(dcx, ReportTypeTempalte.SENSOR_RPT), out ReportHeader header, out List<ReportTextViewObjects> rows, handler);
         Assert.Equal("Setpoint:1.00, O2:05.00,   CO2:03.00, Container: ABCU1234565, Serial: CTL12345\r\n".Replace("\r\n", Environment.NewLine), lines[2]);
-        Assert.Equal(new[] { "Time     CARGO   USDA1   USDA2   USDA3     SRS     RRS ", "24:00\t   N.A    1.00    1.25    1.50    1.75    2.00  " }, lines.Skip(3).Take(2));
-        Assert.Equal("02:00\t  1.05    1.30    1.55    1.80    2.05    2.30  ", lines[lines.IndexOf("03-Dec-2025") + 4]);
+        Assert.Equal(new[] { "Time     CARGO   USDA1   USDA2   USDA3     SRS     RRS ", "02:00\t   N.A    1.00    1.25    1.50    1.75    2.00  " }, lines.Skip(3).Take(2));
+        Assert.Equal("04:00\t  1.05    1.30    1.55    1.80    2.05    2.30  ", lines[lines.IndexOf("03-Dec-2025") + 4]);
         Assert.Equal((StyleType.SenHeading.ToString(), lines[4]), (rows[5].Style, rows[6].StringData));
         Assert.Equal(new[] { "USDA1 0.1 USDA2 0.2 USDA3 0.3 Cargo 0.4", "Celsius" }, new[] { header.ProbeCalib, header.TempUnits }.Select(text => text.Split(new[] { "TYPE", "UNITS" }, 0)[1]));
-        Assert.Equal("\"01-Dec-2025 02:00\"\t  1.00    N.A       1.05      1.30      1.55      1.80      2.05      ", handler._sensorExportDataColl[handler._sensorExportDataColl.IndexOf("\"01-Dec-2025 24:00\"\t  1.00    N.A       1.00      1.25      1.50      1.75      2.00      ") + 1]);
+        Assert.Equal("\"01-Dec-2025 04:00\"\t  1.00    N.A       1.05      1.30      1.55      1.80      2.05      ", handler._sensorExportDataColl[handler._sensorExportDataColl.IndexOf("\"01-Dec-2025 02:00\"\t  1.00    N.A       1.00      1.25      1.50      1.75      2.00      ") + 1]);
         Assert.Equal("\"ABCU1234565\"", handler._sensorExportDataColl[0]);
 
         lines = Report(Request(dcx, ReportTypeTempalte.SENSORDATA_RPT), out header, out rows);
-        Assert.Equal("08:00\t   N.A    1.20    1.45    1.70    1.95    2.20    AL21,52", lines[lines.IndexOf("01-Dec-2025") + 7]);
-        Assert.Equal("12:00\t   N.A    1.30    1.55    1.80    2.05    2.30    SP=2.00", lines[lines.IndexOf("01-Dec-2025") + 9]);
+        // each event once, on the row that closes its interval: none on the first row
+        Assert.Equal("02:00\t   N.A    1.00    1.25    1.50    1.75    2.00    ", lines[lines.IndexOf("01-Dec-2025") + 3]);
+        Assert.Equal("08:00\t   N.A    1.15    1.40    1.65    1.90    2.15    AL21,52", lines[lines.IndexOf("01-Dec-2025") + 6]);
+        Assert.Equal("12:00\t   N.A    1.25    1.50    1.75    2.00    2.25    SP=2.00", lines[lines.IndexOf("01-Dec-2025") + 8]);
 
         AppSettings.SelectedTemperatureUnits = TemperatureUnits.Fahrenheit;
         lines = Report(Request(dcx, ReportTypeTempalte.SENSOR_RPT), out header, out rows);
-        Assert.Equal("24:00\t   N.A   33.80   34.25   34.70   35.15   35.60  ", lines[4]);
+        Assert.Equal("02:00\t   N.A   33.80   34.25   34.70   35.15   35.60  ", lines[4]);
         Assert.Equal("Setpoint:33.80, O2:05.00,   CO2:03.00, Container: ABCU1234565, Serial: CTL12345", rows[3].StringData);
     }
 
@@ -135,14 +137,14 @@ public class ReportingEngineTests
         List<string> lines = Report(Request(dcx, ReportTypeTempalte.RAWDATA_RPT), out ReportHeader header, out List<ReportTextViewObjects> rows);
         Assert.Equal(new[] { "5 LOGGED 120INTERVAL", "SENSOR CONFIGURATION SETTINGS", "USDA1               \tUSDA                \tHigh                " }, lines.Skip(3).Take(3));
         Assert.Equal("Supply              \tSnapshot            \tHigh                ", lines[8]);
-        Assert.Equal("24:00\t  1.00    1.25    1.50    1.75    2.00     N.A  ", lines[11]);
+        Assert.Equal("02:00\t  1.00    1.25    1.50    1.75    2.00     N.A  ", lines[11]);
         Assert.Equal(new[] { "EVENT HISTORY", "08:00 Controller Alarms: 21-Controller Alarm,\n        52-Controller Alarm" }, lines.Skip(23).Take(2));
 
         lines = Report(Request(dcx, ReportTypeTempalte.SENSOREVENT_RPT), out header, out rows);
         int day3 = lines.IndexOf("03-Dec-2025");
         // Day 3 shows its new configuration first
         Assert.Equal(new[] { "6 LOGGED 120INTERVAL", "SENSOR CONFIGURATION SETTINGS" }, lines.Skip(day3 + 2).Take(2));
-        Assert.Equal(new[] { "Time\t\t  CARGO   USDA1   USDA2   USDA3     SRS     RRS ", "24:00\t  1.00    1.25    1.50    1.75    2.00    2.25  " }, lines.Skip(day3 + 10).Take(2));
+        Assert.Equal(new[] { "Time\t\t  CARGO   USDA1   USDA2   USDA3     SRS     RRS ", "02:00\t  1.00    1.25    1.50    1.75    2.00    2.25  " }, lines.Skip(day3 + 10).Take(2));
         Assert.Equal("12:00 Setpoint Changed to 2.00", lines[day3 + 28]);
     }
 
@@ -166,10 +168,9 @@ public class ReportingEngineTests
         {
             List<string> lines = Report(request, out ReportHeader header, out List<ReportTextViewObjects> rows, handler).Skip(29 * run).ToList();
             Assert.Equal(29, lines.Count);
-            Assert.Equal("-1.22 00:00:00                        \t1.56  00:01:30 12/02/2025  12/02/2025 ", lines[10]);
-            Assert.Equal("-0.78 00:00:00                        \t2.00  00:15:00 12/02/2025  12/02/2025 ", lines[14]);
-            Assert.Equal("-0.44 00:00:00                        \t2.33  02:15:00 12/01/2025  12/03/2025 ", lines[17]);
-            Assert.Equal("0.67  00:00:00                        \t3.44  03:21:00 12/01/2025  12/04/2025 ", lines[27]);
+            Assert.Equal("-1.22 00:00:00                        \t1.56  00:01:30 12/01/2025  12/01/2025 ", lines[10]);
+            Assert.Equal("-0.78 00:00:00                        \t2.00  00:15:00 12/01/2025  12/01/2025 ", lines[14]);
+            Assert.Equal("-0.44 00:00:00                        \t2.33  00:21:00 12/01/2025  12/01/2025 ", lines[17]);
             Assert.Equal("01-Dec-2025 00:00Cold Treatment Data Gathering Started.", header.ColdTreatmentDate);
         }
     }
@@ -183,16 +184,16 @@ public class ReportingEngineTests
         Assert.Equal(new[] { 202, 200 }, request.SelecSenlist.Select(sensor => (int)sensor.SensorID));
         Assert.DoesNotContain(request.RecordsList.OfType<DailyRecordDCX>(), day => day.AssociatedConfigRecord.SensorConfigs.Any(sensor => sensor.SensorID == 0));
         Func<int, int, IEnumerable<double?>> day3 = (sensor, hours) => series.Where(point => point.SensorId == sensor && point.SensorDt.Day == 3).Take(hours).Select(point => point.SensorValue.HasValue ? Math.Round(point.SensorValue.Value, 2) : (double?)null);
-        Assert.Equal(new double?[] { 1.25, null, 1.3 }, day3(202, 3));
-        Assert.Equal(new double?[] { 2, null, 2.05 }, day3(200, 3));
-        Assert.Equal(new double?[] { 1, null, 1, null, 1, null, 1, null, 1, null, 1, null, 2 }, day3(0, 13));
+        Assert.Equal(new double?[] { null, 1.25, null }, day3(202, 3));
+        Assert.Equal(new double?[] { null, 2, null }, day3(200, 3));
+        Assert.Equal(new double?[] { null, 1, null, 1, null, 1, null, 1, null, 1, null, 2, null }, day3(0, 13));
 
         series = new List<GraphSensors>();
         List<BarSensors> bars = new List<BarSensors>();
         new ReportHandler().GenerateGraph(request, ref series, ref bars);
         Assert.Equal(4 * 12 * 3, series.Count);
-        Assert.Equal(new[] { (202, 1.3), (200, 2.05), (0, 2.0) }, series.Skip(18).Take(3).Select(point => (point.SensorId, Math.Round(point.SensorValue.Value, 2))));
-        Assert.Equal("  SP=2.00", series[18].SensorMessage);
+        Assert.Equal(new[] { (202, 1.25), (200, 2.0), (0, 2.0) }, series.Skip(15).Take(3).Select(point => (point.SensorId, Math.Round(point.SensorValue.Value, 2))));
+        Assert.Equal("  SP=2.00", series[15].SensorMessage);
     }
 
     [Fact]
@@ -233,8 +234,9 @@ public class ReportingEngineTests
             document.Load(reader);
         System.Xml.XmlNodeList samples = document.SelectNodes("/sensorDataDocument/data/dataLine");
         Assert.Equal(48, samples.Count);
-        Assert.Equal("2025-12-0100:00:001.001.752.001.001.251.50", samples[0].InnerText);
-        Assert.Equal("2025-12-0412:00:00-18.502.302.551.551.802.05", samples[42].InnerText);
+        Assert.Equal("2025-12-0102:00:001.001.752.001.001.251.50", samples[0].InnerText);
+        Assert.Equal("2025-12-0412:00:00-18.502.252.501.501.752.00", samples[41].InnerText);
+        Assert.Equal("2025-12-0500:00:00-18.502.552.801.802.052.30", samples[47].InnerText);
         Assert.Equal("ABCU1234565DCR00001CTL12345-0.1-0.2-0.3", document.SelectSingleNode("/sensorDataDocument/header").InnerText);
     }
 

@@ -2,8 +2,9 @@
  * Part of the stand-in for the refrigeration unit: the daily records its DataCorder holds, generated from the
  * "records" of unit.json. Record n is the day first + n - 1, with the serials and container ID of block 48/5/1, the
  * configuration in force from its record number on (option, logging interval, local and network sensor indices),
- * one sensor row every logging interval and the events given. A record is the list of blocks of the interrogation
- * table (13) as the unit sends them: block 1 = [0, model, block count, size of block 1, 0, size of block 2, 0, ...],
+ * one sensor row every logging interval, stamped at its end (the last at 24:00), and the events given. A record is
+ * the list of blocks of the interrogation table (13) as the unit sends them:
+ * block 1 = [0, model, block count, size of block 1, 0, size of block 2, 0, ...],
  * 2 = record number at 2, 3 = configuration index, MMDDYY date, setpoint, O2, CO2, sensor and event data lengths,
  * 4 = configuration index and configuration, 5 = one format byte per sensor slot, 6-18 = sensor rows [quarter hour, values]
  * (up to 252 bytes a block, the rest empty), 19 = events.
@@ -52,7 +53,7 @@ namespace Unit
             List<byte> rows = new List<byte>();
             for (int row = 0; row * interval < 24 * 60; row++)
             {
-                rows.Add((byte)(row * interval / 15));
+                rows.Add((byte)((row + 1) * interval / 15));
                 for (int sensor = 0; sensor < sensors; sensor++)
                     rows.AddRange(BitConverter.GetBytes((short)((int)records["setpoint"] + 25 * sensor + 5 * row)));
             }
