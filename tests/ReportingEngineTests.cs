@@ -161,16 +161,20 @@ public class ReportingEngineTests
     [Fact]
     public void ColdTreatmentSummaryGivesTheLongestSpanAtOrBelowEachTemperatureOnEveryRun()
     {
-        // A sample every 90 minutes: USDA3 is the highest probe, 1.50 + 0.05 a sample from midnight
+        // A sample every 90 minutes, each stamped at its interval's end (01:30 .. 24:00): USDA3 is the highest probe,
+        // 1.50 + 0.05 a sample on 01-02 Dec and 1.75 + 0.05 a sample on 03-04 Dec
         GrenerateReportRequest request = Request(Dcx(interval: 90), ReportTypeTempalte.COLDTRTMNT_RPT, 202, 203, 204);
         ReportHandler handler = new ReportHandler();
         for (int run = 0; run < 2; run++)
         {
             List<string> lines = Report(request, out ReportHeader header, out List<ReportTextViewObjects> rows, handler).Skip(29 * run).ToList();
             Assert.Equal(29, lines.Count);
-            Assert.Equal("-1.22 00:00:00                        \t1.56  00:01:30 12/01/2025  12/01/2025 ", lines[10]);
+            // at or below 2.00: 01:30 .. 16:30 of 01 Dec, broken by 2.05 at 18:00
             Assert.Equal("-0.78 00:00:00                        \t2.00  00:15:00 12/01/2025  12/01/2025 ", lines[14]);
-            Assert.Equal("-0.44 00:00:00                        \t2.33  00:21:00 12/01/2025  12/01/2025 ", lines[17]);
+            // at or below 2.33: 01:30 of 01 Dec across two midnights to 18:00 of 03 Dec (2.30), broken by 2.35 at 19:30
+            Assert.Equal("-0.44 00:00:00                        \t2.33  02:16:30 12/01/2025  12/03/2025 ", lines[17]);
+            // at or below 2.56: every row, 01:30 of 01 Dec to the 24:00 row of 04 Dec, taken as 23:59:59 of that day
+            Assert.Equal("-0.22 00:00:00                        \t2.56  03:22:30 12/01/2025  12/04/2025 ", lines[19]);
             Assert.Equal("01-Dec-2025 00:00Cold Treatment Data Gathering Started.", header.ColdTreatmentDate);
         }
     }

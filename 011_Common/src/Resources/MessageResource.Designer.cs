@@ -2133,7 +2133,7 @@ namespace Common.Resources {
             }
         }
         /// <summary>
-        ///   Looks up a localized string similar to dd-MMM-yyyy HH:mm.
+        ///   Looks up a localized string similar to HH:mm.
         /// </summary>
         public static string ViewData_HOURFORMAT {
             get {
