@@ -30,6 +30,23 @@ public class DomainObjectsTests
     }
 
     [Fact]
+    public void ACommitFailsOnABlockTheUnitRefusesThoughALaterOneIsWritten()
+    {
+        using (new UnitStandIn())
+        {
+            CommonData.CommType = CommunicationType.TCP;
+            // The unit refuses byte 0 of 18/2 above 7
+            MLAttribute first = Attribute(0, 1, 1);
+            first.AttributeValue = (byte)8;
+            Assert.Equal(StatusCodes.Ok, first.Write());
+            MLAttribute clock = new MLAttribute(43, SystemType.ML3, 5301, 5499, Accessbility.RW, AttrSRC.ATTR_SRC_CNTRLRTB, 3, 1, 0, 6, 15, false, false, false, 218, "DataCorder Date/Time");
+            Assert.Equal(StatusCodes.SUCCESS, clock.Read(true));
+            clock.AttributeValue = new DateTime(2026, 3, 4, 5, 6, 0);
+            Assert.NotEqual(StatusCodes.Ok, clock.Write(true));
+        }
+    }
+
+    [Fact]
     public void AttributeFormatsWriteOnlyTheirBytesAndReadBack()
     {
         using (new UnitStandIn())

@@ -57,7 +57,7 @@ namespace CommEngine
 
             try
             {
-                cacheEntry = lstCache.Find(item => (item.TableNo == tableNo && item.BlockNo == blockNo));
+                cacheEntry = lstCache.Find(item => (item.Address == addr && item.TableNo == tableNo && item.BlockNo == blockNo));
                 if (forceRead || cacheEntry == null)
                 {
                     statCode = ConnectionManager.GetConnection.ReadData(addr, tableNo, blockNo, ref dataBytes1, ref bufferSize, 3, 50);
@@ -120,7 +120,7 @@ namespace CommEngine
         
         public StatusCodes WriteCacheEntry(byte addr, byte tableNo, byte blockNo, int byteOffset, byte[] attributeDataBytes, int attributeActualLength= -1)
         {
-            CacheEntry cacheEntry = lstCache.Find(item => item.TableNo == tableNo && item.BlockNo == blockNo);
+            CacheEntry cacheEntry = lstCache.Find(item => item.Address == addr && item.TableNo == tableNo && item.BlockNo == blockNo);
 
             if (cacheEntry == null)
             {
@@ -160,12 +160,13 @@ namespace CommEngine
 
             statCode = ConnectionManager.GetConnection.WriteData(addr, tableNo, blockNo, ref attributeDataBytes, (byte)attributeDataBytes.Length);
 
-            return StatusCodes.Ok;
+            return statCode;
         }
 
         public StatusCodes CommitCache()
         {
             StatusCodes statCode = StatusCodes.Ok;
+            StatusCodes? failedCode = null;
             List<CacheEntry> dirtyEntries = lstCache.FindAll(item => item.IsDirty);
             byte[] savedData;
 
@@ -181,12 +182,16 @@ namespace CommEngine
                     item.IsDirty = false;
                     Array.Copy(savedData, item.Data, savedData.Length);
                 }
+                else
+                {
+                    failedCode = statCode;
+                }
                 if (statCode == StatusCodes.CommunicationFailed || statCode == StatusCodes.TimedOut)
                 {
                     break;
                 }
             }
-            return statCode;
+            return failedCode ?? statCode;
         }
         private StringBuilder GetBytesString(byte[] bytes)
         {
