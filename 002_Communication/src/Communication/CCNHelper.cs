@@ -60,10 +60,10 @@ namespace Communication
                         var returnedCRC = BitConverter.ToUInt16(Combined_Data, Combined_Data.Length - 2);
 
                         /* Buffer Length dataToCheck (CRC to Response Data) + 1 Bytes Request Header */
-                        byte[] calculationBytes = new byte[Combined_Data.Length - startIndex - 2];
+                        byte[] calculationBytes = new byte[Combined_Data.Length - 2];
 
                         /* Copy from index startIndex to DataToCheck buffer calculationBytes to calculate CRC */
-                        System.Array.Copy(Combined_Data, startIndex, calculationBytes, 0, calculationBytes.Length);
+                        System.Array.Copy(Combined_Data, 0, calculationBytes, 0, calculationBytes.Length);
 
                         /* Caclulate CRC with CrcToCheck and TobeCheck buffers */
                         byte[] dataToCheck = null;
