@@ -310,11 +310,11 @@ namespace Communication
                             lStatus = StatusCodes.CCN_SUCCESS;
                             if (oRespMsg.m_dataLen > 3)
                             {
-                                BufferSize = (byte)((BufferSize < (oRespMsg.m_dataLen - 3)) ? BufferSize - 3 : (oRespMsg.m_dataLen - 3));
+                                BufferSize = (byte)((BufferSize < (oRespMsg.m_dataLen - 3)) ? BufferSize : (oRespMsg.m_dataLen - 3));
                             }
                             else
                             {
-                                BufferSize -= 3;
+                                BufferSize = 0;
                             }
 
                             if (MsgBuffer == null)
@@ -331,6 +331,8 @@ namespace Communication
                             if (!(lStatusCount < RetryCount))
                             {
                                 BufferSize = 1;
+                                if (MsgBuffer == null)
+                                    MsgBuffer = new byte[1];
                                 MsgBuffer[0] = oRespMsg.m_msgData[0];
                                 break;
                             }
@@ -415,6 +417,10 @@ namespace Communication
                             {
                                 BufferSize = (byte)((BufferSize < (oRespMsg.m_dataLen - 3)) ? BufferSize : (oRespMsg.m_dataLen - 3));
                             }
+                            else
+                            {
+                                BufferSize = 0;
+                            }
                             if (MsgBuffer == null)
                                 MsgBuffer = new byte[oRespMsg.m_dataLen];
                             System.Buffer.BlockCopy(oRespMsg.m_msgData, 3, MsgBuffer, 0, BufferSize);
@@ -427,6 +433,8 @@ namespace Communication
                             if (!(lStatusCount < RetryCount))
                             {
                                 BufferSize = 1;
+                                if (MsgBuffer == null)
+                                    MsgBuffer = new byte[1];
                                 MsgBuffer[0] = oRespMsg.m_msgData[0];
                                 break;
                             }
