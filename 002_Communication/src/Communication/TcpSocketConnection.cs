@@ -161,7 +161,10 @@ namespace Communication
         {
             try
             {
-                if (_backingTcpClient.Client.Connected)
+                if (_secureStream != null)
+                    _secureStream.Close();
+
+                if (_backingTcpClient != null)
                     _backingTcpClient.Close();
 
                 _secureStream = null;
@@ -364,9 +367,9 @@ namespace Communication
 
                     CancellationTokenSource source = new CancellationTokenSource(1000);
                     int readCount = _backingTcpClient.Available;
-                    bytesRead = ReadStream.Read(buffer, index, readCount);
-                    byte[] arbyReturn = new byte[readCount];
-                    Array.Copy(buffer, index, arbyReturn, 0, readCount);
+                    bytesRead = ReadStream.Read(buffer, index, buffer.Length);
+                    byte[] arbyReturn = new byte[bytesRead];
+                    Array.Copy(buffer, index, arbyReturn, 0, bytesRead);
                     WriteToLog(String.Format("ReadAsync(): After ReadStream.ReadAsync():Time Stamp: {0}, ReadCount: {1}, BytesAvailable:{2}, Bytes: {3}", DateTime.Now.ToString("dd-MM-yyyy hh:mm:ss:ffff"), count, readCount, BitConverter.ToString(arbyReturn)));
 
                     ReadStream.Flush();
@@ -433,7 +436,7 @@ namespace Communication
             try
             {
                 ConnectAsync(AppSettings.IPToCommunicate, AppSettings.PortNumberToCommunicate);
-                return StatusCodes.OK;
+                return _deviceConnected ? StatusCodes.OK : StatusCodes.ERR_COULD_NOT_CONNECT;
             }
             catch (Exception ex)
             {
@@ -680,7 +683,10 @@ namespace Communication
             {
                 try
                 {
-                    if (_backingTcpClient.Client.Connected)
+                    if (_secureStream != null)
+                        _secureStream.Close();
+
+                    if (_backingTcpClient != null)
                         _backingTcpClient.Close();
 
                     _secureStream = null;
@@ -697,7 +703,7 @@ namespace Communication
                 catch (Exception ex)
                 {
                 }
-            });
+            }).Wait();
             return StatusCodes.OK;
         }
         public override StatusCodes Connect(int iRetryCount = 0, int lRetryDelay = 50)
