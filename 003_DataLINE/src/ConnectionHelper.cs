@@ -29,7 +29,7 @@ namespace DataLINE
                         AppSettings.IsServiceUnAvailable = true;
                         CommonData.ConnState = ConnectionState.Disconnected;
                     }
-                    else if (response.StatusCode.ToString() == "429")
+                    else if ((int)response.StatusCode == 429)
                     {
                         AppSettings.IsMaxConnectionsReached = true;
                         CommonData.ConnState = ConnectionState.Disconnected;
@@ -54,8 +54,10 @@ namespace DataLINE
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageLogger.LogMessage("Handle Connection Status failed: " + ex.Message);
+                CommonData.ConnState = ConnectionState.Disconnected;
             }
             return isSuccess;
         }
