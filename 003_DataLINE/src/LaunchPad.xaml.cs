@@ -692,7 +692,8 @@ namespace DataLINE
             }
             catch (Exception)
             {
-
+                CommonData.ConnState = ConnectionState.Timeout;
+                return false;
             }
             return true;
         }
