@@ -675,6 +675,7 @@ namespace DataLINE.ViewModel
         {
             if (eventArgs.Status == DataReaderResponseStatus.ConfigurationDownloaded)
             {
+                _drConnectionStatus = true;
                 Application.Current.Dispatcher.BeginInvoke(new Action(() =>
                 {
                     _dataReaderConfigList.Clear();
@@ -697,7 +698,6 @@ namespace DataLINE.ViewModel
                     }
                     EnableReadConfigsButton=EnableCreateDBConfigButton = EnableCloseButton = true;
                 }));
-                _drConnectionStatus = true;
             }
             else if (eventArgs.Status == DataReaderResponseStatus.FailedToDownloadFromDataReader ||
                 eventArgs.Status == DataReaderResponseStatus.FailedToGetConfigsFromDataReader)
@@ -731,6 +731,7 @@ namespace DataLINE.ViewModel
             else if (eventArgs.DatabaseUpdateStatus == DataReaderConfigsUpdateStatus.ConfigUpdateFailure)
             {
                 dbStatus += "Failed";
+                _dbchangesMade = true;
                 allUploadsSuccessful = false;
             }
 
@@ -787,7 +788,8 @@ namespace DataLINE.ViewModel
                     EnableButtons(); 
                     EnableListViews();
                 }
-                ReadDBConfigs();
+                if (eventArgs.DatabaseUpdateStatus != DataReaderConfigsUpdateStatus.ConfigUpdateFailure)
+                    ReadDBConfigs();
                 _closeWindowAfterCommit = false; 
  
             }
