@@ -77,7 +77,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeSupplyCommentHour = value;
-                if (Convert.ToInt32(probeSupplyCommentHour) < 10)
+                if (probeSupplyCommentHour != "" && Convert.ToInt32(probeSupplyCommentHour) < 10 && (probeSupplyCommentHour ?? "").Length < 2)
                 {
                     probeSupplyCommentHour = "0" + probeSupplyCommentHour;
                 }
@@ -97,7 +97,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeSupplyCommentMinute = value;
-                if (Convert.ToInt32(probeSupplyCommentMinute) < 10)
+                if (probeSupplyCommentMinute != "" && Convert.ToInt32(probeSupplyCommentMinute) < 10 && (probeSupplyCommentMinute ?? "").Length < 2)
                 {
                     probeSupplyCommentMinute = "0" + probeSupplyCommentMinute;
                 }
@@ -177,7 +177,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeSupplyHour = value;
-                if (Convert.ToInt32(probeSupplyHour) < 10)
+                if (probeSupplyHour != "" && Convert.ToInt32(probeSupplyHour) < 10 && (probeSupplyHour ?? "").Length < 2)
                 {
                     probeSupplyHour = "0" + probeSupplyHour;
                 }
@@ -197,7 +197,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeSupplyMinute = value;
-                if (Convert.ToInt32(probeSupplyMinute) < 10)
+                if (probeSupplyMinute != "" && Convert.ToInt32(probeSupplyMinute) < 10 && (probeSupplyMinute ?? "").Length < 2)
                 {
                     probeSupplyMinute = "0" + probeSupplyMinute;
                 }
@@ -377,7 +377,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeReturnCommentHour = value;
-                if (Convert.ToInt32(probeReturnCommentHour) < 10)
+                if (probeReturnCommentHour != "" && Convert.ToInt32(probeReturnCommentHour) < 10 && (probeReturnCommentHour ?? "").Length < 2)
                 {
                     probeReturnCommentHour = "0" + probeReturnCommentHour;
                 }
@@ -397,7 +397,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeReturnCommentMinute = value;
-                if (Convert.ToInt32(probeReturnCommentMinute) < 10)
+                if (probeReturnCommentMinute != "" && Convert.ToInt32(probeReturnCommentMinute) < 10 && (probeReturnCommentMinute ?? "").Length < 2)
                 {
                     probeReturnCommentMinute = "0" + probeReturnCommentMinute;
                 }
@@ -477,7 +477,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeReturnHour = value;
-                if (Convert.ToInt32(probeReturnHour) < 10)
+                if (probeReturnHour != "" && Convert.ToInt32(probeReturnHour) < 10 && (probeReturnHour ?? "").Length < 2)
                 {
                     probeReturnHour = "0" + probeReturnHour;
                 }
@@ -497,7 +497,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeReturnMinute = value;
-                if (Convert.ToInt32(probeReturnMinute) < 10)
+                if (probeReturnMinute != "" && Convert.ToInt32(probeReturnMinute) < 10 && (probeReturnMinute ?? "").Length < 2)
                 {
                     probeReturnMinute = "0" + probeReturnMinute;
                 }
@@ -685,7 +685,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeUSDA1CommentHour = value;
-                if (Convert.ToInt32(probeUSDA1CommentHour) < 10)
+                if (probeUSDA1CommentHour != "" && Convert.ToInt32(probeUSDA1CommentHour) < 10 && (probeUSDA1CommentHour ?? "").Length < 2)
                 {
                     probeUSDA1CommentHour = "0" + probeUSDA1CommentHour;
                 }
@@ -705,7 +705,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeUSDA1CommentMinute = value;
-                if (Convert.ToInt32(probeUSDA1CommentMinute) < 10)
+                if (probeUSDA1CommentMinute != "" && Convert.ToInt32(probeUSDA1CommentMinute) < 10 && (probeUSDA1CommentMinute ?? "").Length < 2)
                 {
                     probeUSDA1CommentMinute = "0" + probeUSDA1CommentMinute;
                 }
@@ -785,7 +785,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeUSDA2CommentHour = value;
-                if (Convert.ToInt32(probeUSDA2CommentHour) < 10)
+                if (probeUSDA2CommentHour != "" && Convert.ToInt32(probeUSDA2CommentHour) < 10 && (probeUSDA2CommentHour ?? "").Length < 2)
                 {
                     probeUSDA2CommentHour = "0" + probeUSDA2CommentHour;
                 }
@@ -805,7 +805,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeUSDA2CommentMinute = value;
-                if (Convert.ToInt32(probeUSDA2CommentMinute) < 10)
+                if (probeUSDA2CommentMinute != "" && Convert.ToInt32(probeUSDA2CommentMinute) < 10 && (probeUSDA2CommentMinute ?? "").Length < 2)
                 {
                     probeUSDA2CommentMinute = "0" + probeUSDA2CommentMinute;
                 }
@@ -885,7 +885,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeUSDA3CommentHour = value;
-                if (Convert.ToInt32(probeUSDA3CommentHour) < 10)
+                if (probeUSDA3CommentHour != "" && Convert.ToInt32(probeUSDA3CommentHour) < 10 && (probeUSDA3CommentHour ?? "").Length < 2)
                 {
                     probeUSDA3CommentHour = "0" + probeUSDA3CommentHour;
                 }
@@ -905,7 +905,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeUSDA3CommentMinute = value;
-                if (Convert.ToInt32(probeUSDA3CommentMinute) < 10)
+                if (probeUSDA3CommentMinute != "" && Convert.ToInt32(probeUSDA3CommentMinute) < 10 && (probeUSDA3CommentMinute ?? "").Length < 2)
                 {
                     probeUSDA3CommentMinute = "0" + probeUSDA3CommentMinute;
                 }
@@ -985,7 +985,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeCARGOCommentHour = value;
-                if (Convert.ToInt32(probeCARGOCommentHour) < 10)
+                if (probeCARGOCommentHour != "" && Convert.ToInt32(probeCARGOCommentHour) < 10 && (probeCARGOCommentHour ?? "").Length < 2)
                 {
                     probeCARGOCommentHour = "0" + probeCARGOCommentHour;
                 }
@@ -1005,7 +1005,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeCARGOCommentMinute = value;
-                if (Convert.ToInt32(probeCARGOCommentMinute) < 10)
+                if (probeCARGOCommentMinute != "" && Convert.ToInt32(probeCARGOCommentMinute) < 10 && (probeCARGOCommentMinute ?? "").Length < 2)
                 {
                     probeCARGOCommentMinute = "0" + probeCARGOCommentMinute;
                 }
@@ -1097,7 +1097,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeINTVDownloadHour = value;
-                if (Convert.ToInt32(probeINTVDownloadHour) < 10)
+                if (probeINTVDownloadHour != "" && Convert.ToInt32(probeINTVDownloadHour) < 10 && (probeINTVDownloadHour ?? "").Length < 2)
                 {
                     probeINTVDownloadHour = "0" + probeINTVDownloadHour;
                 }
@@ -1117,7 +1117,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeINTVDownloadMinute = value;
-                if (Convert.ToInt32(probeINTVDownloadMinute) < 10)
+                if (probeINTVDownloadMinute != "" && Convert.ToInt32(probeINTVDownloadMinute) < 10 && (probeINTVDownloadMinute ?? "").Length < 2)
                 {
                     probeINTVDownloadMinute = "0" + probeINTVDownloadMinute;
                 }
@@ -1185,7 +1185,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeINTVUSDA1DownloadHour = value;
-                if (Convert.ToInt32(probeINTVUSDA1DownloadHour) < 10)
+                if (probeINTVUSDA1DownloadHour != "" && Convert.ToInt32(probeINTVUSDA1DownloadHour) < 10 && (probeINTVUSDA1DownloadHour ?? "").Length < 2)
                 {
                     probeINTVUSDA1DownloadHour = "0" + probeINTVUSDA1DownloadHour;
                 }
@@ -1205,7 +1205,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeINTVUSDA1DownloadMinute = value;
-                if (Convert.ToInt32(probeINTVUSDA1DownloadMinute) < 10)
+                if (probeINTVUSDA1DownloadMinute != "" && Convert.ToInt32(probeINTVUSDA1DownloadMinute) < 10 && (probeINTVUSDA1DownloadMinute ?? "").Length < 2)
                 {
                     probeINTVUSDA1DownloadMinute = "0" + probeINTVUSDA1DownloadMinute;
                 }
@@ -1318,7 +1318,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeINTVUSDA2DownloadHour = value;
-                if (Convert.ToInt32(probeINTVUSDA2DownloadHour) < 10)
+                if (probeINTVUSDA2DownloadHour != "" && Convert.ToInt32(probeINTVUSDA2DownloadHour) < 10 && (probeINTVUSDA2DownloadHour ?? "").Length < 2)
                 {
                     probeINTVUSDA2DownloadHour = "0" + probeINTVUSDA2DownloadHour;
                 }
@@ -1338,7 +1338,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeINTVUSDA2DownloadMinute = value;
-                if (Convert.ToInt32(probeINTVUSDA2DownloadMinute) < 10)
+                if (probeINTVUSDA2DownloadMinute != "" && Convert.ToInt32(probeINTVUSDA2DownloadMinute) < 10 && (probeINTVUSDA2DownloadMinute ?? "").Length < 2)
                 {
                     probeINTVUSDA2DownloadMinute = "0" + probeINTVUSDA2DownloadMinute;
                 }
@@ -1451,7 +1451,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeINTVUSDA3DownloadHour = value;
-                if (Convert.ToInt32(probeINTVUSDA3DownloadHour) < 10)
+                if (probeINTVUSDA3DownloadHour != "" && Convert.ToInt32(probeINTVUSDA3DownloadHour) < 10 && (probeINTVUSDA3DownloadHour ?? "").Length < 2)
                 {
                     probeINTVUSDA3DownloadHour = "0" + probeINTVUSDA3DownloadHour;
                 }
@@ -1471,7 +1471,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeINTVUSDA3DownloadMinute = value;
-                if (Convert.ToInt32(probeINTVUSDA3DownloadMinute) < 10)
+                if (probeINTVUSDA3DownloadMinute != "" && Convert.ToInt32(probeINTVUSDA3DownloadMinute) < 10 && (probeINTVUSDA3DownloadMinute ?? "").Length < 2)
                 {
                     probeINTVUSDA3DownloadMinute = "0" + probeINTVUSDA3DownloadMinute;
                 }
@@ -1584,7 +1584,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeINTVCARGODownloadHour = value;
-                if (Convert.ToInt32(probeINTVCARGODownloadHour) < 10)
+                if (probeINTVCARGODownloadHour != "" && Convert.ToInt32(probeINTVCARGODownloadHour) < 10 && (probeINTVCARGODownloadHour ?? "").Length < 2)
                 {
                     probeINTVCARGODownloadHour = "0" + probeINTVCARGODownloadHour;
                 }

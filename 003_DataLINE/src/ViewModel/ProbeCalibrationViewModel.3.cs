@@ -923,7 +923,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeSecINTVUSDA3CommentHour = value;
-                if (!string.IsNullOrEmpty(probeSecINTVUSDA3CommentHour) && Convert.ToInt32(probeSecINTVUSDA3CommentHour) < 10)
+                if (!string.IsNullOrEmpty(probeSecINTVUSDA3CommentHour) && Convert.ToInt32(probeSecINTVUSDA3CommentHour) < 10 && probeSecINTVUSDA3CommentHour.Length < 2)
                 {
                     probeSecINTVUSDA3CommentHour = "0" + probeSecINTVUSDA3CommentHour;
                 }
@@ -940,7 +940,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeSecINTVUSDA3CommentMinute = value;
-                if (!string.IsNullOrEmpty(probeSecINTVUSDA3CommentMinute) && Convert.ToInt32(probeSecINTVUSDA3CommentMinute) < 10)
+                if (!string.IsNullOrEmpty(probeSecINTVUSDA3CommentMinute) && Convert.ToInt32(probeSecINTVUSDA3CommentMinute) < 10 && probeSecINTVUSDA3CommentMinute.Length < 2)
                 {
                     probeSecINTVUSDA3CommentMinute = "0" + probeSecINTVUSDA3CommentMinute;
                 }
@@ -1024,7 +1024,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeSecINTVCARGOCommentHour = value;
-                if (!string.IsNullOrEmpty(probeSecINTVCARGOCommentHour) && Convert.ToInt32(probeSecINTVCARGOCommentHour) < 10)
+                if (!string.IsNullOrEmpty(probeSecINTVCARGOCommentHour) && Convert.ToInt32(probeSecINTVCARGOCommentHour) < 10 && probeSecINTVCARGOCommentHour.Length < 2)
                 {
                     probeSecINTVCARGOCommentHour = "0" + probeSecINTVCARGOCommentHour;
                 }
@@ -1041,7 +1041,7 @@ namespace DataLINE.ViewModel
             set
             {
                 probeSecINTVCARGOCommentMinute = value;
-                if (!string.IsNullOrEmpty(probeSecINTVCARGOCommentMinute) && Convert.ToInt32(probeSecINTVCARGOCommentMinute) < 10)
+                if (!string.IsNullOrEmpty(probeSecINTVCARGOCommentMinute) && Convert.ToInt32(probeSecINTVCARGOCommentMinute) < 10 && probeSecINTVCARGOCommentMinute.Length < 2)
                 {
                     probeSecINTVCARGOCommentMinute = "0" + probeSecINTVCARGOCommentMinute;
                 }
