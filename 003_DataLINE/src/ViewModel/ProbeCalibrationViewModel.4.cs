@@ -435,6 +435,8 @@ namespace DataLINE.ViewModel
                 else
                 {
                     ProbeSupplyDate = string.Empty;
+                    IsProbeSupplyVisible = false;
+                    ProbeSupplyVisible = Visibility.Collapsed;
                 }
             }
 
@@ -522,6 +524,8 @@ namespace DataLINE.ViewModel
                 else
                 {
                     ProbeReturnDate = string.Empty;
+                    IsProbeReturnVisible = false;
+                    ProbeReturnVisible = Visibility.Collapsed;
                 }
             }
 
