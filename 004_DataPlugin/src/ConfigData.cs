@@ -94,9 +94,9 @@ namespace DataPlugin
 
             OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)73), ((UInt16)73), 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)70), ((UInt16)71), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)71), ((UInt16)70), 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)70), ((UInt16)78), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)78), ((UInt16)70), 0));
 
             OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, ((UInt16)63), ((UInt16)60), 0));
 
