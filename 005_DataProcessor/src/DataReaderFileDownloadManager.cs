@@ -159,9 +159,15 @@ namespace DataProcessor
                             MessageLogger.LogMessage(string.Format("ProcessDownloadFilesRequest()- RawFilePath({0})", rawFilePath));
                             _fileName = Path.GetFileName(rawFilePath);
                             binaryFile.Open(rawFilePath, false);
-                            commandsState = _dataReaderConnection.DownloadFile(request.PortNumber, downloadRequest.FileIndex, downloadRequest.FileSize, ref binaryFile);
+                            try
+                            {
+                                commandsState = _dataReaderConnection.DownloadFile(request.PortNumber, downloadRequest.FileIndex, downloadRequest.FileSize, ref binaryFile);
+                            }
+                            finally
+                            {
+                                binaryFile.Close();
+                            }
                             retryCount++;
-                            binaryFile.Close();
                             if (commandsState != CommandStates.CommandStateSuccess)
                             {
                                 if (File.Exists(rawFilePath))
@@ -212,6 +218,14 @@ namespace DataProcessor
                 ConvertToDCX(resultList, request.FileRequests, responseStatus);
                 MessageLogger.LogMessage("ProcessDownloadFilesRequest()- End");
             }
+            catch (Exception ex)
+            {
+                MessageLogger.HandleException(ex, LoggingType.All);
+                if (OnFilesDownloadCompleted != null)
+                {
+                    OnFilesDownloadCompleted.Invoke(new FilesDownloadCompletedEventArgs() { Status = DataReaderResponseStatus.Error, Message = MessageResource.DR_Error });
+                }
+            }
             finally
             {
             }
@@ -232,7 +246,7 @@ namespace DataProcessor
                             {
                                 if (statusItem.DownloadStatus == DataReaderRawFileDownloadStatus.Successful)
                                 {
-                                    statusItem.DcxFilePath = statusItem.RawFilePath.Replace(FileType.dc1.ToString().ToLower(), FileType.dcx.ToString().ToLower());
+                                    statusItem.DcxFilePath = Path.ChangeExtension(statusItem.RawFilePath, FileType.dcx.ToString().ToLower());
                                     if (_rawToDcxConverter.ConvertToDCX(statusItem.RawFilePath) == InterrMgrErrCodes.SUCCESS)
                                     {
                                         statusItem.ConversionStatus = DataReaderDcxConversionStatus.Successful;
