@@ -66,6 +66,7 @@ namespace DomainObjects
         public DCXAlarm DeepCopy()
         {
             DCXAlarm alarm = new DCXAlarm(AlarmID, (int)AlarmType,(int) SysType,Desc,AlarmName);
+            alarm.TimeStamp = TimeStamp;
             return alarm;
         }
     }
