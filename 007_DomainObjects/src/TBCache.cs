@@ -4,8 +4,8 @@ namespace DomainObjects
 {
     public class TBCache
     {
-        static object _cacheLockObject;
-        static TableBlockCache _cache;
+        static object _cacheLockObject = new object();
+        static volatile TableBlockCache _cache;
         public static object CacheLockObject
         {
             get
@@ -28,9 +28,13 @@ namespace DomainObjects
             {
                 if (_cache == null)
                 {
-                    _cache = new TableBlockCache();
-                    _cacheLockObject = new object();
-                    _cacheLockObject = 9;
+                    lock (CacheLockObject)
+                    {
+                        if (_cache == null)
+                        {
+                            _cache = new TableBlockCache();
+                        }
+                    }
                 }
                 return _cache;
             }
