@@ -142,6 +142,7 @@ namespace EventParser
             {
                 MessageLogger.HandleException(ex, LoggingType.Both);
                 strBlder.Clear();
+                throw;
             }
 
             // Return Output
