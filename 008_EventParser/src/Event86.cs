@@ -28,7 +28,7 @@ namespace EventParser
                     case 6:
 
                         sbOutput.Append("Automatic Setpoint Change Initiated");
-                        CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "1= By Keypad ,2= By Communication (ML3) ,128= By Communication RS232 Rear Interrogator (ML3) ,136= By Communication RS232 Device (ML5) ,144= By Communication Wi-Fi (ML5) ,160= By Communication USB (ML5)", false, true, true, false, false);
+                        CommonEventParsing.GetData(eventData, 0, 0, 8, DataFormats.STRINGSET, ref sbOutput, 0, "1= By Keypad ,2= By Communication (ML3) ,128= By Communication RS232 Rear Interrogator (ML5) ,136= By Communication RS232 Device (ML5) ,144= By Communication Wi-Fi (ML5) ,160= By Communication USB (ML5)", false, true, true, false, false);
                         sbOutput.Append("\n      ");
                         sbOutput.Append("Initial Setpoint= ");
                         CommonEventParsing.GetData(eventData, 1, 0, 16, DataFormats.TEMP100, ref sbOutput, 2, "", false, true, true, false, false);
