@@ -2,7 +2,7 @@
  * Startup decides whether this process may run and what it shows. A guest account gets a message
  * and the process exits. Otherwise the administrator flag is logged, and a process lookup decides
  * between opening the file information window as the main window or bringing the already running
- * process's window forward and exiting. Exceptions during startup are only logged, while anything
+ * process's window forward and exiting. Exceptions during startup are logged and end the process, while anything
  * unhandled later in the domain is shown in a message box.
  */
 using System;
@@ -56,6 +56,7 @@ namespace DataManager
             catch (Exception ex)
             {
                 MessageLogger.LogMessage(ex.ToString());
+                Environment.Exit(1);
             }
         }
 
