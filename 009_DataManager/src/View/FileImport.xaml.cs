@@ -27,7 +27,7 @@ namespace DataManager.View
         /// </summary>
         public List<String> SelectedFiles;
         /// <summary>
-        /// The folder of the tree node that was selected when OK was pressed.
+        /// The folder of the listed files that were selected when OK was pressed.
         /// </summary>
         public String SelectedPath;
 
@@ -82,12 +82,12 @@ namespace DataManager.View
                     rootNode.Items.Add(CreateTreeViewNode(directory.Name, directory.FullName));
                 }
 
-                // Example: for C:\Data\Logs the split gives "C:", "Data" and "Logs", and parent
-                // starts as "C:\". The loop creates "C:\" tagged C:\ and then "Data" tagged
+                // Example: for C:\Data\Logs the list holds the root "C:\", then "Data" and "Logs",
+                // and parent starts as "C:\". The loop creates "C:\" tagged C:\ and then "Data" tagged
                 // C:\Data. The second loop nests Data under C:\, and the Logs node is added under
                 // Data.
-                String[] folderList = path.Split(Convert.ToChar(@"\"));                
                 String parent = rootDirectoryInfo.Root.FullName;
+                String[] folderList = new[] { parent }.Concat(rootDirectoryInfo.FullName.Substring(parent.Length).Split(new[] { Convert.ToChar(@"\") }, StringSplitOptions.RemoveEmptyEntries)).ToArray();
                 List<TreeViewItem> treeNodes = new List<TreeViewItem>();
 
                 // A drive root has no Parent, so no ancestor chain is built and the root node is
@@ -232,10 +232,9 @@ namespace DataManager.View
                 {
                     // select current directory Drive
                     DirectoryInfo currentDrive = new DirectoryInfo(initialDirectory);
-                    // First throws when no drive name equals the root name of the initial
-                    // directory. The catch then logs the error and skips the rest of this method,
-                    // including attaching the SelectionChanged handler.
-                    this.cboDrives.SelectedValue = drives.First(x => x.Name == currentDrive.Root.Name);
+                    // FirstOrDefault gives null when no drive name equals the root name of the
+                    // initial directory, leaving no drive selected.
+                    this.cboDrives.SelectedValue = drives.FirstOrDefault(x => x.Name == currentDrive.Root.Name);
                     // Records the starting drive so that a later failed switch can return to it.
                     // In the first-drive branch the field keeps its default of 0, which matches
                     // the selected index.
@@ -396,11 +395,18 @@ namespace DataManager.View
         /// </summary>         
         private void txtFileName_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.Return)
+            try
             {
-                // On Enter, the box text is used as the search pattern; for example, a* lists the
-                // files whose names start with a.
-                this.PopulateFilesInFolder(GetSelectedPath(), txtFileName.Text);
+                if (e.Key == Key.Return)
+                {
+                    // On Enter, the box text is used as the search pattern; for example, a* lists the
+                    // files whose names start with a.
+                    this.PopulateFilesInFolder(GetSelectedPath(), txtFileName.Text);
+                }
+            }
+            catch (Exception ex)
+            {
+                Utilities.MessageLogger.LogMessage(ex.ToString());
             }
         }
 
@@ -436,9 +442,9 @@ namespace DataManager.View
             if (this.lsbFiles.SelectedItems.Count > 0)
             {
                 this.SelectedFiles = new List<string>();
-                // The path comes from the selected tree node, which is the folder whose files fill
-                // the list.
-                this.SelectedPath = GetSelectedPath();
+                // The path comes from the folder of the listed files, which may differ from the
+                // selected tree node after a single click.
+                this.SelectedPath = Path.GetDirectoryName(((ListBoxItem)lsbFiles.SelectedItems[0]).Tag.ToString());
 
                 foreach (ListBoxItem item in lsbFiles.SelectedItems)
                 {
