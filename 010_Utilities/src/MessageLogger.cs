@@ -104,9 +104,7 @@ namespace Utilities
         /// <returns>Value of type System.String</returns>
         private static string GetExceptionDetails(Exception ex, int level)
         {
-            return ex.InnerException == null ?
-                string.Format("Exception ({4}) Level : {0} Msg :{1}{2} Stack Trace : {3}{2}", level, ex.ToString(), Environment.NewLine, ex.StackTrace,ex.GetType().FullName)
-                : string.Empty;
+            return string.Format("Exception ({4}) Level : {0} Msg :{1}{2} Stack Trace : {3}{2}", level, ex.ToString(), Environment.NewLine, ex.StackTrace,ex.GetType().FullName);
         }
 
         /// <summary>Writes a message using trace listeners</summary>
@@ -175,6 +173,7 @@ namespace Utilities
                 {
 
                 }
+                txtFileWriter = null;
             }
         }
         #endregion
