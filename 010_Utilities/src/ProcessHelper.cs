@@ -39,6 +39,12 @@ namespace Utilities
                         _process.Kill(); // Already open. So kill it.
                     }
 
+                    if (_process != null)
+                    {
+                        _process.Dispose();
+                        _process = null;
+                    }
+
                     var pInfo = new ProcessStartInfo("hh.exe");
                     pInfo.Arguments = "ms-its:"+ strHelpFilePath+"::" + helpSection;
                     _process = Process.Start(pInfo);
