@@ -18,6 +18,8 @@ public class CommonTests
 
         CommonData.DatacorderSoftwareRev = 6300;
         Assert.Equal(6320, CommonData.DatacorderSoftwareRev);
+        CommonData.DatacorderSoftwareRev = 6701;
+        Assert.Equal(SystemType.ML5Janus, CommonData.SysType);
         CommonData.IsML3Platform = CommonData.IsML5Platform = false;
     }
 

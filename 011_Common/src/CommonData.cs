@@ -197,6 +197,7 @@ namespace Common
             else if (verNo >= 5300 && verNo <= 5499) return true;
             else if (verNo >= 5700 && verNo <= 5799) return true;
             else if (verNo >= 6301 && verNo <= 6399) return true;
+            else if (verNo >= 6701 && verNo <= 6799) return true;
             else return false;
         }
         public static CommunicationType CommType { get; set; }
