@@ -103,7 +103,7 @@ namespace Common
         }
 
         /// <summary>
-        /// Checks only the end of each port name, so port 1 matches both COM1 and COM11; the result
+        /// Checks the whole number at the end of each port name, so port 1 matches COM1 but not COM11; the result
         /// is true as soon as one name matches.
         /// </summary>
         public static bool IsPortConnected(byte selectedPort)
@@ -112,7 +112,8 @@ namespace Common
             string[] ports = SerialPort.GetPortNames();
             foreach (string port in ports)
             {
-                if (port.EndsWith(selectedPort.ToString()))
+                string number = selectedPort.ToString();
+                if (port.EndsWith(number) && (port.Length == number.Length || !char.IsDigit(port[port.Length - number.Length - 1])))
                 {
                     isConflict = true;
                     break;
