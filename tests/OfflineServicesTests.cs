@@ -135,6 +135,10 @@ public class OfflineServicesTests
         Assert.Equal((false, true, 0.4f), (enhanced.IsProbeCalibrated(ProbePosition.PROBE_SUPPLY), enhanced.IsProbeCalibrated(ProbePosition.PROBE_USDA1), enhanced.ProbeCalValue(ProbePosition.PROBE_CARGO)));
         Assert.Equal((DcxFiles.DCSerial, DcxFiles.ContainerID, DcxFiles.Records.Date(4), DcxFiles.Comment, 0.2f),
             (standard.DCSerial, standard.ContainerID, standard.LastRecDate, standard.Comment, standard.ProbeCalValue(ProbePosition.PROBE_USDA2)));
+
+        // A file cut inside its first header is not read as a header
+        File.WriteAllBytes(path, File.ReadAllBytes(path).Take(13 + 100).ToArray());
+        ReadHeaders(path, InterrMgrErrCodes.INTER_ERR_FILE_IO);
     }
 
     [Fact]
@@ -157,7 +161,7 @@ public class OfflineServicesTests
         Assert.Equal((DcxFiles.ContainerID, DcxFiles.ControllerSerial, 5350, 0.3f), (enhanced.ContainerID, enhanced.ControllerSerial, enhanced.ControllerSWRev, enhanced.ProbeCalValue(ProbePosition.PROBE_USDA3)));
     }
 
-    private static (StdHdrRecord, EnhHdrRecord, HdrRecordFlags) ReadHeaders(string path)
+    private static (StdHdrRecord, EnhHdrRecord, HdrRecordFlags) ReadHeaders(string path, InterrMgrErrCodes expected = InterrMgrErrCodes.INTER_ERR_NONE)
     {
         BinaryFile file = new BinaryFile();
         file.Open(path, true);
@@ -165,7 +169,7 @@ public class OfflineServicesTests
         EnhHdrRecord enhanced = new EnhHdrRecord();
         RecordHdr next = new RecordHdr();
         HdrRecordFlags found = 0;
-        Assert.Equal(InterrMgrErrCodes.INTER_ERR_NONE, new DCXUtils().ReadStdAndEnhHdrs(ref file, ref standard, ref enhanced, ref next, ref found));
+        Assert.Equal(expected, new DCXUtils().ReadStdAndEnhHdrs(ref file, ref standard, ref enhanced, ref next, ref found));
         file.Close();
         return (standard, enhanced, found);
     }

@@ -163,7 +163,9 @@ namespace OfflineServices
             {
                 foundWhat = HdrRecordFlags.HDRRECFLAGS_NOTHING;
                 // Read the next object in the file
-                ReadRecHdr(ref rawFile, ref nextRecordHdr);
+                status = ReadRecHdr(ref rawFile, ref nextRecordHdr);
+                if (status != InterrMgrErrCodes.INTER_ERR_NONE)
+                    return status;
                 if (nextRecordHdr.Delimiter != "QQQZZ")
                 {
                     return InterrMgrErrCodes.INTER_ERR_BAD_HEADER;
@@ -173,27 +175,39 @@ namespace OfflineServices
                 {
                     case RecTypes.TYPE_STDHEADER:
                         // Read in the rest of the standard record
-                        ReadStdHdr(ref rawFile, ref standardHdr, ref nextRecordHdr);
+                        status = ReadStdHdr(ref rawFile, ref standardHdr, ref nextRecordHdr);
+                        if (status != InterrMgrErrCodes.INTER_ERR_NONE)
+                            return status;
                         foundWhat |= HdrRecordFlags.HDRRECFLAGS_STANDARDHDR;
                         break;
                     case RecTypes.TYPE_ENHHEADER:
-                        ReadEnhHdr(ref rawFile, ref enhancedHdr, ref nextRecordHdr);
+                        status = ReadEnhHdr(ref rawFile, ref enhancedHdr, ref nextRecordHdr);
+                        if (status != InterrMgrErrCodes.INTER_ERR_NONE)
+                            return status;
                         foundWhat |= HdrRecordFlags.HDRRECFLAGS_ENHANCEDHDR;
                         break;
                     default:
                         return InterrMgrErrCodes.INTER_ERR_BAD_HEADER;
                 }
 
-                ReadRecHdr(ref rawFile, ref nextRecordHdr);
+                status = ReadRecHdr(ref rawFile, ref nextRecordHdr);
+                if (status == InterrMgrErrCodes.INTER_ERR_BAD_HEADER)
+                    return status;
+                if (status != InterrMgrErrCodes.INTER_ERR_NONE)
+                    return InterrMgrErrCodes.INTER_ERR_NONE; // the file ends after this header
 
                 if ((foundWhat & HdrRecordFlags.HDRRECFLAGS_STANDARDHDR) > 0)
                 {
                     if (nextRecordHdr.RecType == RecTypes.TYPE_ENHHEADER)
                     {
                         // Pack A and B and up or 6326
-                        ReadEnhHdr(ref rawFile, ref enhancedHdr, ref nextRecordHdr);
+                        status = ReadEnhHdr(ref rawFile, ref enhancedHdr, ref nextRecordHdr);
+                        if (status != InterrMgrErrCodes.INTER_ERR_NONE)
+                            return status;
                         foundWhat |= HdrRecordFlags.HDRRECFLAGS_ENHANCEDHDR;
-                        ReadRecHdr(ref rawFile, ref nextRecordHdr);
+                        status = ReadRecHdr(ref rawFile, ref nextRecordHdr);
+                        if (status == InterrMgrErrCodes.INTER_ERR_BAD_HEADER)
+                            return status;
                     }
                     else if (nextRecordHdr.RecType == RecTypes.TYPE_STDHEADER)
                         return InterrMgrErrCodes.INTER_ERR_BAD_HEADER;
@@ -203,9 +217,13 @@ namespace OfflineServices
                     // packC
                     if (nextRecordHdr.RecType == RecTypes.TYPE_STDHEADER)
                     {
-                        ReadStdHdr(ref rawFile, ref standardHdr, ref nextRecordHdr);
+                        status = ReadStdHdr(ref rawFile, ref standardHdr, ref nextRecordHdr);
+                        if (status != InterrMgrErrCodes.INTER_ERR_NONE)
+                            return status;
                         foundWhat |= HdrRecordFlags.HDRRECFLAGS_STANDARDHDR;
-                        ReadRecHdr(ref rawFile, ref nextRecordHdr);
+                        status = ReadRecHdr(ref rawFile, ref nextRecordHdr);
+                        if (status == InterrMgrErrCodes.INTER_ERR_BAD_HEADER)
+                            return status;
                     }
                     else if (nextRecordHdr.RecType == RecTypes.TYPE_ENHHEADER)
                         return InterrMgrErrCodes.INTER_ERR_BAD_HEADER;
