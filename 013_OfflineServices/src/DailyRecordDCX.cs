@@ -185,6 +185,11 @@ namespace OfflineServices
                 var converSize = sensor.DCXOffset + sensor.DCXSize;
                 int impSize = sensor.RawOffset + sensor.RawSize;
 
+                int recCount = impSize > 0 ? (rawDataLength + impSize - 1) / impSize : 0;
+                int neededSize = recCount * (int)(converSize + Constants.EVENTDATA_OVERHEAD);
+                if (neededSize > _sensorsBytes.Length)
+                    _sensorsBytes = new byte[neededSize];
+
                 // start at the beginning, add each event to cur list
                 curOff = beginOffset;
 
@@ -217,7 +222,11 @@ namespace OfflineServices
                         try
                         {
                             Array.Copy(rawBytes, curOff + sensorCfg.RawOffset, _sensorsBytes, sOff + Constants.EVENTDATA_OVERHEAD + sensorCfg.DCXOffset, (int)sensorCfg.DCXSize);
-                        } catch (Exception) { }
+                        } catch (Exception x)
+                        {
+                            MessageLogger.HandleException(x);
+                            return InterrMgrErrCodes.DCRes_DCXConvError;
+                        }
                     }
 
                     curOff = curOff + impSize;
@@ -270,6 +279,7 @@ namespace OfflineServices
             try
             {
                 _isValid = false;
+                _isArraysEmpty = true;
 
                 if (!configRecord.IsValid)
                 {
