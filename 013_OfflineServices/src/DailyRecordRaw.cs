@@ -262,7 +262,7 @@ namespace OfflineServices
             if ((blkSize == 0) || (numBlocks < 6))
             {
                 MessageLogger.LogMessage(string.Format("ReadFromDC()- End with status({0}) because iBufferSize == 0 || byNumBlocks < 6",status));
-                return status; // Error if the number of blocks is less than 6 or buffer size is zero
+                return StatusCodes.DCX_STATUS_BADSTATUS; // Error if the number of blocks is less than 6 or buffer size is zero
             }
 
             Buffer.BlockCopy(inputBytes, 0, _byteData, 0, blkSize);
@@ -479,7 +479,7 @@ namespace OfflineServices
                 {
                     this._byteData[ii] = rawBytes[offsetValue + ii];
                 }
-                RecDate = DateTimeHelper.ConvertMMDDYYToDate(ref _byteData, offsetValue + this.Block3Offset + 2);
+                RecDate = DateTimeHelper.ConvertMMDDYYToDate(ref _byteData, this.Block3Offset + 2);
             }
             catch (Exception)
             {
