@@ -112,7 +112,7 @@ namespace OfflineServices
         public int WriteToFile(ref BinaryFile filToWrite)
         {
             int writeRes = 0;
-            writeRes = filToWrite.Write(REC_LEN, _byteData);
+            writeRes = filToWrite.Write(_byteData.Length, _byteData);
             return writeRes;
         }
         #endregion
@@ -138,7 +138,8 @@ namespace OfflineServices
             {
                 byte[] key = new byte[KEY_LEN];
 
-                System.Buffer.BlockCopy(_byteData, KEY_POS, key, 0, KEY_LEN);
+                int keyPos = (RecType == RecTypes.RecLargeDaily) ? KEY_POS + 2 : KEY_POS;
+                System.Buffer.BlockCopy(_byteData, keyPos, key, 0, KEY_LEN);
                 return key;
             }
 
@@ -220,7 +221,7 @@ namespace OfflineServices
             {
                 if (RecType != RecTypes.RecLargeDaily)
                 {
-                    return BitConverter.ToInt16(_byteData, SIZE_POS);
+                    return BitConverter.ToUInt16(_byteData, SIZE_POS);
                 }
                 else
                     return BitConverter.ToInt32(_byteData, SIZE_POS);
