@@ -198,7 +198,7 @@ namespace OfflineServices
 				{
 					break;
 				}
-				destBytes[destOffset + num2] = Convert.ToByte(value);
+				destBytes[destOffset + num2] = (value > '\u00ff') ? (byte)'?' : (byte)value;
 				num2++;
 			}
 			if (num < fieldLength)
@@ -260,7 +260,7 @@ namespace OfflineServices
 			try
 			{
 				int recDataSize = recordHeader.RecDataSize;
-				if (recDataSize < this._fieldOffsets[8])
+				if (recDataSize < this._fieldOffsets[8] + this._fieldLengths[8])
 				{
 					return InterrMgrErrCodes.INCOMPLETE_STDHDR_RECORD;
 				}
