@@ -65,8 +65,7 @@ namespace OnlineServices
                 {
                     attribute = ml5PlatformAttribute;
                 }
-                attribute.Read();
-                return true;
+                return attribute.Read() == StatusCodes.CMD_OK;
             }
             finally
             { }
@@ -85,9 +84,9 @@ namespace OnlineServices
                 else if (attributeId == 44)
                     mlAttribute = controllerAttributeSoftwareRevision;
 
-                mlAttribute.Read();
+                StatusCodes status = mlAttribute.Read();
                 attributeValue = mlAttribute.AttributeValue;
-                return true;
+                return status == StatusCodes.CMD_OK;
             }
             catch (Exception ex)
             {
