@@ -127,7 +127,7 @@ namespace OnlineServices.Configuration
                 {
                     tempMtchModel = ConfigurationData.CTRLConfigModels.Find(item => item.ModelNumber == 0);
                 }
-                if (statusCode == StatusCodes.StatusNormal && wordAttr.AttributeValue != null)
+                if (statusCode == StatusCodes.StatusNormal && wordAttr != null && wordAttr.AttributeValue != null)
                 {
                     byte[] cfgWordBytes = (byte[])wordAttr.AttributeValue;
                     ushort[] wordList = DataConversion.GetWordsFromBytes(cfgWordBytes);
@@ -189,7 +189,7 @@ namespace OnlineServices.Configuration
                 MessageLogger.LogMessage(string.Format("GetModelOptions for model : {0}", model != null ? model.ModelName : "Custom"));
                 if (model != null && model.ModelName.ToLower().StartsWith("69nt40-489"))
                     opts = ConfigurationData.ConfigOptions.FindAll(item => (item.SysType == model.SysType));
-                else opts = ConfigurationData.ConfigOptions.FindAll(item => (item.SysType == model.SysType
+                else if (model != null) opts = ConfigurationData.ConfigOptions.FindAll(item => (item.SysType == model.SysType
                                                                              && (item.FirstRelease <= CommonData.DatacorderSoftwareRev && !(item.LastRelease < CommonData.DatacorderSoftwareRev))));
                 if (opts != null && model != null)
                 {
@@ -241,7 +241,7 @@ namespace OnlineServices.Configuration
                                 if (opt.OptionID == hidingDependency.OptionID)
                                 {
                                     ConfigOption tempOption = opts.Find(item => item.OptionID == hidingDependency.DependentOptionID);
-                                    if (tempOption != null)
+                                    if (tempOption != null && tempOption.SelectedSetting != null)
                                     {
                                         if (tempOption.SelectedSetting.SettingCode == hidingDependency.DependentSettingCode)
                                         {
@@ -258,7 +258,7 @@ namespace OnlineServices.Configuration
                 }
                 else
                 {
-                    MessageLogger.LogMessage(string.Format("Options not found Model : {0}", model.ModelName));
+                    MessageLogger.LogMessage(string.Format("Options not found Model : {0}", model != null ? model.ModelName : "Custom"));
                 }
             }
             catch (Exception ex)
@@ -446,7 +446,7 @@ namespace OnlineServices.Configuration
                                 if (opt.OptionID == hidingDependency.OptionID)
                                 {
                                     ConfigOption tempOption = opts.Find(item => item.OptionID == hidingDependency.DependentOptionID);
-                                    if (tempOption != null)
+                                    if (tempOption != null && tempOption.SelectedSetting != null)
                                     {
                                         if (tempOption.SelectedSetting.SettingCode == hidingDependency.DependentSettingCode)
                                         {
@@ -501,6 +501,12 @@ namespace OnlineServices.Configuration
                     if (tempSelectedModel != null)
                     {
                         cfgWordAArray = tempSelectedModel.Words;
+                    }
+                    else
+                    {
+                        MessageLogger.LogMessage(string.Format("Model not found ModelNo:{0}", modelNumber));
+                        CommonData.CommunicationMessage = MessageResource.ST_CTRLCfgFailedMsg;
+                        return StatusCodes.UnknownProcessingError;
                     }
                 }
                 else if (options != null)
