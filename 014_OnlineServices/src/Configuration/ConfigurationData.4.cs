@@ -228,6 +228,7 @@ namespace OnlineServices.Configuration
             {
                 dcConfig = new DataCoderConfiguration();
                 dcConfig.CTRLAddress = 48;
+                dcConfig.CAAddress = 40;
                 dcConfig.LoggingInterval = 60; //set default to 60 seconds
             }
 
