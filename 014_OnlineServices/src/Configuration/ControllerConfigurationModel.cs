@@ -24,15 +24,20 @@ namespace OnlineServices.Configuration
         public DataCoderConfiguration AssociatedDCCfg { get; set; }
         public SystemType SysType { get; set; }
         public static List<DataCoderConfiguration> DCConfigs;
+        private static readonly object dcConfigsLock = new object();
+        private static volatile bool dcConfigsReady;
 
         internal void InitializeDataCoderConfigs()
         {
-            if (DCConfigs != null)
+            lock (dcConfigsLock)
+            {
+            if (dcConfigsReady && DCConfigs != null)
             {
                 return;
             }
 
             MessageLogger.LogMessage("Start of InitializeDataCoderConfigs..");
+            dcConfigsReady = false;
             DCConfigs = new List<DataCoderConfiguration>();
             #region Default configurations
             DCConfigs.Add(new DataCoderConfiguration(15, 0x01, "ML2i Option 1", "ML2i Std DataCorder", 48, 0, 60, 0, 0, 1440, 0x00, 5));
@@ -359,6 +364,8 @@ namespace OnlineServices.Configuration
             }
 
             MessageLogger.LogMessage("End of InitializeDataCoderConfigs..");
+            dcConfigsReady = true;
+            }
         }
 
         #region Constructor
@@ -369,7 +376,7 @@ namespace OnlineServices.Configuration
         public ControllerConfigurationModel(int associatedDCCfg, int sysType, int modelNumber, string modelName, int word1, int word2, int word3, int word4, int word5, int word6, int word7, int cfgType, int supportedPlatform = 8)
         {
             
-            if (DCConfigs == null)
+            if (!dcConfigsReady || DCConfigs == null)
                 InitializeDataCoderConfigs();
 
             DataCoderConfiguration dcConfig;
@@ -502,7 +509,7 @@ namespace OnlineServices.Configuration
            
             int defConfig = 16;
             int alarmFlag = 0;
-            if (DCConfigs == null)
+            if (!dcConfigsReady || DCConfigs == null)
                 InitializeDataCoderConfigs();
             DataCoderConfiguration defConfigObj = ControllerConfigurationModel.DCConfigs.Find(item => item.DCCfgNumbger == defConfig);
             alarmFlag = defConfigObj.GetLocalSensorAlarmFlagValue(defConfigObj.DCSensorConfig.GetActiveDataCoderSensors(defConfigObj.NetworkSensorLoggingTypes, defConfigObj.LocalSensorLoggingTypes));
