@@ -27,6 +27,8 @@ namespace OnlineServices.ControllerParams
     {
         private String _displayText;
 
+        private Boolean _encodeFailed;
+
         public Int32 AttributeId { get; set; }
 
         public String ParamName { get; set; }
@@ -259,6 +261,7 @@ namespace OnlineServices.ControllerParams
         /// <param name="attr"></param>
         private void EncodeAttributeData(MLAttribute attr)
         {
+            _encodeFailed = false;
             try
             {
                 // Empty text leaves the attribute's previous value in place.
@@ -295,9 +298,9 @@ namespace OnlineServices.ControllerParams
             }
             catch (Exception ex)
             {
-                // The exception is swallowed, so Write still sends whatever value the attribute
-                // already held.
+                // The exception is logged and flagged, so Write skips sending the old value.
                 MessageLogger.HandleException(ex, LoggingType.Both);
+                _encodeFailed = true;
             }
         }
 
@@ -343,6 +346,12 @@ namespace OnlineServices.ControllerParams
                     // Free-entry parameters take their value from DisplayText, not from
                     // ControllerValue.
                     EncodeAttributeData(ControllerAttribute);
+                    if (_encodeFailed)
+                    {
+                        hasValue = false;
+                        CommonData.CommunicationMessage = string.Format("{0} {1}", 
+                            MessageResource.CP_ErrorWrittingCPMessage, ParamName);
+                    }
                 }
                 if(hasValue)
                     retValue = ControllerAttribute.Write(false);
