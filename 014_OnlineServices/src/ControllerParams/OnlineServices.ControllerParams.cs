@@ -567,6 +567,7 @@ namespace OnlineServices.ControllerParams
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)10, "10 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)15, "15 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)20, "20 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)25, "25 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)30, "30 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)35, "35 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)40, "40 CMH"));
@@ -576,6 +577,7 @@ namespace OnlineServices.ControllerParams
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)60, "60 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)65, "65 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)70, "70 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)75, "75 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)80, "80 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)85, "85 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)90, "90 CMH"));
@@ -1180,6 +1182,7 @@ namespace OnlineServices.ControllerParams
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)10, "10 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)15, "15 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)20, "20 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)25, "25 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)30, "30 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)35, "35 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)40, "40 CMH"));
@@ -1189,6 +1192,7 @@ namespace OnlineServices.ControllerParams
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)60, "60 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)65, "65 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)70, "70 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)75, "75 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)80, "80 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)85, "85 CMH"));
                 ControllerParams.ParamValues.Add(new ParamValue(1219, (int)90, "90 CMH"));
