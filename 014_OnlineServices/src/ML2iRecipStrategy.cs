@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.ComponentModel;
 using System.Configuration;
 using System.Collections.Generic;
+using System.Linq;
 using Utilities;
 using DomainObjects;
 using OnlineServices.Configuration;
@@ -709,9 +710,10 @@ namespace OnlineServices
         public override bool WriteAttribute(List<MLAttribute> attributes)
         {
             MLAttribute attribute;
+            bool success = true;
             try
             {
-                foreach (MLAttribute attr in attributes)
+                foreach (MLAttribute attr in attributes.OrderBy(item => item.ReadWrite == Accessbility.ReadOnly ? 0 : 1))
                 {
                     if (attr.ReadWrite == Accessbility.ReadOnly)
                     {
@@ -726,17 +728,19 @@ namespace OnlineServices
                     }
                     else
                     {
-                        WriteAttribute(attr);
+                        if (!WriteAttribute(attr))
+                            success = false;
                     }
                 }
 
-                CommitCache();
+                if (!CommitCache())
+                    success = false;
             }
             finally
             {
             }
 
-            return true;
+            return success;
         }
 
         public override bool CommitCache()

@@ -1,6 +1,7 @@
 #region using
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Common;
 using DomainObjects;
 using Utilities;
@@ -514,9 +515,10 @@ namespace OnlineServices
 
         public override bool WriteAttribute(List<MLAttribute> attributes)
         {
+            bool success = true;
             try
             {
-                foreach (var attribute in attributes)
+                foreach (var attribute in attributes.OrderBy(item => item.ReadWrite == Accessbility.Readable ? 0 : 1))
                 {
                     if (attribute.ReadWrite == Accessbility.Readable)
                     {
@@ -534,15 +536,16 @@ namespace OnlineServices
                     }
                     else
                     {
-                        WriteAttribute(attribute);
+                        success &= WriteAttribute(attribute);
                     }
                 }
-                CommitCache();
+                success &= CommitCache();
             }
             catch (Exception)
             {
+                success = false;
             }
-            return true;
+            return success;
         }
 
         public override bool CommitCache()
