@@ -1131,6 +1131,7 @@ namespace OnlineServices {
         /// Writes a set of attributes and commits the cache.
         /// </summary>
         public override bool WriteAttribute(List<MLAttribute> attributes) {
+            bool success = true;
 			
 			
 			try {
@@ -1149,17 +1150,22 @@ namespace OnlineServices {
 			            }
 			
 			            //  Do not attempt to Write a ReadOnly Attribute.
-			        } else {
-			            WriteAttribute(attribute);
+			        }
+			    }
+			    foreach (MLAttribute attribute in attributes) {
+			        if (attribute.ReadWrite != Accessbility.ReadOnly && !WriteAttribute(attribute)) {
+			            success = false;
 			        }
 			    }
 			
-			    CommitCache();
+			    if (!CommitCache()) {
+			        success = false;
+			    }
 			}
 			finally	{
 				
 			}
-            return true;
+            return success;
         }
 
         /// <summary>
