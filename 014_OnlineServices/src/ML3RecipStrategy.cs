@@ -1070,7 +1070,8 @@ namespace OnlineServices
         {
             try
             {
-                foreach (var attribute in attributes)
+                bool result = true;
+                foreach (var attribute in attributes.OrderBy(item => item.ReadWrite == Accessbility.READ ? 0 : 1))
                 {
                     if (attribute.ReadWrite == Accessbility.READ)
                     {
@@ -1084,18 +1085,17 @@ namespace OnlineServices
                     }
                     else
                     {
-                        WriteAttribute(attribute);
+                        result &= WriteAttribute(attribute);
                     }
                 }
 
-                this.CommitCache();
+                result &= this.CommitCache();
+                return result;
             }
             finally
             {
 
             }
-
-            return true;
         }
 
         /// <summary>Commit cache.</summary>
