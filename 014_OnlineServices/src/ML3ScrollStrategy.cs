@@ -1775,9 +1775,10 @@ namespace OnlineServices
     public override bool WriteAttribute(List<MLAttribute> attributes)
     {
       MLAttribute attributeExist;
+      var result = true;
       try
       {
-        foreach (var attribute in attributes)
+        foreach (var attribute in attributes.OrderBy(item => item.ReadWrite == Accessbility.ReadOnly ? 0 : 1))
         {
           if (attribute.ReadWrite == Accessbility.ReadOnly)
           {
@@ -1792,16 +1793,18 @@ namespace OnlineServices
           }
           else
           {
-            WriteAttribute(attribute);
+            if (!WriteAttribute(attribute))
+              result = false;
           }
         }
-        CommitCache();
+        if (!CommitCache())
+          result = false;
       }
       finally
       {
       }
 
-      return true;
+      return result;
     }
 
     public override bool CommitCache()
