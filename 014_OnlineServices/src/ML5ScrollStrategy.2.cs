@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DomainObjects;
 using Common;
 using Utilities;
@@ -68,9 +69,10 @@ namespace OnlineServices
         public override bool WriteAttribute(List<MLAttribute> attributes)
         {
             MLAttribute tAttribute = null;
+            bool success = true;
             try
             {
-                foreach (MLAttribute attribute in attributes)
+                foreach (MLAttribute attribute in attributes.OrderBy(item => item.ReadWrite == Accessbility.ReadOnly ? 0 : 1))
                 {
                     if (attribute.ReadWrite == Accessbility.ReadOnly)
                     {
@@ -84,16 +86,16 @@ namespace OnlineServices
                     }
                     else
                     {
-                        WriteAttribute(attribute);
+                        success &= WriteAttribute(attribute);
                     }
                 }
-                CommitCache();
+                success &= CommitCache();
             }
             finally
             { 
             }
 
-            return true;
+            return success;
         }
 
         public override bool CommitCache()
