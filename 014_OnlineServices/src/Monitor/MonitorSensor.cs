@@ -249,7 +249,8 @@ namespace OnlineServices.Monitor
                         // numeric DisplayText set above.
                         if (this.Values != null)
                         {
-                            this.DisplayText = this.Values.Find(item => item.EnumId == Convert.ToInt16(MonitorAttribute.AttributeValue)).EnumText;
+                            SensorValueEnum match = this.Values.Find(item => item.EnumId == Convert.ToInt16(MonitorAttribute.AttributeValue));
+                            if (match != null) this.DisplayText = match.EnumText;
                         }
                     }
 
