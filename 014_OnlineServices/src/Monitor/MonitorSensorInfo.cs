@@ -530,7 +530,7 @@ namespace OnlineServices.Monitor
                 monSensor.MonitorAttribute = ServiceFactory.ActiveStrategy.Attributes.Find(delegate(MLAttribute item) { return (item.AttributeID == attrID) && (item.FirstRelease <= CommonData.DatacorderSoftwareRev && CommonData.DatacorderSoftwareRev <= item.LastRelease) && item.IsMonitorable && item.ReadWrite != Accessbility.WriteOnly; });
 
                 if (monSensor.MonitorAttribute == null)
-                    monSensor.MonitorAttribute = ServiceFactory.ActiveStrategy.Attributes.Find(delegate(MLAttribute item) { return (item.AttributeID == attrID) && (item.FirstRelease < CommonData.CAControllerSoftwareRev && CommonData.CAControllerSoftwareRev <= item.LastRelease) && item.IsMonitorable && item.ReadWrite != Accessbility.WriteOnly; });
+                    monSensor.MonitorAttribute = ServiceFactory.ActiveStrategy.Attributes.Find(delegate(MLAttribute item) { return (item.AttributeID == attrID) && (item.FirstRelease <= CommonData.CAControllerSoftwareRev && CommonData.CAControllerSoftwareRev <= item.LastRelease) && item.IsMonitorable && item.ReadWrite != Accessbility.WriteOnly; });
 
                 switch (paramType)
                 {
