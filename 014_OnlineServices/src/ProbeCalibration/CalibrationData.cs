@@ -309,6 +309,7 @@ namespace OnlineServices.ProbeCalibration
                 }
                 else
                 {
+                    DCDateTime = null;
                 }
 
 
@@ -440,7 +441,7 @@ namespace OnlineServices.ProbeCalibration
                 string convertdata = string.Empty;
 
                 string tempvalue = Convert.ToString(deciconvertprobeval);
-                if (tempvalue.Length > 1)
+                if (tempvalue.Length > 0)
                 {
                     string[] tempavlassplit = tempvalue.Split('.');
                     if (tempavlassplit.Length > 1)
@@ -549,6 +550,8 @@ namespace OnlineServices.ProbeCalibration
                     }
                     Utilities.MessageLogger.LogMessage(string.Format("\t {0}\t {1}\t {2}", probe.UnCalibrated, probe.Offset, probe.Calibrated));
                  }
+
+                retValue = true;
 
 
                 _cancelledByUser = false;
@@ -1146,9 +1149,19 @@ namespace OnlineServices.ProbeCalibration
                 // add time to sleep to the current time
                 DateTime deadline = now.AddSeconds(CalibrationDuration);
 
-                // sleep thread while the current time is less than the deadline and calibration is not paused
-                while (DateTime.Now <= deadline && !_pausedByUser)
+                // sleep thread while the current time is less than the deadline, waiting out any pause
+                while (DateTime.Now <= deadline)
                 {
+                    if (_pausedByUser)
+                    {
+                        DateTime pauseStart = DateTime.Now;
+                        while (_pausedByUser && !_cancelledByUser)
+                        {
+                            Utilities.MessageLogger.LogMessage("Waiting to Resume Calibration ....");
+                            Thread.Sleep(CALIB_SLEEP_PERIOD);
+                        }
+                        deadline = deadline.Add(DateTime.Now - pauseStart);
+                    }
                     Utilities.MessageLogger.LogMessage("Thread before sleep");
                     ProgressPointer += 5;
 
@@ -1178,6 +1191,7 @@ namespace OnlineServices.ProbeCalibration
             {
                 _cancelledByUser = true;
                 Utilities.MessageLogger.LogMessage("ExternalCalibration Cancelled.");
+                throw;
             }
             finally
             {
@@ -1243,8 +1257,8 @@ namespace OnlineServices.ProbeCalibration
 
                 byte[] data = new byte[80];
 
-                Buffer.BlockCopy(servnameBytes, 0, data, 0, servnameBytes.Length);
-                Buffer.BlockCopy(servlocBytes, 0, data, 40, servlocBytes.Length);
+                Buffer.BlockCopy(servnameBytes, 0, data, 0, Math.Min(servnameBytes.Length, 40));
+                Buffer.BlockCopy(servlocBytes, 0, data, 40, Math.Min(servlocBytes.Length, 40));
 
                 byte[] recvData = new byte[512];
                 byte recvdBlock = 0;
