@@ -63,7 +63,7 @@ namespace OnlineServices.ProbeCalibration
     /// Only Result reports changes through PropertyChanged; every other property is a plain
     /// auto-property, so assigning it announces nothing.
     /// </summary>
-    public class Probe
+    public class Probe : INotifyPropertyChanged
     {
         private string _result;
         public bool IsSelected { get; set; }
