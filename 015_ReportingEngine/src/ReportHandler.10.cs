@@ -149,8 +149,8 @@ namespace ReportingEngine
                                             || (tripDetails.TestId == (int)TestIdentifier.TEST_ID_23))
                                         {
                                             _lstPTIPrinted.Add(new PTIPrinted { PTIRef = rtdInstance.PTIdentifier, IsPrinted = true });
-                                            _TripWiseCollection.Add(new SensorList { ReportLine = string.Format("{0,-9}{1,-26}{2,-21}{3,-9}{4}", string.Empty, tripDetails.TestName, MessageResource.ViewData_TripWise_NotAvailable, MessageResource.ViewData_TripWise_None, string.Empty) });
-                                            _TripWisegridCollection.Add(new ReportTextViewObjects { StringData = string.Format("{0,-9}{1,-26}{2,-21}{3,-9}{4}", string.Empty, tripDetails.TestName, MessageResource.ViewData_TripWise_NotAvailable, MessageResource.ViewData_TripWise_None, string.Empty), Style = StyleType.None.ToString() });
+                                            _TripWiseCollection.Add(new SensorList { ReportLine = string.Format("{0,-9}{1,-26}{2,-21}{3,-9}{4}", tripDetails.PTIId, tripDetails.TestName, MessageResource.ViewData_TripWise_NotAvailable, MessageResource.ViewData_TripWise_None, string.Empty) });
+                                            _TripWisegridCollection.Add(new ReportTextViewObjects { StringData = string.Format("{0,-9}{1,-26}{2,-21}{3,-9}{4}", tripDetails.PTIId, tripDetails.TestName, MessageResource.ViewData_TripWise_NotAvailable, MessageResource.ViewData_TripWise_None, string.Empty), Style = StyleType.None.ToString() });
                                         }
                                     }
                                 }
@@ -368,7 +368,7 @@ namespace ReportingEngine
                                     if (rtdInstance.Result == TestResult.PretripPass)
                                     {
                                         sbTripResult.Append(MessageResource.ViewData_Trip_Pretrip_Msg);
-                                        AddResulttoGrid(false, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                        AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                     }
                                     else
                                     {
