@@ -201,6 +201,8 @@ namespace ReportingEngine
                                                 {
                                                     var tempsetpointValue = (short)EventParser.CommonEventParsing.GetValue(lastSetpointEvent.Data, 0, 0, 16);
                                                     Setpoint = (float)Math.Round((tempsetpointValue / 100F), 2);
+                                                    if (Utilities.AppSettings.SelectedTemperatureUnits == TemperatureUnits.Temp_F)
+                                                        Setpoint = (float)Utilities.DataConversion.ConvertCtoF(Setpoint);
 
                                                     o2Setpoint = GetFilteredSetpoint(sp_o2);
                                                     co2Setpoint = GetFilteredSetpoint(sp_co2);
@@ -449,7 +451,7 @@ namespace ReportingEngine
 
                                             if (UserSelectedSenList[sensind].SensorID == 0)
                                             {
-                                                senscfg.SensorValue = localsetpoint;
+                                                senscfg.SensorValue = Utilities.AppSettings.SelectedTemperatureUnits == TemperatureUnits.Temp_F ? (float)Utilities.DataConversion.ConvertCtoF(localsetpoint) : localsetpoint;
                                             }
                                             else
                                             {
