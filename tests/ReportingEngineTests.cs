@@ -192,6 +192,14 @@ public class ReportingEngineTests
         Assert.Equal(new double?[] { null, 2, null }, day3(200, 3));
         Assert.Equal(new double?[] { null, 1, null, 1, null, 1, null, 1, null, 1, null, 2, null }, day3(0, 13));
 
+        // Every sensor of the last day: the cargo probe, configured from day 3 on, has points from then
+        request = Request(Dcx(), ReportTypeTempalte.GRAPHICAL_RPT);
+        int cargo = request.SelecSenlist.Select(sensor => (int)sensor.SensorID).Except(request.RecordsList.OfType<DailyRecordDCX>().First().AssociatedConfigRecord.SensorConfigs.Select(sensor => (int)sensor.SensorID)).Single();
+        series = new List<GraphSensors>();
+        new ReportHandler().GenerateTemperatureGraph(request, ref series);
+        Assert.Equal(new double?[] { null, 1, null }, day3(cargo, 3));
+        request = Request(Dcx(), ReportTypeTempalte.GRAPHICAL_RPT, 202, 200);
+
         series = new List<GraphSensors>();
         List<BarSensors> bars = new List<BarSensors>();
         new ReportHandler().GenerateGraph(request, ref series, ref bars);

@@ -306,7 +306,7 @@ namespace ReportingEngine
                                                     }
                                                     iDataIndex++;
                                                     CalculatePoints(currentRecordDate);
-                                                    timeStamp = tempdt.AddMinutes(secDiff);
+                                                    tempdt = tempdt.AddMinutes(secDiff);
                                                 }
                                             }
                                             tempdt = record.TimeStamp;
@@ -315,7 +315,7 @@ namespace ReportingEngine
                                         ///Retrieving the Event message start with the Code Reference is ID: 1 and added to the Sensor collection
                                         foreach (EventInstance startLogging in eventlist)
                                         {
-                                            if ((startLogging.TimeStamp <= record.TimeStamp) && ((startLogging.TimeStamp - record.TimeStamp).TotalMinutes < rec.AssociatedConfigRecord.LoggingInterval))
+                                            if ((startLogging.TimeStamp <= record.TimeStamp) && ((record.TimeStamp - startLogging.TimeStamp).TotalMinutes < rec.AssociatedConfigRecord.LoggingInterval))
                                             {
                                                 string eventMsg = string.Empty;
                                                 FormatEventMsg(true, eventMsg, ref eventMsg, startLogging);
@@ -355,7 +355,7 @@ namespace ReportingEngine
                                                 }
                                                 else
                                                 {
-                                                    iSensorID = 0;
+                                                    iSensorID = UserSelectedSenList[iSensorIndex].SensorID;
                                                     sSensorName = "SensorId" + UserSelectedSenList[iSensorIndex].SensorID.ToString();
                                                     bIsTempSensor = false;
                                                 }
