@@ -335,9 +335,10 @@ namespace ReportingEngine
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 resultStatus = false;
+                MessageLogger.HandleException(ex, LoggingType.Error);
             }
             return resultStatus;
         }
