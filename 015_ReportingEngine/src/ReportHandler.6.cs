@@ -402,9 +402,9 @@ namespace ReportingEngine
                                         evt.EventText = alrmsum;
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    MessageLogger.HandleException(ex, LoggingType.Error);
                                 }
                             }
                         }
