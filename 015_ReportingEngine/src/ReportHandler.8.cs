@@ -130,7 +130,7 @@ namespace ReportingEngine
                         iShift = Column;
                         Output = CommonEventParsing.GetValue(eventData, iOffset, iShift, 2);
 
-                        if (Output != (object)(-9999))
+                        if (Convert.ToInt32(Output) != -9999)
                         {
                             iTmp1 = Convert.ToInt32(Output);
                         }
@@ -491,7 +491,7 @@ namespace ReportingEngine
                         sensorCfg.SensorValue = (float)_sensordata[0];
                         break;
                     case SensorFormatValues.UNSIGNED_INTEGER:
-                        sensorCfg.SensorValue = (float)BitConverter.ToInt16(_sensordata, 0);
+                        sensorCfg.SensorValue = (float)BitConverter.ToUInt16(_sensordata, 0);
                         break;
                     case SensorFormatValues.ONE_BYTE_THERMISTOR:
                     case SensorFormatValues.ONE_BYTE_NON_THERM_OR_SIGNED_BYTE:
