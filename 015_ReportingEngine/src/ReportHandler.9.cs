@@ -146,7 +146,7 @@ namespace ReportingEngine
                     }
                     catch (Exception ex)
                     {
-
+                        MessageLogger.HandleException(ex, LoggingType.File);
                     }
                 }
 
