@@ -728,7 +728,7 @@ namespace ReportingEngine
                                     foreach (EventInstance regSchedule1Event in setpointEvents)
                                     {
                                         if (regSchedule1Event.TimeStamp <= evt.TimeStamp &&
-                                            (regSchedule1Event.TimeStamp - evt.TimeStamp).TotalMinutes < dailyRecordDCX.AssociatedConfigRecord.LoggingInterval)
+                                            (evt.TimeStamp - regSchedule1Event.TimeStamp).TotalMinutes < dailyRecordDCX.AssociatedConfigRecord.LoggingInterval)
                                         {
                                             string evtFullString = string.Empty;
                                             FormatEventMsg(true, evtFullString, ref evtFullString, regSchedule1Event);
