@@ -143,7 +143,7 @@ namespace ReportingEngine
                 RptType = ReportTypeTempalte.CUSTOM_RPT;
                 RptTitle = info.GetValue("RptTitle", typeof(string)).ToString();
                 IsListSelectable = (bool)info.GetValue("IsListSelectable", typeof(bool));
-                NumVisiblePoints = (int)info.GetValue("NumVisiblePoints", typeof(int));
+                NumVisiblePoints = (int)info.GetValue("int NumVisiblePoints", typeof(int));
                 InclSetpoint = (bool)info.GetValue("InclSetpoint", typeof(bool));
                 InclRptTitle = (bool)info.GetValue("InclRptTitle", typeof(bool));
                 InclContainerID = (bool)info.GetValue("InclContainerID", typeof(bool));
@@ -160,6 +160,7 @@ namespace ReportingEngine
             }
             catch (Exception ex)
             {
+                Utilities.MessageLogger.HandleException(ex);
             }
         }
         #endregion    
