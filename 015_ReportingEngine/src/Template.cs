@@ -147,17 +147,17 @@ namespace ReportingEngine
                 }
                 deserializedCustomTemplates = (List<CustomReportTemplate>)_customTemplateSerializer.ReadCustomConfigs(ConfigSource.Template);
             }
-            catch (FileNotFoundException)
+            catch (FileNotFoundException ex)
             {
-                MessageLogger.LogMessage("GetCustomReportTemplates : EX : FileNotFoundException");
+                MessageLogger.LogMessage("GetCustomReportTemplates : EX : FileNotFoundException : " + ex.Message);
             }
-            catch (FileLoadException)
+            catch (FileLoadException ex)
             {
-                MessageLogger.LogMessage("GetCustomReportTemplates : EX : FileLoadException");
+                MessageLogger.LogMessage("GetCustomReportTemplates : EX : FileLoadException : " + ex.Message);
             }
             catch (Exception ex)
             {
-                MessageLogger.LogMessage("GetCustomReportTemplates : EX : Exception");
+                MessageLogger.LogMessage("GetCustomReportTemplates : EX : Exception : " + ex.ToString());
             }
             return deserializedCustomTemplates;
         }
