@@ -99,7 +99,7 @@ namespace DataLINE
 
         private async void LaunchPad_Loaded(object sender, RoutedEventArgs e)
         {
-            // LITS-34583 : Connection less communication type
+            // Connection less communication type
             // To show connection less communication type (LAN) while loading the app
             if (AppSettings.CommunicationType == CommunicationType.ConnectionLess)
             {
@@ -260,7 +260,7 @@ namespace DataLINE
         /// <summary>
         /// Data Manager button click event handler.
         /// </summary>
-        /// <remarks> LITS-21112.
+        /// <remarks>
         /// For building Dynamic path. 
         /// </remarks> 
         /// <param name="sender"> Sender.</param>
@@ -393,7 +393,7 @@ namespace DataLINE
                     window is ProbeCalibration ||
                     window is DataReaderConfigurationUtility)
                 {
-                    _currentOnlineCommunicationWindow = window; //LITS-24344 DateTime sync after download not happening
+                    _currentOnlineCommunicationWindow = window; //DateTime sync after download not happening
                 }
             }
         }
@@ -605,7 +605,7 @@ namespace DataLINE
             {
                 try
                 {
-                    // LITS-34583 : Connection less communication type
+                    // Connection less communication type
                     // To show connection less comm type (LAN) after unlocking the PC
                     if (AppSettings.CommunicationType == CommunicationType.ConnectionLess)
                     {
@@ -631,7 +631,7 @@ namespace DataLINE
         }
 
         /// <summary>
-        ///  LITS-33740 For Closing apps
+        ///  For Closing apps
         ///  If sleep is clicked quickly after clicking on connect command, it will cause IO exception
         ///  Communication aborted, connection was forcibly closed
         /// </summary>

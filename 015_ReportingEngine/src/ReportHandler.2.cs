@@ -188,7 +188,7 @@ namespace ReportingEngine
                                 {
                                 if (populaterequest.ReportHeaderFooterInfo.SysType == SystemType.WINPAC)
                                 {
-                                    //Fix# 224159 - Graphical Report : Inserting previous file day record setpoint which can be later insert 
+                                    //Graphical Report : Inserting previous file day record setpoint which can be later insert 
                                     if (previousRecord != null && previousRecord.EventList.Count > 0)
                                         {
                                             List<OfflineServices.EventInstance> setpointEvents = previousRecord.EventList.Where(instance => instance.ID == 1).ToList<OfflineServices.EventInstance>();
@@ -464,7 +464,7 @@ namespace ReportingEngine
                                                 senscfg.SensorValue == senscfg.OffVal ||
                                                 senscfg.SensorValue == senscfg.OutRngVal))
                                             {
-                                                //CHM-62028 Invalid Sensor Values --- START
+                                                //Invalid Sensor Values --- START
                                                 if (reptype == ReportTypeTempalte.GRAPHICAL_LINEAR_TEMP_CHART_RPT)
                                                 {
                                                     sensorPointToList.SensorValue = null;
@@ -473,7 +473,7 @@ namespace ReportingEngine
                                                 {
                                                     sensorPointToList.SensorValue = 0;
                                                 }
-                                            }//CHM-62028 Invalid Sensor Values --- END
+                                            }//Invalid Sensor Values --- END
                                             else
                                             {
                                                 if (Utilities.AppSettings.SelectedTemperatureUnits == TemperatureUnits.Temp_F)
