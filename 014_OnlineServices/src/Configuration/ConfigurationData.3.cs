@@ -644,12 +644,12 @@ namespace OnlineServices.Configuration
         /// <returns></returns>
         public bool IsCustomCTRLConfigNameDuplicate(string customModelName)
         {
-            bool isUnique = false;
+            bool isDuplicate = false;
             string standardModelName = "69NT40-531-09_Off";
             int cmp = string.Compare(standardModelName, customModelName, true);
             short count = (short)ConfigurationData.CTRLConfigModels.FindAll(item => string.Compare(item.ModelName, customModelName, true) == 0 && item.CfgType == (int)ConfigSource.Custom).Count;
-            if (count > 0) isUnique = true;
-            return isUnique;
+            if (count > 0) isDuplicate = true;
+            return isDuplicate;
         }
 
         /// <summary>
@@ -659,12 +659,12 @@ namespace OnlineServices.Configuration
         /// <returns></returns>
         public bool IsControllerConfigNameDuplicate(string customModelName)
         {
-            bool isUnique = false;
+            bool isDuplicate = false;
             string standardModelName = "69NT40-531-09_Off";
             int cmp = string.Compare(standardModelName, customModelName, true);
             short count = (short)ConfigurationData.CTRLConfigModels.FindAll(item => string.Compare(item.ModelName, customModelName, true) == 0 && item.CfgType < (int)ConfigSource.Custom).Count;
-            if (count > 0) isUnique = true;
-            return isUnique;
+            if (count > 0) isDuplicate = true;
+            return isDuplicate;
         }
 
         /// <summary>
