@@ -709,17 +709,17 @@ namespace OnlineServices.Configuration
         /// <returns></returns>
         public bool CheckDuplicateDCConfig(List<DataCoderSensor> sensors, ref string existingConfigName)
         {
-            bool isModified = false;
+            bool isDuplicate = false;
             DCSensorConfiguration tempDCSensorConfig = this.GetDCSensorConfigFromSensorList(sensors);
-            DataCoderConfiguration matchedbySensors = FindDataCoderConfigbyName(existingConfigName);
+            DataCoderConfiguration matchedbyName = FindDataCoderConfigbyName(existingConfigName);
 
-            if (matchedbySensors != null)
+            if (matchedbyName != null)
             {
-                existingConfigName = matchedbySensors.ConfigName;
-                isModified = true;
+                existingConfigName = matchedbyName.ConfigName;
+                isDuplicate = true;
             }
 
-            return isModified;
+            return isDuplicate;
         }
 
 
