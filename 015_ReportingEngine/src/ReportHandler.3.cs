@@ -603,13 +603,13 @@ namespace ReportingEngine
         #endregion
 
         #region AddDataToSensor
-        private void AddDataToSensor(int iSensorIndex, int iDataIndex,ref float? fValue, SeriesType seriesType, DateTime recordDate,DateTime timeStamp, bool bDisplayDate, string sensorName, int loggingInterval, string eventMessage,bool isTemperature)
+        private void AddDataToSensor(int iSensorID, int iDataIndex,ref float? fValue, SeriesType seriesType, DateTime recordDate,DateTime timeStamp, bool bDisplayDate, string sensorName, int loggingInterval, string eventMessage,bool isTemperature)
         {
-            if (_FilteredGraphSensorDataDictonary[iSensorIndex].Count == iDataIndex)
+            if (_FilteredGraphSensorDataDictonary[iSensorID].Count == iDataIndex)
             {
-                _FilteredGraphSensorDataDictonary[iSensorIndex].Add(new GraphSensors()
+                _FilteredGraphSensorDataDictonary[iSensorID].Add(new GraphSensors()
                 {
-                    SensorId = iSensorIndex,
+                    SensorId = iSensorID,
                     SensorDt = recordDate,
                     SensorTimeStamp = timeStamp,
                     SensorValue = fValue == null? null:(double?)fValue,
@@ -624,10 +624,10 @@ namespace ReportingEngine
             }
             else
             {
-                _FilteredGraphSensorDataDictonary[iSensorIndex][iDataIndex].SensorDt = recordDate;
-                _FilteredGraphSensorDataDictonary[iSensorIndex][iDataIndex].SensorTimeStamp = timeStamp;
-                _FilteredGraphSensorDataDictonary[iSensorIndex][iDataIndex].SensorValue = fValue == null ? null : (double?)fValue;
-                  _FilteredGraphSensorDataDictonary[iSensorIndex][iDataIndex].SensorId = iSensorIndex;
+                _FilteredGraphSensorDataDictonary[iSensorID][iDataIndex].SensorDt = recordDate;
+                _FilteredGraphSensorDataDictonary[iSensorID][iDataIndex].SensorTimeStamp = timeStamp;
+                _FilteredGraphSensorDataDictonary[iSensorID][iDataIndex].SensorValue = fValue == null ? null : (double?)fValue;
+                  _FilteredGraphSensorDataDictonary[iSensorID][iDataIndex].SensorId = iSensorID;
             }
             fValue = null;
         }
