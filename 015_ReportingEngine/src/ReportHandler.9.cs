@@ -27,7 +27,7 @@ namespace ReportingEngine
             try
             {
                 IntervalStatus = selectedInstanceStatus;
-                bool IsPresentinList = false;
+                bool isTestMissing = false;
                 bool resetratepresent = false;
                 bool isstartdate = true;
                 bool isend = false;
@@ -154,7 +154,7 @@ namespace ReportingEngine
                 {
                     if (TripWiseTestList.Find(x => x.PTIdentifier == testInst.PTIId) == null)
                     {
-                        IsPresentinList = true;
+                        isTestMissing = true;
                         TripWiseTestList.Add(new TripWiseTest { Identifier = testInst.TestId, IsAvailable = false, PTIdentifier = testInst.PTIId, ReportOrder = testInst.ReportOrder });
                     }
                 }
@@ -164,7 +164,7 @@ namespace ReportingEngine
                 else
                     resetratepresent = false;
 
-                if (IsPresentinList && resetratepresent)
+                if (isTestMissing && resetratepresent)
                 {
                     _TripWiseCollection.Add(new SensorList() { ReportLine = string.Format("{0} {1} {2} {3}", MessageResource.ViewData_TripWise_Incomplete, mindate.ToString(MessageResource.ViewData_TripWise_IntervalDateFormat), "to", SelectedDate.ToString(MessageResource.ViewData_TripWise_IntervalDateFormat)) });
                     _TripWisegridCollection.Add(new ReportTextViewObjects() { StringData = string.Format("{0} {1} {2} {3}", MessageResource.ViewData_TripWise_Incomplete, mindate.ToString(MessageResource.ViewData_TripWise_IntervalDateFormat), "to", SelectedDate.ToString(MessageResource.ViewData_TripWise_IntervalDateFormat)), Style = StyleType.None.ToString() });
