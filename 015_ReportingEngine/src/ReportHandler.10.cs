@@ -62,7 +62,7 @@ namespace ReportingEngine
                 {
                     TestResult testResult = TestResult.PretripPass;
                     pTIPrinted = null;
-                    bool isvarientmatching = false;
+                    bool isPTIPrinted = false;
                     float lowPSI = 0;
                     float highPSI = 0;
                     double lowtemp = 0;
@@ -75,13 +75,13 @@ namespace ReportingEngine
                     StringBuilder sbTripResult = new StringBuilder();
                     pTIPrinted = _lstPTIPrinted.Find(item => item.PTIRef == rtdInstance.PTIdentifier);
                     if (pTIPrinted != null)
-                        isvarientmatching = true;
+                        isPTIPrinted = true;
 
 
                     if (!(rtdInstance.IsAvailable))
                     {
 
-                        if (isvarientmatching)
+                        if (isPTIPrinted)
                         {
 
                             if (!(variantSelected == UnitVariant.PLUSPLUS_FSD && rtdInstance.Identifier == (int)TestIdentifier.TEST_ID_5))
@@ -179,7 +179,7 @@ namespace ReportingEngine
                     }
                     else
                     {
-                        if (!isvarientmatching)
+                        if (!isPTIPrinted)
                             _lstPTIPrinted.Add(new PTIPrinted { PTIRef = rtdInstance.PTIdentifier, IsPrinted = true });
                         switch (rtdInstance.Identifier)
                         {
@@ -200,7 +200,7 @@ namespace ReportingEngine
                                     else if (rtdInstance.TestData[2] == 1)
                                         sbTripResult.Append(MessageResource.ViewData_TripWise_Present);
                                 }
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_2:
                                 GetResult(rtdInstance, ref testResult);
@@ -214,7 +214,7 @@ namespace ReportingEngine
                                     GetUnsignedByteValue(rtdInstance.TestData[2], ref lowPSI);
                                     sbTripResult.Append(string.Format("{0:0.0}{1}", lowPSI, MessageResource.ViewData_TripWise_UnitA));
                                 }
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_3:
                                 GetResult(rtdInstance, ref testResult);
@@ -228,7 +228,7 @@ namespace ReportingEngine
                                     GetUnsignedByteValue(rtdInstance.TestData[2], ref lowPSI);
                                     sbTripResult.Append(string.Format("{0:0.0}{1}", lowPSI, MessageResource.ViewData_TripWise_UnitA));
                                 }
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
 
                                 break;
                             case (int)TestIdentifier.TEST_ID_4:
@@ -243,7 +243,7 @@ namespace ReportingEngine
                                     GetUnsignedByteValue(rtdInstance.TestData[2], ref lowPSI);
                                     sbTripResult.Append(string.Format("{0:0.0}{1}", lowPSI, MessageResource.ViewData_TripWise_UnitA));
                                 }
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
 
                                 break;
                             case (int)TestIdentifier.TEST_ID_5:
@@ -259,7 +259,7 @@ namespace ReportingEngine
                                     sbTripResult.Append(string.Format("{0:0.0}{1}", lowPSI, MessageResource.ViewData_TripWise_UnitA));
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_6:
                                 GetResult(rtdInstance, ref testResult);
@@ -274,7 +274,7 @@ namespace ReportingEngine
                                     sbTripResult.Append(string.Format("{0:0.0}{1}", lowPSI, MessageResource.ViewData_TripWise_UnitA));
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_7:
                                 GetResult(rtdInstance, ref testResult);
@@ -288,7 +288,7 @@ namespace ReportingEngine
                                     GetUnsignedByteValue(rtdInstance.TestData[2], ref lowPSI);
                                     sbTripResult.Append(string.Format("{0:0.0}{1}", lowPSI, MessageResource.ViewData_TripWise_UnitA));
                                 }
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_8:
                                 bool isvalidTestData8 = false;
@@ -315,7 +315,7 @@ namespace ReportingEngine
 
                                     testdata8 = string.Format("{0} {1}{2}", "SRS:", string.Format("{0:0.0}", stststemp), selectedUnit);
                                 }
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 if (isvalidTestData8)
                                 {
                                     AddResulttoGrid(false, string.Empty, string.Empty, string.Empty, null, testdata8, ref _TripWiseCollection, ref _TripWisegridCollection);
@@ -345,7 +345,7 @@ namespace ReportingEngine
                                     sbTripResult.Append(string.Format("{0} {1}{2}", "RTS:", string.Format("{0:0.0}", lowtemp), selectedUnit));
                                     testdata9 = string.Format("{0} {1}{2}", "RRS:", string.Format("{0:0.0}", stststemp), selectedUnit);
                                 }
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 if (isvalidTestData9)
                                 {
                                     AddResulttoGrid(false, string.Empty, string.Empty, string.Empty, null, testdata9, ref _TripWiseCollection, ref _TripWisegridCollection);
@@ -368,7 +368,7 @@ namespace ReportingEngine
                                     if (rtdInstance.Result == TestResult.PretripPass)
                                     {
                                         sbTripResult.Append(MessageResource.ViewData_Trip_Pretrip_Msg);
-                                        AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                        AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                     }
                                     else
                                     {
@@ -442,7 +442,7 @@ namespace ReportingEngine
                                         if (rtdInstance.Result == TestResult.Pass)
                                         {
                                             sbTripResult.Append(string.Format("{0}{1}{2}", MessageResource.ViewData_TripWise_STS, string.Format("{0:0.0}", lowtemp), selectedUnit));
-                                            AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                            AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                         }
                                         else if (rtdInstance.Result == TestResult.Check)
                                             AddResulttoGrid(false, string.Empty, string.Empty, string.Empty, null, string.Format("{0}{1}{2}", MessageResource.ViewData_TripWise_STS, string.Format("{0:0.0}", lowtemp), selectedUnit), ref _TripWiseCollection, ref _TripWisegridCollection);
@@ -481,7 +481,7 @@ namespace ReportingEngine
                                         testdata11 = string.Format("{0} {1}{2}", "Sec:", string.Format("{0:0.0}", stststemp), selectedUnit);
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 if (isvalidTestData11)
                                 {
                                     AddResulttoGrid(false, string.Empty, string.Empty, string.Empty, null, testdata11, ref _TripWiseCollection, ref _TripWisegridCollection);
@@ -515,7 +515,7 @@ namespace ReportingEngine
                                     }
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 if (isvalidTestData12)
                                 {
                                     AddResulttoGrid(false, string.Empty, string.Empty, string.Empty, null, testdata12, ref _TripWiseCollection, ref _TripWisegridCollection);
@@ -558,7 +558,7 @@ namespace ReportingEngine
 
                                     }
                                 }
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
 
                                 if(isvalidTestData13)
                                 {
@@ -572,7 +572,7 @@ namespace ReportingEngine
                                     sbTripResult.Append(MessageResource.ViewData_Trip_Pretrip_Msg);
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_15:
                                 GetResult(rtdInstance, ref testResult);
@@ -581,7 +581,7 @@ namespace ReportingEngine
                                     sbTripResult.Append(MessageResource.ViewData_Trip_Pretrip_Msg);
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_16:
                                 GetResult(rtdInstance, ref testResult);
@@ -590,7 +590,7 @@ namespace ReportingEngine
                                     sbTripResult.Append(MessageResource.ViewData_Trip_Pretrip_Msg);
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_17:
                                 GetResult(rtdInstance, ref testResult);
@@ -599,7 +599,7 @@ namespace ReportingEngine
                                     sbTripResult.Append(MessageResource.ViewData_Trip_Pretrip_Msg);
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_18:
                                 GetResult(rtdInstance, ref testResult);
@@ -608,7 +608,7 @@ namespace ReportingEngine
                                     sbTripResult.Append(MessageResource.ViewData_Trip_Pretrip_Msg);
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_19:
                                 GetResult(rtdInstance, ref testResult);
@@ -617,7 +617,7 @@ namespace ReportingEngine
                                     sbTripResult.Append(MessageResource.ViewData_Trip_Pretrip_Msg);
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_20:
                                 {
@@ -641,7 +641,7 @@ namespace ReportingEngine
                                         }
                                     }
 
-                                    AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                    AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 }
                                 break;
 
@@ -662,7 +662,7 @@ namespace ReportingEngine
                                     sbTripResult.Append(string.Format("{0}{1}", string.Format("{0:0.0}", lowtemp), MessageResource.ViewData_TripWise_Delta));
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_22:
                                 {
@@ -694,7 +694,7 @@ namespace ReportingEngine
 
                                     }
 
-                                    AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                    AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                     if (isvalidTestData22)
                                     {
                                         AddResulttoGrid(false, string.Empty, string.Empty, string.Empty, null, testdata22, ref _TripWiseCollection, ref _TripWisegridCollection);
@@ -715,7 +715,7 @@ namespace ReportingEngine
                                     sbTripResult.Append(string.Format("{0}{1}{2}", string.Format("{0:0.0}", lowtemp), MessageResource.ViewData_TripWise_Delta, "Ratio"));
                                 }
 
-                                AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 break;
                             case (int)TestIdentifier.TEST_ID_24:
                                 if (DCXUtils.DCXSysType == SystemType.SystemIII || DCXUtils.DCXSysType == SystemType.SystemI)
@@ -732,7 +732,7 @@ namespace ReportingEngine
                                         sbTripResult.Append(string.Format("{0:0.0}{1}", lowPSI, MessageResource.ViewData_TripWise_UnitA));
                                     }
 
-                                    AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                    AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 }
                                 break;
                             case (int)TestIdentifier.TEST_ID_25:
@@ -751,7 +751,7 @@ namespace ReportingEngine
                                         sbTripResult.Append(string.Format("{0:0.0}{1}, {2:0.0}{3}", lowPSI, MessageResource.ViewData_TripWise_UnitA, highPSI, MessageResource.ViewData_TripWise_UnitDelta));
                                     }
 
-                                    AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                    AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 }
                                 break;
                             case (int)TestIdentifier.TEST_ID_26:
@@ -766,7 +766,7 @@ namespace ReportingEngine
                                         sbTripResult.Append(MessageResource.ViewData_Trip_Pretrip_Msg);
                                     }
 
-                                    AddResulttoGrid(isvarientmatching, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
+                                    AddResulttoGrid(isPTIPrinted, tripDetails.PTIId, tripDetails.TestName, rtdInstance.TestTime.ToString(MessageResource.ViewData_TripWise_DateFormat), testResult, sbTripResult.ToString(), ref _TripWiseCollection, ref _TripWisegridCollection);
                                 }
                                 break;
                         }

@@ -247,10 +247,10 @@ namespace ReportingEngine
             }
 
         }
-        private void AddResulttoGrid(bool isPTI, string PTIIdentifier, string TestName, string TestDateTime, TestResult? Results, string Details, ref List<SensorList> datacollection, ref List<ReportTextViewObjects> gridtripCollection)
+        private void AddResulttoGrid(bool isPTIPrinted, string PTIIdentifier, string TestName, string TestDateTime, TestResult? Results, string Details, ref List<SensorList> datacollection, ref List<ReportTextViewObjects> gridtripCollection)
         {
-            _TripWiseCollection.Add(new SensorList() { ReportLine = string.Format("{0,-9}{1,-26}{2,-21}{3,-9}{4}", isPTI ? string.Empty : PTIIdentifier, TestName, TestDateTime, Results, Details) });
-            _TripWisegridCollection.Add(new ReportTextViewObjects() { StringData = string.Format("{0,-9}{1,-26}{2,-21}{3,-9}{4}", isPTI ? string.Empty : PTIIdentifier, TestName, TestDateTime, Results, Details), Style = StyleType.None.ToString() });
+            _TripWiseCollection.Add(new SensorList() { ReportLine = string.Format("{0,-9}{1,-26}{2,-21}{3,-9}{4}", isPTIPrinted ? string.Empty : PTIIdentifier, TestName, TestDateTime, Results, Details) });
+            _TripWisegridCollection.Add(new ReportTextViewObjects() { StringData = string.Format("{0,-9}{1,-26}{2,-21}{3,-9}{4}", isPTIPrinted ? string.Empty : PTIIdentifier, TestName, TestDateTime, Results, Details), Style = StyleType.None.ToString() });
         }
     }
 }
