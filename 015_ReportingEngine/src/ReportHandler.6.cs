@@ -255,12 +255,12 @@ namespace ReportingEngine
                 //write prompted events
                 if (Eventdata.Count > 0)
                 {
-                    int eventsCount = (from evt in record.EventList
+                    int hiddenCount = (from evt in record.EventList
                                        let dynevt = hiddenEvents.Find(e => e.EventCode == evt.ID)
                                        where dynevt != null
                                        select evt).Count();
 
-                    if (record.EventList.Count != eventsCount)
+                    if (record.EventList.Count != hiddenCount)
                     {
                         _senandeventcolle.Add(new Common.ReportClass.SensorList() { ReportLine = MessageResource.Report_EVENT_DATA_HEADER });
                         gridDataCollection.Add(new ReportTextViewObjects() { StringData = MessageResource.Report_EVENT_DATA_HEADER, Style = StyleType.EventHeading.ToString() });
@@ -352,7 +352,7 @@ namespace ReportingEngine
             ref List<Common.ReportClass.SensorList> datacollection, ref ReportHeader repheader, ref List<ReportTextViewObjects> gridDataCollection)
         {
             lstSummary = new ArrayList();
-            List<EventInstance> eventsCount;
+            List<EventInstance> dailyEvents;
             List<object> summaryReport = new List<object>();
             int sWRev = 0;
             SystemType sysType = SystemType.UNKNOWN;
@@ -373,8 +373,8 @@ namespace ReportingEngine
                         if (record.RecordDate >= startrecord && record.RecordDate <= endrecord)
                         {
                             DailyRecordDCX dailyrec = (DailyRecordDCX)record;
-                            eventsCount = dailyrec.EventList;
-                            foreach (EventInstance evt in eventsCount)
+                            dailyEvents = dailyrec.EventList;
+                            foreach (EventInstance evt in dailyEvents)
                             {
                                 try
                                 {
