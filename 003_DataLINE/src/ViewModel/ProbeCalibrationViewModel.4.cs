@@ -34,51 +34,51 @@ namespace DataLINE.ViewModel
             ProbeSecINTVReturnVisible = Visibility.Collapsed;
             ProbeSecINTVSupplyVisible = Visibility.Collapsed;
 
-            OnlineServices.ProbeCalibration.ProbeCalibrationData d = new OnlineServices.ProbeCalibration.ProbeCalibrationData();
+            OnlineServices.ProbeCalibration.ProbeCalibrationData downloadCalibData = new OnlineServices.ProbeCalibration.ProbeCalibrationData();
 
             ProbeINTVResults.Clear();
 
             ProbeSecINTVResults.Clear();
 
-            d.Read(intervalIndex);
+            downloadCalibData.Read(intervalIndex);
 
-            ProbeDownloadHour = d.ProbeDownloadHour;
-            ProbeDownloadMinute = d.ProbeDownloadMinute;
-            ProbeDownloadMonth = d.ProbeDownloadMonth;
-            ProbeDownloadYear = YearDecade + d.ProbeDownloadYear;
-            ProbeDownloadDay = d.ProbeDownloadDay;
+            ProbeDownloadHour = downloadCalibData.ProbeDownloadHour;
+            ProbeDownloadMinute = downloadCalibData.ProbeDownloadMinute;
+            ProbeDownloadMonth = downloadCalibData.ProbeDownloadMonth;
+            ProbeDownloadYear = YearDecade + downloadCalibData.ProbeDownloadYear;
+            ProbeDownloadDay = downloadCalibData.ProbeDownloadDay;
 
-            ProbeUSDA1DownloadHour = d.ProbeUSDA1DownloadHour;
-            ProbeUSDA1DownloadMinute = d.ProbeUSDA1DownloadMinute;
-            ProbeUSDA1DownloadMonth = d.ProbeUSDA1DownloadMonth;
-            ProbeUSDA1DownloadYear = (d.ProbeUSDA1DownloadYear == "0" ? d.ProbeUSDA1DownloadYear : YearDecade + d.ProbeUSDA1DownloadYear);
-            ProbeUSDA1DownloadDay = d.ProbeUSDA1DownloadDay;
-            ProbeUSDA1DownloadStatus = d.ProbeUSDA1DownloadStatus;
-            ProbeUSDA1DownloadOffset = d.ProbeUSDA1DownloadOffset;
+            ProbeUSDA1DownloadHour = downloadCalibData.ProbeUSDA1DownloadHour;
+            ProbeUSDA1DownloadMinute = downloadCalibData.ProbeUSDA1DownloadMinute;
+            ProbeUSDA1DownloadMonth = downloadCalibData.ProbeUSDA1DownloadMonth;
+            ProbeUSDA1DownloadYear = (downloadCalibData.ProbeUSDA1DownloadYear == "0" ? downloadCalibData.ProbeUSDA1DownloadYear : YearDecade + downloadCalibData.ProbeUSDA1DownloadYear);
+            ProbeUSDA1DownloadDay = downloadCalibData.ProbeUSDA1DownloadDay;
+            ProbeUSDA1DownloadStatus = downloadCalibData.ProbeUSDA1DownloadStatus;
+            ProbeUSDA1DownloadOffset = downloadCalibData.ProbeUSDA1DownloadOffset;
 
-            ProbeUSDA2DownloadHour = d.ProbeUSDA2DownloadHour;
-            ProbeUSDA2DownloadMinute = d.ProbeUSDA2DownloadMinute;
-            ProbeUSDA2DownloadMonth = d.ProbeUSDA2DownloadMonth;
-            ProbeUSDA2DownloadYear = (d.ProbeUSDA2DownloadYear == "0" ? d.ProbeUSDA2DownloadYear : YearDecade + d.ProbeUSDA2DownloadYear);
-            ProbeUSDA2DownloadDay = d.ProbeUSDA2DownloadDay;
-            ProbeUSDA2DownloadStatus = d.ProbeUSDA2DownloadStatus;
-            ProbeUSDA2DownloadOffset = d.ProbeUSDA2DownloadOffset;
+            ProbeUSDA2DownloadHour = downloadCalibData.ProbeUSDA2DownloadHour;
+            ProbeUSDA2DownloadMinute = downloadCalibData.ProbeUSDA2DownloadMinute;
+            ProbeUSDA2DownloadMonth = downloadCalibData.ProbeUSDA2DownloadMonth;
+            ProbeUSDA2DownloadYear = (downloadCalibData.ProbeUSDA2DownloadYear == "0" ? downloadCalibData.ProbeUSDA2DownloadYear : YearDecade + downloadCalibData.ProbeUSDA2DownloadYear);
+            ProbeUSDA2DownloadDay = downloadCalibData.ProbeUSDA2DownloadDay;
+            ProbeUSDA2DownloadStatus = downloadCalibData.ProbeUSDA2DownloadStatus;
+            ProbeUSDA2DownloadOffset = downloadCalibData.ProbeUSDA2DownloadOffset;
 
-            ProbeUSDA3DownloadHour = d.ProbeUSDA3DownloadHour;
-            ProbeUSDA3DownloadMinute = d.ProbeUSDA3DownloadMinute;
-            ProbeUSDA3DownloadMonth = d.ProbeUSDA3DownloadMonth;
-            ProbeUSDA3DownloadYear = (d.ProbeUSDA3DownloadYear == "0" ? d.ProbeUSDA3DownloadYear : YearDecade + d.ProbeUSDA3DownloadYear);
-            ProbeUSDA3DownloadDay = d.ProbeUSDA3DownloadDay;
-            ProbeUSDA3DownloadStatus = d.ProbeUSDA3DownloadStatus;
-            ProbeUSDA3DownloadOffset = d.ProbeUSDA3DownloadOffset;
+            ProbeUSDA3DownloadHour = downloadCalibData.ProbeUSDA3DownloadHour;
+            ProbeUSDA3DownloadMinute = downloadCalibData.ProbeUSDA3DownloadMinute;
+            ProbeUSDA3DownloadMonth = downloadCalibData.ProbeUSDA3DownloadMonth;
+            ProbeUSDA3DownloadYear = (downloadCalibData.ProbeUSDA3DownloadYear == "0" ? downloadCalibData.ProbeUSDA3DownloadYear : YearDecade + downloadCalibData.ProbeUSDA3DownloadYear);
+            ProbeUSDA3DownloadDay = downloadCalibData.ProbeUSDA3DownloadDay;
+            ProbeUSDA3DownloadStatus = downloadCalibData.ProbeUSDA3DownloadStatus;
+            ProbeUSDA3DownloadOffset = downloadCalibData.ProbeUSDA3DownloadOffset;
 
-            ProbeCARGODownloadHour = d.ProbeCARGODownloadHour;
-            ProbeCARGODownloadMinute = d.ProbeCARGODownloadMinute;
-            ProbeCARGODownloadMonth = d.ProbeCARGODownloadMonth;
-            ProbeCARGODownloadYear = (d.ProbeCARGODownloadYear == "0" ? d.ProbeCARGODownloadYear : YearDecade + d.ProbeCARGODownloadYear);
-            ProbeCARGODownloadDay = d.ProbeCARGODownloadDay;
-            ProbeCARGODownloadStatus = d.ProbeCARGODownloadStatus;
-            ProbeCARGODownloadOffset = d.ProbeCARGODownloadOffset;
+            ProbeCARGODownloadHour = downloadCalibData.ProbeCARGODownloadHour;
+            ProbeCARGODownloadMinute = downloadCalibData.ProbeCARGODownloadMinute;
+            ProbeCARGODownloadMonth = downloadCalibData.ProbeCARGODownloadMonth;
+            ProbeCARGODownloadYear = (downloadCalibData.ProbeCARGODownloadYear == "0" ? downloadCalibData.ProbeCARGODownloadYear : YearDecade + downloadCalibData.ProbeCARGODownloadYear);
+            ProbeCARGODownloadDay = downloadCalibData.ProbeCARGODownloadDay;
+            ProbeCARGODownloadStatus = downloadCalibData.ProbeCARGODownloadStatus;
+            ProbeCARGODownloadOffset = downloadCalibData.ProbeCARGODownloadOffset;
 
 
 
@@ -303,24 +303,24 @@ namespace DataLINE.ViewModel
 
 
 
-            ProbeSupplyCommentHour = d.ProbeSupplyCommentHour;
-            ProbeSupplyCommentMinute = d.ProbeSupplyCommentMinute;
-            ProbeSupplyCommentMonth = d.ProbeSupplyCommentMonth;
-            ProbeSupplyCommentDay = d.ProbeSupplyCommentDay;
-            ProbeSupplyCommentYear = (d.ProbeSupplyCommentYear == "0" ? d.ProbeSupplyCommentYear : YearDecade + d.ProbeSupplyCommentYear);
-            ProbeSupplyServiceCenter = d.ProbeSupplyServiceCenter;
-            ProbeSupplyLocation = d.ProbeSupplyLocation;
+            ProbeSupplyCommentHour = downloadCalibData.ProbeSupplyCommentHour;
+            ProbeSupplyCommentMinute = downloadCalibData.ProbeSupplyCommentMinute;
+            ProbeSupplyCommentMonth = downloadCalibData.ProbeSupplyCommentMonth;
+            ProbeSupplyCommentDay = downloadCalibData.ProbeSupplyCommentDay;
+            ProbeSupplyCommentYear = (downloadCalibData.ProbeSupplyCommentYear == "0" ? downloadCalibData.ProbeSupplyCommentYear : YearDecade + downloadCalibData.ProbeSupplyCommentYear);
+            ProbeSupplyServiceCenter = downloadCalibData.ProbeSupplyServiceCenter;
+            ProbeSupplyLocation = downloadCalibData.ProbeSupplyLocation;
 
-            ProbeSupplyHour = d.ProbeSupplyHour;
-            ProbeSupplyMinute = d.ProbeSupplyMinute;
-            ProbeSupplyDay = d.ProbeSupplyDay;
-            ProbeSupplyMonth = d.ProbeSupplyMonth;
-            ProbeSupplyYear = (d.ProbeSupplyYear == "0" ? d.ProbeSupplyYear : YearDecade + d.ProbeSupplyYear);
+            ProbeSupplyHour = downloadCalibData.ProbeSupplyHour;
+            ProbeSupplyMinute = downloadCalibData.ProbeSupplyMinute;
+            ProbeSupplyDay = downloadCalibData.ProbeSupplyDay;
+            ProbeSupplyMonth = downloadCalibData.ProbeSupplyMonth;
+            ProbeSupplyYear = (downloadCalibData.ProbeSupplyYear == "0" ? downloadCalibData.ProbeSupplyYear : YearDecade + downloadCalibData.ProbeSupplyYear);
 
-            ProbePrimarySupplyStatus = d.ProbePrimarySupplyStatus;
-            ProbeSTSOffset = d.ProbeSTSOffset;
-            ProbeSecondarySupplyStatus = d.ProbeSecondarySupplyStatus;
-            ProbeSRSOffset = d.ProbeSRSOffset;
+            ProbePrimarySupplyStatus = downloadCalibData.ProbePrimarySupplyStatus;
+            ProbeSTSOffset = downloadCalibData.ProbeSTSOffset;
+            ProbeSecondarySupplyStatus = downloadCalibData.ProbeSecondarySupplyStatus;
+            ProbeSRSOffset = downloadCalibData.ProbeSRSOffset;
 
 
             if (!string.IsNullOrEmpty(ProbeSTSOffset))
@@ -334,24 +334,24 @@ namespace DataLINE.ViewModel
             }
 
 
-            ProbeReturnCommentHour = d.ProbeReturnCommentHour;
-            ProbeReturnCommentMinute = d.ProbeReturnCommentMinute;
-            ProbeReturnCommentMonth = d.ProbeReturnCommentMonth;
-            ProbeReturnCommentDay = d.ProbeReturnCommentDay;
-            ProbeReturnCommentYear = (d.ProbeReturnCommentYear == "0" ? d.ProbeReturnCommentYear : YearDecade + d.ProbeReturnCommentYear);
-            ProbeReturnServiceCenter = d.ProbeReturnServiceCenter;
-            ProbeReturnLocation = d.ProbeReturnLocation;
+            ProbeReturnCommentHour = downloadCalibData.ProbeReturnCommentHour;
+            ProbeReturnCommentMinute = downloadCalibData.ProbeReturnCommentMinute;
+            ProbeReturnCommentMonth = downloadCalibData.ProbeReturnCommentMonth;
+            ProbeReturnCommentDay = downloadCalibData.ProbeReturnCommentDay;
+            ProbeReturnCommentYear = (downloadCalibData.ProbeReturnCommentYear == "0" ? downloadCalibData.ProbeReturnCommentYear : YearDecade + downloadCalibData.ProbeReturnCommentYear);
+            ProbeReturnServiceCenter = downloadCalibData.ProbeReturnServiceCenter;
+            ProbeReturnLocation = downloadCalibData.ProbeReturnLocation;
 
-            ProbeReturnHour = d.ProbeReturnHour;
-            ProbeReturnMinute = d.ProbeReturnMinute;
-            ProbeReturnMonth = d.ProbeReturnMonth;
-            ProbeReturnDay = d.ProbeReturnDay;
-            ProbeReturnYear = (d.ProbeReturnYear == "0" ? d.ProbeReturnYear : YearDecade + d.ProbeReturnYear);
+            ProbeReturnHour = downloadCalibData.ProbeReturnHour;
+            ProbeReturnMinute = downloadCalibData.ProbeReturnMinute;
+            ProbeReturnMonth = downloadCalibData.ProbeReturnMonth;
+            ProbeReturnDay = downloadCalibData.ProbeReturnDay;
+            ProbeReturnYear = (downloadCalibData.ProbeReturnYear == "0" ? downloadCalibData.ProbeReturnYear : YearDecade + downloadCalibData.ProbeReturnYear);
 
-            ProbePrimaryReturnStatus = d.ProbePrimaryReturnStatus;
-            ProbeRTSOffset = d.ProbeRTSOffset;
-            ProbeSecondaryReturnStatus = d.ProbeSecondaryReturnStatus;
-            ProbeRRSOffset = d.ProbeRRSOffset;
+            ProbePrimaryReturnStatus = downloadCalibData.ProbePrimaryReturnStatus;
+            ProbeRTSOffset = downloadCalibData.ProbeRTSOffset;
+            ProbeSecondaryReturnStatus = downloadCalibData.ProbeSecondaryReturnStatus;
+            ProbeRRSOffset = downloadCalibData.ProbeRRSOffset;
 
 
             if (!string.IsNullOrEmpty(ProbeRTSOffset))
@@ -541,37 +541,37 @@ namespace DataLINE.ViewModel
             }
 
 
-            ProbeUSDA1CommentHour = d.ProbeUSDA1CommentHour;
-            ProbeUSDA1CommentMinute = d.ProbeUSDA1CommentMinute;
-            ProbeUSDA1CommentMonth = d.ProbeUSDA1CommentMonth;
-            ProbeUSDA1CommentDay = d.ProbeUSDA1CommentDay;
-            ProbeUSDA1CommentYear = (d.ProbeUSDA1CommentYear == "0" ? d.ProbeUSDA1CommentYear : YearDecade + d.ProbeUSDA1CommentYear);
-            ProbeUSDA1ServiceCenter = d.ProbeUSDA1ServiceCenter;
-            ProbeUSDA1Location = d.ProbeUSDA1Location;
+            ProbeUSDA1CommentHour = downloadCalibData.ProbeUSDA1CommentHour;
+            ProbeUSDA1CommentMinute = downloadCalibData.ProbeUSDA1CommentMinute;
+            ProbeUSDA1CommentMonth = downloadCalibData.ProbeUSDA1CommentMonth;
+            ProbeUSDA1CommentDay = downloadCalibData.ProbeUSDA1CommentDay;
+            ProbeUSDA1CommentYear = (downloadCalibData.ProbeUSDA1CommentYear == "0" ? downloadCalibData.ProbeUSDA1CommentYear : YearDecade + downloadCalibData.ProbeUSDA1CommentYear);
+            ProbeUSDA1ServiceCenter = downloadCalibData.ProbeUSDA1ServiceCenter;
+            ProbeUSDA1Location = downloadCalibData.ProbeUSDA1Location;
 
-            ProbeUSDA2CommentHour = d.ProbeUSDA2CommentHour;
-            ProbeUSDA2CommentMinute = d.ProbeUSDA2CommentMinute;
-            ProbeUSDA2CommentMonth = d.ProbeUSDA2CommentMonth;
-            ProbeUSDA2CommentDay = d.ProbeUSDA2CommentDay;
-            ProbeUSDA2CommentYear = (d.ProbeUSDA2CommentYear == "0" ? d.ProbeUSDA2CommentYear : YearDecade + d.ProbeUSDA2CommentYear);
-            ProbeUSDA2ServiceCenter = d.ProbeUSDA2ServiceCenter;
-            ProbeUSDA2Location = d.ProbeUSDA2Location;
+            ProbeUSDA2CommentHour = downloadCalibData.ProbeUSDA2CommentHour;
+            ProbeUSDA2CommentMinute = downloadCalibData.ProbeUSDA2CommentMinute;
+            ProbeUSDA2CommentMonth = downloadCalibData.ProbeUSDA2CommentMonth;
+            ProbeUSDA2CommentDay = downloadCalibData.ProbeUSDA2CommentDay;
+            ProbeUSDA2CommentYear = (downloadCalibData.ProbeUSDA2CommentYear == "0" ? downloadCalibData.ProbeUSDA2CommentYear : YearDecade + downloadCalibData.ProbeUSDA2CommentYear);
+            ProbeUSDA2ServiceCenter = downloadCalibData.ProbeUSDA2ServiceCenter;
+            ProbeUSDA2Location = downloadCalibData.ProbeUSDA2Location;
 
-            ProbeUSDA3CommentHour = d.ProbeUSDA3CommentHour;
-            ProbeUSDA3CommentMinute = d.ProbeUSDA3CommentMinute;
-            ProbeUSDA3CommentMonth = d.ProbeUSDA3CommentMonth;
-            ProbeUSDA3CommentDay = d.ProbeUSDA3CommentDay;
-            ProbeUSDA3CommentYear = (d.ProbeUSDA3CommentYear == "0" ? d.ProbeUSDA3CommentYear : YearDecade + d.ProbeUSDA3CommentYear);
-            ProbeUSDA3ServiceCenter = d.ProbeUSDA3ServiceCenter;
-            ProbeUSDA3Location = d.ProbeUSDA3Location;
+            ProbeUSDA3CommentHour = downloadCalibData.ProbeUSDA3CommentHour;
+            ProbeUSDA3CommentMinute = downloadCalibData.ProbeUSDA3CommentMinute;
+            ProbeUSDA3CommentMonth = downloadCalibData.ProbeUSDA3CommentMonth;
+            ProbeUSDA3CommentDay = downloadCalibData.ProbeUSDA3CommentDay;
+            ProbeUSDA3CommentYear = (downloadCalibData.ProbeUSDA3CommentYear == "0" ? downloadCalibData.ProbeUSDA3CommentYear : YearDecade + downloadCalibData.ProbeUSDA3CommentYear);
+            ProbeUSDA3ServiceCenter = downloadCalibData.ProbeUSDA3ServiceCenter;
+            ProbeUSDA3Location = downloadCalibData.ProbeUSDA3Location;
 
-            ProbeCARGOCommentHour = d.ProbeCARGOCommentHour;
-            ProbeCARGOCommentMinute = d.ProbeCARGOCommentMinute;
-            ProbeCARGOCommentMonth = d.ProbeCARGOCommentMonth;
-            ProbeCARGOCommentDay = d.ProbeCARGOCommentDay;
-            ProbeCARGOCommentYear = (d.ProbeCARGOCommentYear == "0" ? d.ProbeCARGOCommentYear : YearDecade + d.ProbeCARGOCommentYear);
-            ProbeCARGOServiceCenter = d.ProbeCARGOServiceCenter;
-            ProbeCARGOLocation = d.ProbeCARGOLocation;
+            ProbeCARGOCommentHour = downloadCalibData.ProbeCARGOCommentHour;
+            ProbeCARGOCommentMinute = downloadCalibData.ProbeCARGOCommentMinute;
+            ProbeCARGOCommentMonth = downloadCalibData.ProbeCARGOCommentMonth;
+            ProbeCARGOCommentDay = downloadCalibData.ProbeCARGOCommentDay;
+            ProbeCARGOCommentYear = (downloadCalibData.ProbeCARGOCommentYear == "0" ? downloadCalibData.ProbeCARGOCommentYear : YearDecade + downloadCalibData.ProbeCARGOCommentYear);
+            ProbeCARGOServiceCenter = downloadCalibData.ProbeCARGOServiceCenter;
+            ProbeCARGOLocation = downloadCalibData.ProbeCARGOLocation;
 
 
             if ((!string.IsNullOrEmpty(ProbeUSDA1CommentDay)) &&
@@ -746,43 +746,43 @@ namespace DataLINE.ViewModel
                 ProbeSecINTVSupplyVisible = Visibility.Collapsed;
 
 
-                ProbeINTVDownloadHour = d.ProbeINTVDownloadHour;
-                ProbeINTVDownloadMinute = d.ProbeINTVDownloadMinute;
-                ProbeINTVDownloadMonth = d.ProbeINTVDownloadMonth;
-                ProbeINTVDownloadYear = YearDecade + d.ProbeINTVDownloadYear;
-                ProbeINTVDownloadDay = d.ProbeINTVDownloadDay;
+                ProbeINTVDownloadHour = downloadCalibData.ProbeINTVDownloadHour;
+                ProbeINTVDownloadMinute = downloadCalibData.ProbeINTVDownloadMinute;
+                ProbeINTVDownloadMonth = downloadCalibData.ProbeINTVDownloadMonth;
+                ProbeINTVDownloadYear = YearDecade + downloadCalibData.ProbeINTVDownloadYear;
+                ProbeINTVDownloadDay = downloadCalibData.ProbeINTVDownloadDay;
 
-                ProbeINTVUSDA1DownloadHour = d.ProbeINTVUSDA1DownloadHour;
-                ProbeINTVUSDA1DownloadMinute = d.ProbeINTVUSDA1DownloadMinute;
-                ProbeINTVUSDA1DownloadMonth = d.ProbeINTVUSDA1DownloadMonth;
-                ProbeINTVUSDA1DownloadYear = (d.ProbeINTVUSDA1DownloadYear == "0" ? d.ProbeINTVUSDA1DownloadYear : YearDecade + d.ProbeINTVUSDA1DownloadYear);
-                ProbeINTVUSDA1DownloadDay = d.ProbeINTVUSDA1DownloadDay;
-                ProbeINTVUSDA1DownloadStatus = d.ProbeINTVUSDA1DownloadStatus;
-                ProbeINTVUSDA1DownloadOffset = d.ProbeINTVUSDA1DownloadOffset;
+                ProbeINTVUSDA1DownloadHour = downloadCalibData.ProbeINTVUSDA1DownloadHour;
+                ProbeINTVUSDA1DownloadMinute = downloadCalibData.ProbeINTVUSDA1DownloadMinute;
+                ProbeINTVUSDA1DownloadMonth = downloadCalibData.ProbeINTVUSDA1DownloadMonth;
+                ProbeINTVUSDA1DownloadYear = (downloadCalibData.ProbeINTVUSDA1DownloadYear == "0" ? downloadCalibData.ProbeINTVUSDA1DownloadYear : YearDecade + downloadCalibData.ProbeINTVUSDA1DownloadYear);
+                ProbeINTVUSDA1DownloadDay = downloadCalibData.ProbeINTVUSDA1DownloadDay;
+                ProbeINTVUSDA1DownloadStatus = downloadCalibData.ProbeINTVUSDA1DownloadStatus;
+                ProbeINTVUSDA1DownloadOffset = downloadCalibData.ProbeINTVUSDA1DownloadOffset;
 
-                ProbeINTVUSDA2DownloadHour = d.ProbeINTVUSDA2DownloadHour;
-                ProbeINTVUSDA2DownloadMinute = d.ProbeINTVUSDA2DownloadMinute;
-                ProbeINTVUSDA2DownloadMonth = d.ProbeINTVUSDA2DownloadMonth;
-                ProbeINTVUSDA2DownloadYear = (d.ProbeINTVUSDA2DownloadYear == "0" ? d.ProbeINTVUSDA2DownloadYear : YearDecade + d.ProbeINTVUSDA2DownloadYear);
-                ProbeINTVUSDA2DownloadDay = d.ProbeINTVUSDA2DownloadDay;
-                ProbeINTVUSDA2DownloadStatus = d.ProbeINTVUSDA2DownloadStatus;
-                ProbeINTVUSDA2DownloadOffset = d.ProbeINTVUSDA2DownloadOffset;
+                ProbeINTVUSDA2DownloadHour = downloadCalibData.ProbeINTVUSDA2DownloadHour;
+                ProbeINTVUSDA2DownloadMinute = downloadCalibData.ProbeINTVUSDA2DownloadMinute;
+                ProbeINTVUSDA2DownloadMonth = downloadCalibData.ProbeINTVUSDA2DownloadMonth;
+                ProbeINTVUSDA2DownloadYear = (downloadCalibData.ProbeINTVUSDA2DownloadYear == "0" ? downloadCalibData.ProbeINTVUSDA2DownloadYear : YearDecade + downloadCalibData.ProbeINTVUSDA2DownloadYear);
+                ProbeINTVUSDA2DownloadDay = downloadCalibData.ProbeINTVUSDA2DownloadDay;
+                ProbeINTVUSDA2DownloadStatus = downloadCalibData.ProbeINTVUSDA2DownloadStatus;
+                ProbeINTVUSDA2DownloadOffset = downloadCalibData.ProbeINTVUSDA2DownloadOffset;
 
-                ProbeINTVUSDA3DownloadHour = d.ProbeINTVUSDA3DownloadHour;
-                ProbeINTVUSDA3DownloadMinute = d.ProbeINTVUSDA3DownloadMinute;
-                ProbeINTVUSDA3DownloadMonth = d.ProbeINTVUSDA3DownloadMonth;
-                ProbeINTVUSDA3DownloadYear = (d.ProbeINTVUSDA3DownloadYear == "0" ? d.ProbeINTVUSDA3DownloadYear : YearDecade + d.ProbeINTVUSDA3DownloadYear);
-                ProbeINTVUSDA3DownloadDay = d.ProbeINTVUSDA3DownloadDay;
-                ProbeINTVUSDA3DownloadStatus = d.ProbeINTVUSDA3DownloadStatus;
-                ProbeINTVUSDA3DownloadOffset = d.ProbeINTVUSDA3DownloadOffset;
+                ProbeINTVUSDA3DownloadHour = downloadCalibData.ProbeINTVUSDA3DownloadHour;
+                ProbeINTVUSDA3DownloadMinute = downloadCalibData.ProbeINTVUSDA3DownloadMinute;
+                ProbeINTVUSDA3DownloadMonth = downloadCalibData.ProbeINTVUSDA3DownloadMonth;
+                ProbeINTVUSDA3DownloadYear = (downloadCalibData.ProbeINTVUSDA3DownloadYear == "0" ? downloadCalibData.ProbeINTVUSDA3DownloadYear : YearDecade + downloadCalibData.ProbeINTVUSDA3DownloadYear);
+                ProbeINTVUSDA3DownloadDay = downloadCalibData.ProbeINTVUSDA3DownloadDay;
+                ProbeINTVUSDA3DownloadStatus = downloadCalibData.ProbeINTVUSDA3DownloadStatus;
+                ProbeINTVUSDA3DownloadOffset = downloadCalibData.ProbeINTVUSDA3DownloadOffset;
 
-                ProbeINTVCARGODownloadHour = d.ProbeINTVCARGODownloadHour;
-                ProbeINTVCARGODownloadMinute = d.ProbeINTVCARGODownloadMinute;
-                ProbeINTVCARGODownloadMonth = d.ProbeINTVCARGODownloadMonth;
-                ProbeINTVCARGODownloadYear = (d.ProbeINTVCARGODownloadYear == "0" ? d.ProbeINTVCARGODownloadYear : YearDecade + d.ProbeINTVCARGODownloadYear);
-                ProbeINTVCARGODownloadDay = d.ProbeINTVCARGODownloadDay;
-                ProbeINTVCARGODownloadStatus = d.ProbeINTVCARGODownloadStatus;
-                ProbeINTVCARGODownloadOffset = d.ProbeINTVCARGODownloadOffset;
+                ProbeINTVCARGODownloadHour = downloadCalibData.ProbeINTVCARGODownloadHour;
+                ProbeINTVCARGODownloadMinute = downloadCalibData.ProbeINTVCARGODownloadMinute;
+                ProbeINTVCARGODownloadMonth = downloadCalibData.ProbeINTVCARGODownloadMonth;
+                ProbeINTVCARGODownloadYear = (downloadCalibData.ProbeINTVCARGODownloadYear == "0" ? downloadCalibData.ProbeINTVCARGODownloadYear : YearDecade + downloadCalibData.ProbeINTVCARGODownloadYear);
+                ProbeINTVCARGODownloadDay = downloadCalibData.ProbeINTVCARGODownloadDay;
+                ProbeINTVCARGODownloadStatus = downloadCalibData.ProbeINTVCARGODownloadStatus;
+                ProbeINTVCARGODownloadOffset = downloadCalibData.ProbeINTVCARGODownloadOffset;
 
 
 
@@ -1003,24 +1003,24 @@ namespace DataLINE.ViewModel
 
 
 
-                ProbeINTVSupplyCommentHour = d.ProbeINTVSupplyCommentHour;
-                ProbeINTVSupplyCommentMinute = d.ProbeINTVSupplyCommentMinute;
-                ProbeINTVSupplyCommentMonth = d.ProbeINTVSupplyCommentMonth;
-                ProbeINTVSupplyCommentDay = d.ProbeINTVSupplyCommentDay;
-                ProbeINTVSupplyCommentYear = (d.ProbeINTVSupplyCommentYear == "0" ? d.ProbeINTVSupplyCommentYear : YearDecade + d.ProbeINTVSupplyCommentYear);
-                ProbeINTVSupplyServiceCenter = d.ProbeINTVSupplyServiceCenter;
-                ProbeINTVSupplyLocation = d.ProbeINTVSupplyLocation;
+                ProbeINTVSupplyCommentHour = downloadCalibData.ProbeINTVSupplyCommentHour;
+                ProbeINTVSupplyCommentMinute = downloadCalibData.ProbeINTVSupplyCommentMinute;
+                ProbeINTVSupplyCommentMonth = downloadCalibData.ProbeINTVSupplyCommentMonth;
+                ProbeINTVSupplyCommentDay = downloadCalibData.ProbeINTVSupplyCommentDay;
+                ProbeINTVSupplyCommentYear = (downloadCalibData.ProbeINTVSupplyCommentYear == "0" ? downloadCalibData.ProbeINTVSupplyCommentYear : YearDecade + downloadCalibData.ProbeINTVSupplyCommentYear);
+                ProbeINTVSupplyServiceCenter = downloadCalibData.ProbeINTVSupplyServiceCenter;
+                ProbeINTVSupplyLocation = downloadCalibData.ProbeINTVSupplyLocation;
 
-                ProbeINTVSupplyHour = d.ProbeINTVSupplyHour;
-                ProbeINTVSupplyMinute = d.ProbeINTVSupplyMinute;
-                ProbeINTVSupplyDay = d.ProbeINTVSupplyDay;
-                ProbeINTVSupplyMonth = d.ProbeINTVSupplyMonth;
-                ProbeINTVSupplyYear = (d.ProbeINTVSupplyYear == "0" ? d.ProbeINTVSupplyYear : YearDecade + d.ProbeINTVSupplyYear);
+                ProbeINTVSupplyHour = downloadCalibData.ProbeINTVSupplyHour;
+                ProbeINTVSupplyMinute = downloadCalibData.ProbeINTVSupplyMinute;
+                ProbeINTVSupplyDay = downloadCalibData.ProbeINTVSupplyDay;
+                ProbeINTVSupplyMonth = downloadCalibData.ProbeINTVSupplyMonth;
+                ProbeINTVSupplyYear = (downloadCalibData.ProbeINTVSupplyYear == "0" ? downloadCalibData.ProbeINTVSupplyYear : YearDecade + downloadCalibData.ProbeINTVSupplyYear);
 
-                ProbeINTVPrimarySupplyStatus = d.ProbeINTVPrimarySupplyStatus;
-                ProbeINTVSTSOffset = d.ProbeINTVSTSOffset;
-                ProbeINTVSecondarySupplyStatus = d.ProbeINTVSecondarySupplyStatus;
-                ProbeINTVSRSOffset = d.ProbeINTVSRSOffset;
+                ProbeINTVPrimarySupplyStatus = downloadCalibData.ProbeINTVPrimarySupplyStatus;
+                ProbeINTVSTSOffset = downloadCalibData.ProbeINTVSTSOffset;
+                ProbeINTVSecondarySupplyStatus = downloadCalibData.ProbeINTVSecondarySupplyStatus;
+                ProbeINTVSRSOffset = downloadCalibData.ProbeINTVSRSOffset;
 
 
                 if (!string.IsNullOrEmpty(ProbeINTVSTSOffset))
@@ -1034,24 +1034,24 @@ namespace DataLINE.ViewModel
                 }
 
 
-                ProbeINTVReturnCommentHour = d.ProbeINTVReturnCommentHour;
-                ProbeINTVReturnCommentMinute = d.ProbeINTVReturnCommentMinute;
-                ProbeINTVReturnCommentMonth = d.ProbeINTVReturnCommentMonth;
-                ProbeINTVReturnCommentDay = d.ProbeINTVReturnCommentDay;
-                ProbeINTVReturnCommentYear = (d.ProbeINTVReturnCommentYear == "0" ? d.ProbeINTVReturnCommentYear : YearDecade + d.ProbeINTVReturnCommentYear);
-                ProbeINTVReturnServiceCenter = d.ProbeINTVReturnServiceCenter;
-                ProbeINTVReturnLocation = d.ProbeINTVReturnLocation;
+                ProbeINTVReturnCommentHour = downloadCalibData.ProbeINTVReturnCommentHour;
+                ProbeINTVReturnCommentMinute = downloadCalibData.ProbeINTVReturnCommentMinute;
+                ProbeINTVReturnCommentMonth = downloadCalibData.ProbeINTVReturnCommentMonth;
+                ProbeINTVReturnCommentDay = downloadCalibData.ProbeINTVReturnCommentDay;
+                ProbeINTVReturnCommentYear = (downloadCalibData.ProbeINTVReturnCommentYear == "0" ? downloadCalibData.ProbeINTVReturnCommentYear : YearDecade + downloadCalibData.ProbeINTVReturnCommentYear);
+                ProbeINTVReturnServiceCenter = downloadCalibData.ProbeINTVReturnServiceCenter;
+                ProbeINTVReturnLocation = downloadCalibData.ProbeINTVReturnLocation;
 
-                ProbeINTVReturnHour = d.ProbeINTVReturnHour;
-                ProbeINTVReturnMinute = d.ProbeINTVReturnMinute;
-                ProbeINTVReturnMonth = d.ProbeINTVReturnMonth;
-                ProbeINTVReturnDay = d.ProbeINTVReturnDay;
-                ProbeINTVReturnYear = (d.ProbeINTVReturnYear == "0" ? d.ProbeINTVReturnYear : YearDecade + d.ProbeINTVReturnYear);
+                ProbeINTVReturnHour = downloadCalibData.ProbeINTVReturnHour;
+                ProbeINTVReturnMinute = downloadCalibData.ProbeINTVReturnMinute;
+                ProbeINTVReturnMonth = downloadCalibData.ProbeINTVReturnMonth;
+                ProbeINTVReturnDay = downloadCalibData.ProbeINTVReturnDay;
+                ProbeINTVReturnYear = (downloadCalibData.ProbeINTVReturnYear == "0" ? downloadCalibData.ProbeINTVReturnYear : YearDecade + downloadCalibData.ProbeINTVReturnYear);
 
-                ProbeINTVPrimaryReturnStatus = d.ProbeINTVPrimaryReturnStatus;
-                ProbeINTVRTSOffset = d.ProbeINTVRTSOffset;
-                ProbeINTVSecondaryReturnStatus = d.ProbeINTVSecondaryReturnStatus;
-                ProbeINTVRRSOffset = d.ProbeINTVRRSOffset;
+                ProbeINTVPrimaryReturnStatus = downloadCalibData.ProbeINTVPrimaryReturnStatus;
+                ProbeINTVRTSOffset = downloadCalibData.ProbeINTVRTSOffset;
+                ProbeINTVSecondaryReturnStatus = downloadCalibData.ProbeINTVSecondaryReturnStatus;
+                ProbeINTVRRSOffset = downloadCalibData.ProbeINTVRRSOffset;
 
 
                 if (!string.IsNullOrEmpty(ProbeINTVRTSOffset))
@@ -1241,37 +1241,37 @@ namespace DataLINE.ViewModel
                 }
 
 
-                ProbeINTVUSDA1CommentHour = d.ProbeINTVUSDA1CommentHour;
-                ProbeINTVUSDA1CommentMinute = d.ProbeINTVUSDA1CommentMinute;
-                ProbeINTVUSDA1CommentMonth = d.ProbeINTVUSDA1CommentMonth;
-                ProbeINTVUSDA1CommentDay = d.ProbeINTVUSDA1CommentDay;
-                ProbeINTVUSDA1CommentYear = (d.ProbeINTVUSDA1CommentYear == "0" ? d.ProbeINTVUSDA1CommentYear : YearDecade + d.ProbeINTVUSDA1CommentYear);
-                ProbeINTVUSDA1ServiceCenter = d.ProbeINTVUSDA1ServiceCenter;
-                ProbeINTVUSDA1Location = d.ProbeINTVUSDA1Location;
+                ProbeINTVUSDA1CommentHour = downloadCalibData.ProbeINTVUSDA1CommentHour;
+                ProbeINTVUSDA1CommentMinute = downloadCalibData.ProbeINTVUSDA1CommentMinute;
+                ProbeINTVUSDA1CommentMonth = downloadCalibData.ProbeINTVUSDA1CommentMonth;
+                ProbeINTVUSDA1CommentDay = downloadCalibData.ProbeINTVUSDA1CommentDay;
+                ProbeINTVUSDA1CommentYear = (downloadCalibData.ProbeINTVUSDA1CommentYear == "0" ? downloadCalibData.ProbeINTVUSDA1CommentYear : YearDecade + downloadCalibData.ProbeINTVUSDA1CommentYear);
+                ProbeINTVUSDA1ServiceCenter = downloadCalibData.ProbeINTVUSDA1ServiceCenter;
+                ProbeINTVUSDA1Location = downloadCalibData.ProbeINTVUSDA1Location;
 
-                ProbeINTVUSDA2CommentHour = d.ProbeINTVUSDA2CommentHour;
-                ProbeINTVUSDA2CommentMinute = d.ProbeINTVUSDA2CommentMinute;
-                ProbeINTVUSDA2CommentMonth = d.ProbeINTVUSDA2CommentMonth;
-                ProbeINTVUSDA2CommentDay = d.ProbeINTVUSDA2CommentDay;
-                ProbeINTVUSDA2CommentYear = (d.ProbeINTVUSDA2CommentYear == "0" ? d.ProbeINTVUSDA2CommentYear : YearDecade + d.ProbeINTVUSDA2CommentYear);
-                ProbeINTVUSDA2ServiceCenter = d.ProbeINTVUSDA2ServiceCenter;
-                ProbeINTVUSDA2Location = d.ProbeINTVUSDA2Location;
+                ProbeINTVUSDA2CommentHour = downloadCalibData.ProbeINTVUSDA2CommentHour;
+                ProbeINTVUSDA2CommentMinute = downloadCalibData.ProbeINTVUSDA2CommentMinute;
+                ProbeINTVUSDA2CommentMonth = downloadCalibData.ProbeINTVUSDA2CommentMonth;
+                ProbeINTVUSDA2CommentDay = downloadCalibData.ProbeINTVUSDA2CommentDay;
+                ProbeINTVUSDA2CommentYear = (downloadCalibData.ProbeINTVUSDA2CommentYear == "0" ? downloadCalibData.ProbeINTVUSDA2CommentYear : YearDecade + downloadCalibData.ProbeINTVUSDA2CommentYear);
+                ProbeINTVUSDA2ServiceCenter = downloadCalibData.ProbeINTVUSDA2ServiceCenter;
+                ProbeINTVUSDA2Location = downloadCalibData.ProbeINTVUSDA2Location;
 
-                ProbeINTVUSDA3CommentHour = d.ProbeINTVUSDA3CommentHour;
-                ProbeINTVUSDA3CommentMinute = d.ProbeINTVUSDA3CommentMinute;
-                ProbeINTVUSDA3CommentMonth = d.ProbeINTVUSDA3CommentMonth;
-                ProbeINTVUSDA3CommentDay = d.ProbeINTVUSDA3CommentDay;
-                ProbeINTVUSDA3CommentYear = (d.ProbeINTVUSDA3CommentYear == "0" ? d.ProbeINTVUSDA3CommentYear : YearDecade + d.ProbeINTVUSDA3CommentYear);
-                ProbeINTVUSDA3ServiceCenter = d.ProbeINTVUSDA3ServiceCenter;
-                ProbeINTVUSDA3Location = d.ProbeINTVUSDA3Location;
+                ProbeINTVUSDA3CommentHour = downloadCalibData.ProbeINTVUSDA3CommentHour;
+                ProbeINTVUSDA3CommentMinute = downloadCalibData.ProbeINTVUSDA3CommentMinute;
+                ProbeINTVUSDA3CommentMonth = downloadCalibData.ProbeINTVUSDA3CommentMonth;
+                ProbeINTVUSDA3CommentDay = downloadCalibData.ProbeINTVUSDA3CommentDay;
+                ProbeINTVUSDA3CommentYear = (downloadCalibData.ProbeINTVUSDA3CommentYear == "0" ? downloadCalibData.ProbeINTVUSDA3CommentYear : YearDecade + downloadCalibData.ProbeINTVUSDA3CommentYear);
+                ProbeINTVUSDA3ServiceCenter = downloadCalibData.ProbeINTVUSDA3ServiceCenter;
+                ProbeINTVUSDA3Location = downloadCalibData.ProbeINTVUSDA3Location;
 
-                ProbeINTVCARGOCommentHour = d.ProbeINTVCARGOCommentHour;
-                ProbeINTVCARGOCommentMinute = d.ProbeINTVCARGOCommentMinute;
-                ProbeINTVCARGOCommentMonth = d.ProbeINTVCARGOCommentMonth;
-                ProbeINTVCARGOCommentDay = d.ProbeINTVCARGOCommentDay;
-                ProbeINTVCARGOCommentYear = (d.ProbeINTVCARGOCommentYear == "0" ? d.ProbeINTVCARGOCommentYear : YearDecade + d.ProbeINTVCARGOCommentYear);
-                ProbeINTVCARGOServiceCenter = d.ProbeINTVCARGOServiceCenter;
-                ProbeINTVCARGOLocation = d.ProbeINTVCARGOLocation;
+                ProbeINTVCARGOCommentHour = downloadCalibData.ProbeINTVCARGOCommentHour;
+                ProbeINTVCARGOCommentMinute = downloadCalibData.ProbeINTVCARGOCommentMinute;
+                ProbeINTVCARGOCommentMonth = downloadCalibData.ProbeINTVCARGOCommentMonth;
+                ProbeINTVCARGOCommentDay = downloadCalibData.ProbeINTVCARGOCommentDay;
+                ProbeINTVCARGOCommentYear = (downloadCalibData.ProbeINTVCARGOCommentYear == "0" ? downloadCalibData.ProbeINTVCARGOCommentYear : YearDecade + downloadCalibData.ProbeINTVCARGOCommentYear);
+                ProbeINTVCARGOServiceCenter = downloadCalibData.ProbeINTVCARGOServiceCenter;
+                ProbeINTVCARGOLocation = downloadCalibData.ProbeINTVCARGOLocation;
 
                 if ((!string.IsNullOrEmpty(ProbeINTVUSDA1CommentDay)) &&
                     (!string.IsNullOrEmpty(ProbeINTVUSDA1CommentMonth)) &&
@@ -1433,43 +1433,43 @@ namespace DataLINE.ViewModel
                 if (IntervalIndex == 2)
                 {
 
-                    ProbeSecINTVDownloadHour = d.ProbeSecINTVDownloadHour;
-                    ProbeSecINTVDownloadMinute = d.ProbeSecINTVDownloadMinute;
-                    ProbeSecINTVDownloadMonth = d.ProbeSecINTVDownloadMonth;
-                    ProbeSecINTVDownloadYear = YearDecade + d.ProbeSecINTVDownloadYear;
-                    ProbeSecINTVDownloadDay = d.ProbeSecINTVDownloadDay;
+                    ProbeSecINTVDownloadHour = downloadCalibData.ProbeSecINTVDownloadHour;
+                    ProbeSecINTVDownloadMinute = downloadCalibData.ProbeSecINTVDownloadMinute;
+                    ProbeSecINTVDownloadMonth = downloadCalibData.ProbeSecINTVDownloadMonth;
+                    ProbeSecINTVDownloadYear = YearDecade + downloadCalibData.ProbeSecINTVDownloadYear;
+                    ProbeSecINTVDownloadDay = downloadCalibData.ProbeSecINTVDownloadDay;
 
-                    ProbeSecINTVUSDA1DownloadHour = d.ProbeSecINTVUSDA1DownloadHour;
-                    ProbeSecINTVUSDA1DownloadMinute = d.ProbeSecINTVUSDA1DownloadMinute;
-                    ProbeSecINTVUSDA1DownloadMonth = d.ProbeSecINTVUSDA1DownloadMonth;
-                    ProbeSecINTVUSDA1DownloadYear = (d.ProbeSecINTVUSDA1DownloadYear == "0" ? d.ProbeSecINTVUSDA1DownloadYear : YearDecade + d.ProbeSecINTVUSDA1DownloadYear);
-                    ProbeSecINTVUSDA1DownloadDay = d.ProbeSecINTVUSDA1DownloadDay;
-                    ProbeSecINTVUSDA1DownloadStatus = d.ProbeSecINTVUSDA1DownloadStatus;
-                    ProbeSecINTVUSDA1DownloadOffset = d.ProbeSecINTVUSDA1DownloadOffset;
+                    ProbeSecINTVUSDA1DownloadHour = downloadCalibData.ProbeSecINTVUSDA1DownloadHour;
+                    ProbeSecINTVUSDA1DownloadMinute = downloadCalibData.ProbeSecINTVUSDA1DownloadMinute;
+                    ProbeSecINTVUSDA1DownloadMonth = downloadCalibData.ProbeSecINTVUSDA1DownloadMonth;
+                    ProbeSecINTVUSDA1DownloadYear = (downloadCalibData.ProbeSecINTVUSDA1DownloadYear == "0" ? downloadCalibData.ProbeSecINTVUSDA1DownloadYear : YearDecade + downloadCalibData.ProbeSecINTVUSDA1DownloadYear);
+                    ProbeSecINTVUSDA1DownloadDay = downloadCalibData.ProbeSecINTVUSDA1DownloadDay;
+                    ProbeSecINTVUSDA1DownloadStatus = downloadCalibData.ProbeSecINTVUSDA1DownloadStatus;
+                    ProbeSecINTVUSDA1DownloadOffset = downloadCalibData.ProbeSecINTVUSDA1DownloadOffset;
 
-                    ProbeSecINTVUSDA2DownloadHour = d.ProbeSecINTVUSDA2DownloadHour;
-                    ProbeSecINTVUSDA2DownloadMinute = d.ProbeSecINTVUSDA2DownloadMinute;
-                    ProbeSecINTVUSDA2DownloadMonth = d.ProbeSecINTVUSDA2DownloadMonth;
-                    ProbeSecINTVUSDA2DownloadYear = (d.ProbeSecINTVUSDA2DownloadYear == "0" ? d.ProbeSecINTVUSDA2DownloadYear : YearDecade + d.ProbeSecINTVUSDA2DownloadYear);
-                    ProbeSecINTVUSDA2DownloadDay = d.ProbeSecINTVUSDA2DownloadDay;
-                    ProbeSecINTVUSDA2DownloadStatus = d.ProbeSecINTVUSDA2DownloadStatus;
-                    ProbeSecINTVUSDA2DownloadOffset = d.ProbeSecINTVUSDA2DownloadOffset;
+                    ProbeSecINTVUSDA2DownloadHour = downloadCalibData.ProbeSecINTVUSDA2DownloadHour;
+                    ProbeSecINTVUSDA2DownloadMinute = downloadCalibData.ProbeSecINTVUSDA2DownloadMinute;
+                    ProbeSecINTVUSDA2DownloadMonth = downloadCalibData.ProbeSecINTVUSDA2DownloadMonth;
+                    ProbeSecINTVUSDA2DownloadYear = (downloadCalibData.ProbeSecINTVUSDA2DownloadYear == "0" ? downloadCalibData.ProbeSecINTVUSDA2DownloadYear : YearDecade + downloadCalibData.ProbeSecINTVUSDA2DownloadYear);
+                    ProbeSecINTVUSDA2DownloadDay = downloadCalibData.ProbeSecINTVUSDA2DownloadDay;
+                    ProbeSecINTVUSDA2DownloadStatus = downloadCalibData.ProbeSecINTVUSDA2DownloadStatus;
+                    ProbeSecINTVUSDA2DownloadOffset = downloadCalibData.ProbeSecINTVUSDA2DownloadOffset;
 
-                    ProbeSecINTVUSDA3DownloadHour = d.ProbeSecINTVUSDA3DownloadHour;
-                    ProbeSecINTVUSDA3DownloadMinute = d.ProbeSecINTVUSDA3DownloadMinute;
-                    ProbeSecINTVUSDA3DownloadMonth = d.ProbeSecINTVUSDA3DownloadMonth;
-                    ProbeSecINTVUSDA3DownloadYear = (d.ProbeSecINTVUSDA3DownloadYear == "0" ? d.ProbeSecINTVUSDA3DownloadYear : YearDecade + d.ProbeSecINTVUSDA3DownloadYear);
-                    ProbeSecINTVUSDA3DownloadDay = d.ProbeSecINTVUSDA3DownloadDay;
-                    ProbeSecINTVUSDA3DownloadStatus = d.ProbeSecINTVUSDA3DownloadStatus;
-                    ProbeSecINTVUSDA3DownloadOffset = d.ProbeSecINTVUSDA3DownloadOffset;
+                    ProbeSecINTVUSDA3DownloadHour = downloadCalibData.ProbeSecINTVUSDA3DownloadHour;
+                    ProbeSecINTVUSDA3DownloadMinute = downloadCalibData.ProbeSecINTVUSDA3DownloadMinute;
+                    ProbeSecINTVUSDA3DownloadMonth = downloadCalibData.ProbeSecINTVUSDA3DownloadMonth;
+                    ProbeSecINTVUSDA3DownloadYear = (downloadCalibData.ProbeSecINTVUSDA3DownloadYear == "0" ? downloadCalibData.ProbeSecINTVUSDA3DownloadYear : YearDecade + downloadCalibData.ProbeSecINTVUSDA3DownloadYear);
+                    ProbeSecINTVUSDA3DownloadDay = downloadCalibData.ProbeSecINTVUSDA3DownloadDay;
+                    ProbeSecINTVUSDA3DownloadStatus = downloadCalibData.ProbeSecINTVUSDA3DownloadStatus;
+                    ProbeSecINTVUSDA3DownloadOffset = downloadCalibData.ProbeSecINTVUSDA3DownloadOffset;
 
-                    ProbeSecINTVCARGODownloadHour = d.ProbeSecINTVCARGODownloadHour;
-                    ProbeSecINTVCARGODownloadMinute = d.ProbeSecINTVCARGODownloadMinute;
-                    ProbeSecINTVCARGODownloadMonth = d.ProbeSecINTVCARGODownloadMonth;
-                    ProbeSecINTVCARGODownloadYear = (d.ProbeSecINTVCARGODownloadYear == "0" ? d.ProbeSecINTVCARGODownloadYear : YearDecade + d.ProbeSecINTVCARGODownloadYear);
-                    ProbeSecINTVCARGODownloadDay = d.ProbeSecINTVCARGODownloadDay;
-                    ProbeSecINTVCARGODownloadStatus = d.ProbeSecINTVCARGODownloadStatus;
-                    ProbeSecINTVCARGODownloadOffset = d.ProbeSecINTVCARGODownloadOffset;
+                    ProbeSecINTVCARGODownloadHour = downloadCalibData.ProbeSecINTVCARGODownloadHour;
+                    ProbeSecINTVCARGODownloadMinute = downloadCalibData.ProbeSecINTVCARGODownloadMinute;
+                    ProbeSecINTVCARGODownloadMonth = downloadCalibData.ProbeSecINTVCARGODownloadMonth;
+                    ProbeSecINTVCARGODownloadYear = (downloadCalibData.ProbeSecINTVCARGODownloadYear == "0" ? downloadCalibData.ProbeSecINTVCARGODownloadYear : YearDecade + downloadCalibData.ProbeSecINTVCARGODownloadYear);
+                    ProbeSecINTVCARGODownloadDay = downloadCalibData.ProbeSecINTVCARGODownloadDay;
+                    ProbeSecINTVCARGODownloadStatus = downloadCalibData.ProbeSecINTVCARGODownloadStatus;
+                    ProbeSecINTVCARGODownloadOffset = downloadCalibData.ProbeSecINTVCARGODownloadOffset;
 
 
 
@@ -1693,24 +1693,24 @@ namespace DataLINE.ViewModel
 
 
 
-                    ProbeSecINTVSupplyCommentHour = d.ProbeSecINTVSupplyCommentHour;
-                    ProbeSecINTVSupplyCommentMinute = d.ProbeSecINTVSupplyCommentMinute;
-                    ProbeSecINTVSupplyCommentMonth = d.ProbeSecINTVSupplyCommentMonth;
-                    ProbeSecINTVSupplyCommentDay = d.ProbeSecINTVSupplyCommentDay;
-                    ProbeSecINTVSupplyCommentYear = (d.ProbeSecINTVSupplyCommentYear == "0" ? d.ProbeSecINTVSupplyCommentYear : YearDecade + d.ProbeSecINTVSupplyCommentYear);
-                    ProbeSecINTVSupplyServiceCenter = d.ProbeSecINTVSupplyServiceCenter;
-                    ProbeSecINTVSupplyLocation = d.ProbeSecINTVSupplyLocation;
+                    ProbeSecINTVSupplyCommentHour = downloadCalibData.ProbeSecINTVSupplyCommentHour;
+                    ProbeSecINTVSupplyCommentMinute = downloadCalibData.ProbeSecINTVSupplyCommentMinute;
+                    ProbeSecINTVSupplyCommentMonth = downloadCalibData.ProbeSecINTVSupplyCommentMonth;
+                    ProbeSecINTVSupplyCommentDay = downloadCalibData.ProbeSecINTVSupplyCommentDay;
+                    ProbeSecINTVSupplyCommentYear = (downloadCalibData.ProbeSecINTVSupplyCommentYear == "0" ? downloadCalibData.ProbeSecINTVSupplyCommentYear : YearDecade + downloadCalibData.ProbeSecINTVSupplyCommentYear);
+                    ProbeSecINTVSupplyServiceCenter = downloadCalibData.ProbeSecINTVSupplyServiceCenter;
+                    ProbeSecINTVSupplyLocation = downloadCalibData.ProbeSecINTVSupplyLocation;
 
-                    ProbeSecINTVSupplyHour = d.ProbeSecINTVSupplyHour;
-                    ProbeSecINTVSupplyMinute = d.ProbeSecINTVSupplyMinute;
-                    ProbeSecINTVSupplyDay = d.ProbeSecINTVSupplyDay;
-                    ProbeSecINTVSupplyMonth = d.ProbeSecINTVSupplyMonth;
-                    ProbeSecINTVSupplyYear = (d.ProbeSecINTVSupplyYear == "0" ? d.ProbeSecINTVSupplyYear : YearDecade + d.ProbeSecINTVSupplyYear);
+                    ProbeSecINTVSupplyHour = downloadCalibData.ProbeSecINTVSupplyHour;
+                    ProbeSecINTVSupplyMinute = downloadCalibData.ProbeSecINTVSupplyMinute;
+                    ProbeSecINTVSupplyDay = downloadCalibData.ProbeSecINTVSupplyDay;
+                    ProbeSecINTVSupplyMonth = downloadCalibData.ProbeSecINTVSupplyMonth;
+                    ProbeSecINTVSupplyYear = (downloadCalibData.ProbeSecINTVSupplyYear == "0" ? downloadCalibData.ProbeSecINTVSupplyYear : YearDecade + downloadCalibData.ProbeSecINTVSupplyYear);
 
-                    ProbeSecINTVPrimarySupplyStatus = d.ProbeSecINTVPrimarySupplyStatus;
-                    ProbeSecINTVSTSOffset = d.ProbeSecINTVSTSOffset;
-                    ProbeSecINTVSecondarySupplyStatus = d.ProbeSecINTVSecondarySupplyStatus;
-                    ProbeSecINTVSRSOffset = d.ProbeSecINTVSRSOffset;
+                    ProbeSecINTVPrimarySupplyStatus = downloadCalibData.ProbeSecINTVPrimarySupplyStatus;
+                    ProbeSecINTVSTSOffset = downloadCalibData.ProbeSecINTVSTSOffset;
+                    ProbeSecINTVSecondarySupplyStatus = downloadCalibData.ProbeSecINTVSecondarySupplyStatus;
+                    ProbeSecINTVSRSOffset = downloadCalibData.ProbeSecINTVSRSOffset;
 
 
                     if (!string.IsNullOrEmpty(ProbeSecINTVSTSOffset))
@@ -1724,24 +1724,24 @@ namespace DataLINE.ViewModel
                     }
 
 
-                    ProbeSecINTVReturnCommentHour = d.ProbeSecINTVReturnCommentHour;
-                    ProbeSecINTVReturnCommentMinute = d.ProbeSecINTVReturnCommentMinute;
-                    ProbeSecINTVReturnCommentMonth = d.ProbeSecINTVReturnCommentMonth;
-                    ProbeSecINTVReturnCommentDay = d.ProbeSecINTVReturnCommentDay;
-                    ProbeSecINTVReturnCommentYear = (d.ProbeSecINTVReturnCommentYear == "0" ? d.ProbeSecINTVReturnCommentYear : YearDecade + d.ProbeSecINTVReturnCommentYear);
-                    ProbeSecINTVReturnServiceCenter = d.ProbeSecINTVReturnServiceCenter;
-                    ProbeSecINTVReturnLocation = d.ProbeSecINTVReturnLocation;
+                    ProbeSecINTVReturnCommentHour = downloadCalibData.ProbeSecINTVReturnCommentHour;
+                    ProbeSecINTVReturnCommentMinute = downloadCalibData.ProbeSecINTVReturnCommentMinute;
+                    ProbeSecINTVReturnCommentMonth = downloadCalibData.ProbeSecINTVReturnCommentMonth;
+                    ProbeSecINTVReturnCommentDay = downloadCalibData.ProbeSecINTVReturnCommentDay;
+                    ProbeSecINTVReturnCommentYear = (downloadCalibData.ProbeSecINTVReturnCommentYear == "0" ? downloadCalibData.ProbeSecINTVReturnCommentYear : YearDecade + downloadCalibData.ProbeSecINTVReturnCommentYear);
+                    ProbeSecINTVReturnServiceCenter = downloadCalibData.ProbeSecINTVReturnServiceCenter;
+                    ProbeSecINTVReturnLocation = downloadCalibData.ProbeSecINTVReturnLocation;
 
-                    ProbeSecINTVReturnHour = d.ProbeSecINTVReturnHour;
-                    ProbeSecINTVReturnMinute = d.ProbeSecINTVReturnMinute;
-                    ProbeSecINTVReturnMonth = d.ProbeSecINTVReturnMonth;
-                    ProbeSecINTVReturnDay = d.ProbeSecINTVReturnDay;
-                    ProbeSecINTVReturnYear = (d.ProbeSecINTVReturnYear == "0" ? d.ProbeSecINTVReturnYear : YearDecade + d.ProbeSecINTVReturnYear);
+                    ProbeSecINTVReturnHour = downloadCalibData.ProbeSecINTVReturnHour;
+                    ProbeSecINTVReturnMinute = downloadCalibData.ProbeSecINTVReturnMinute;
+                    ProbeSecINTVReturnMonth = downloadCalibData.ProbeSecINTVReturnMonth;
+                    ProbeSecINTVReturnDay = downloadCalibData.ProbeSecINTVReturnDay;
+                    ProbeSecINTVReturnYear = (downloadCalibData.ProbeSecINTVReturnYear == "0" ? downloadCalibData.ProbeSecINTVReturnYear : YearDecade + downloadCalibData.ProbeSecINTVReturnYear);
 
-                    ProbeSecINTVPrimaryReturnStatus = d.ProbeSecINTVPrimaryReturnStatus;
-                    ProbeSecINTVRTSOffset = d.ProbeSecINTVRTSOffset;
-                    ProbeSecINTVSecondaryReturnStatus = d.ProbeSecINTVSecondaryReturnStatus;
-                    ProbeSecINTVRRSOffset = d.ProbeSecINTVRRSOffset;
+                    ProbeSecINTVPrimaryReturnStatus = downloadCalibData.ProbeSecINTVPrimaryReturnStatus;
+                    ProbeSecINTVRTSOffset = downloadCalibData.ProbeSecINTVRTSOffset;
+                    ProbeSecINTVSecondaryReturnStatus = downloadCalibData.ProbeSecINTVSecondaryReturnStatus;
+                    ProbeSecINTVRRSOffset = downloadCalibData.ProbeSecINTVRRSOffset;
 
 
                     if (!string.IsNullOrEmpty(ProbeSecINTVRTSOffset))
@@ -1930,37 +1930,37 @@ namespace DataLINE.ViewModel
                     }
 
 
-                    ProbeSecINTVUSDA1CommentHour = d.ProbeSecINTVUSDA1CommentHour;
-                    ProbeSecINTVUSDA1CommentMinute = d.ProbeSecINTVUSDA1CommentMinute;
-                    ProbeSecINTVUSDA1CommentMonth = d.ProbeSecINTVUSDA1CommentMonth;
-                    ProbeSecINTVUSDA1CommentDay = d.ProbeSecINTVUSDA1CommentDay;
-                    ProbeSecINTVUSDA1CommentYear = (d.ProbeSecINTVUSDA1CommentYear == "0" ? d.ProbeSecINTVUSDA1CommentYear : YearDecade + d.ProbeSecINTVUSDA1CommentYear);
-                    ProbeSecINTVUSDA1ServiceCenter = d.ProbeSecINTVUSDA1ServiceCenter;
-                    ProbeSecINTVUSDA1Location = d.ProbeSecINTVUSDA1Location;
+                    ProbeSecINTVUSDA1CommentHour = downloadCalibData.ProbeSecINTVUSDA1CommentHour;
+                    ProbeSecINTVUSDA1CommentMinute = downloadCalibData.ProbeSecINTVUSDA1CommentMinute;
+                    ProbeSecINTVUSDA1CommentMonth = downloadCalibData.ProbeSecINTVUSDA1CommentMonth;
+                    ProbeSecINTVUSDA1CommentDay = downloadCalibData.ProbeSecINTVUSDA1CommentDay;
+                    ProbeSecINTVUSDA1CommentYear = (downloadCalibData.ProbeSecINTVUSDA1CommentYear == "0" ? downloadCalibData.ProbeSecINTVUSDA1CommentYear : YearDecade + downloadCalibData.ProbeSecINTVUSDA1CommentYear);
+                    ProbeSecINTVUSDA1ServiceCenter = downloadCalibData.ProbeSecINTVUSDA1ServiceCenter;
+                    ProbeSecINTVUSDA1Location = downloadCalibData.ProbeSecINTVUSDA1Location;
 
-                    ProbeSecINTVUSDA2CommentHour = d.ProbeSecINTVUSDA2CommentHour;
-                    ProbeSecINTVUSDA2CommentMinute = d.ProbeSecINTVUSDA2CommentMinute;
-                    ProbeSecINTVUSDA2CommentMonth = d.ProbeSecINTVUSDA2CommentMonth;
-                    ProbeSecINTVUSDA2CommentDay = d.ProbeSecINTVUSDA2CommentDay;
-                    ProbeSecINTVUSDA2CommentYear = (d.ProbeSecINTVUSDA2CommentYear == "0" ? d.ProbeSecINTVUSDA2CommentYear : YearDecade + d.ProbeSecINTVUSDA2CommentYear);
-                    ProbeSecINTVUSDA2ServiceCenter = d.ProbeSecINTVUSDA2ServiceCenter;
-                    ProbeSecINTVUSDA2Location = d.ProbeSecINTVUSDA2Location;
+                    ProbeSecINTVUSDA2CommentHour = downloadCalibData.ProbeSecINTVUSDA2CommentHour;
+                    ProbeSecINTVUSDA2CommentMinute = downloadCalibData.ProbeSecINTVUSDA2CommentMinute;
+                    ProbeSecINTVUSDA2CommentMonth = downloadCalibData.ProbeSecINTVUSDA2CommentMonth;
+                    ProbeSecINTVUSDA2CommentDay = downloadCalibData.ProbeSecINTVUSDA2CommentDay;
+                    ProbeSecINTVUSDA2CommentYear = (downloadCalibData.ProbeSecINTVUSDA2CommentYear == "0" ? downloadCalibData.ProbeSecINTVUSDA2CommentYear : YearDecade + downloadCalibData.ProbeSecINTVUSDA2CommentYear);
+                    ProbeSecINTVUSDA2ServiceCenter = downloadCalibData.ProbeSecINTVUSDA2ServiceCenter;
+                    ProbeSecINTVUSDA2Location = downloadCalibData.ProbeSecINTVUSDA2Location;
 
-                    ProbeSecINTVUSDA3CommentHour = d.ProbeSecINTVUSDA3CommentHour;
-                    ProbeSecINTVUSDA3CommentMinute = d.ProbeSecINTVUSDA3CommentMinute;
-                    ProbeSecINTVUSDA3CommentMonth = d.ProbeSecINTVUSDA3CommentMonth;
-                    ProbeSecINTVUSDA3CommentDay = d.ProbeSecINTVUSDA3CommentDay;
-                    ProbeSecINTVUSDA3CommentYear = (d.ProbeSecINTVUSDA3CommentYear == "0" ? d.ProbeSecINTVUSDA3CommentYear : YearDecade + d.ProbeSecINTVUSDA3CommentYear);
-                    ProbeSecINTVUSDA3ServiceCenter = d.ProbeSecINTVUSDA3ServiceCenter;
-                    ProbeSecINTVUSDA3Location = d.ProbeSecINTVUSDA3Location;
+                    ProbeSecINTVUSDA3CommentHour = downloadCalibData.ProbeSecINTVUSDA3CommentHour;
+                    ProbeSecINTVUSDA3CommentMinute = downloadCalibData.ProbeSecINTVUSDA3CommentMinute;
+                    ProbeSecINTVUSDA3CommentMonth = downloadCalibData.ProbeSecINTVUSDA3CommentMonth;
+                    ProbeSecINTVUSDA3CommentDay = downloadCalibData.ProbeSecINTVUSDA3CommentDay;
+                    ProbeSecINTVUSDA3CommentYear = (downloadCalibData.ProbeSecINTVUSDA3CommentYear == "0" ? downloadCalibData.ProbeSecINTVUSDA3CommentYear : YearDecade + downloadCalibData.ProbeSecINTVUSDA3CommentYear);
+                    ProbeSecINTVUSDA3ServiceCenter = downloadCalibData.ProbeSecINTVUSDA3ServiceCenter;
+                    ProbeSecINTVUSDA3Location = downloadCalibData.ProbeSecINTVUSDA3Location;
 
-                    ProbeSecINTVCARGOCommentHour = d.ProbeSecINTVCARGOCommentHour;
-                    ProbeSecINTVCARGOCommentMinute = d.ProbeSecINTVCARGOCommentMinute;
-                    ProbeSecINTVCARGOCommentMonth = d.ProbeSecINTVCARGOCommentMonth;
-                    ProbeSecINTVCARGOCommentDay = d.ProbeSecINTVCARGOCommentDay;
-                    ProbeSecINTVCARGOCommentYear = (d.ProbeSecINTVCARGOCommentYear == "0" ? d.ProbeSecINTVCARGOCommentYear : YearDecade + d.ProbeSecINTVCARGOCommentYear);
-                    ProbeSecINTVCARGOServiceCenter = d.ProbeSecINTVCARGOServiceCenter;
-                    ProbeSecINTVCARGOLocation = d.ProbeSecINTVCARGOLocation;
+                    ProbeSecINTVCARGOCommentHour = downloadCalibData.ProbeSecINTVCARGOCommentHour;
+                    ProbeSecINTVCARGOCommentMinute = downloadCalibData.ProbeSecINTVCARGOCommentMinute;
+                    ProbeSecINTVCARGOCommentMonth = downloadCalibData.ProbeSecINTVCARGOCommentMonth;
+                    ProbeSecINTVCARGOCommentDay = downloadCalibData.ProbeSecINTVCARGOCommentDay;
+                    ProbeSecINTVCARGOCommentYear = (downloadCalibData.ProbeSecINTVCARGOCommentYear == "0" ? downloadCalibData.ProbeSecINTVCARGOCommentYear : YearDecade + downloadCalibData.ProbeSecINTVCARGOCommentYear);
+                    ProbeSecINTVCARGOServiceCenter = downloadCalibData.ProbeSecINTVCARGOServiceCenter;
+                    ProbeSecINTVCARGOLocation = downloadCalibData.ProbeSecINTVCARGOLocation;
 
                     if ((!string.IsNullOrEmpty(ProbeSecINTVUSDA1CommentDay)) &&
                         (!string.IsNullOrEmpty(ProbeSecINTVUSDA1CommentMonth)) &&
@@ -2121,7 +2121,7 @@ namespace DataLINE.ViewModel
                 }
             }
 
-            GetProbeCalibrationPTIReportData(d);
+            GetProbeCalibrationPTIReportData(downloadCalibData);
         }
 
     }
