@@ -213,9 +213,7 @@ namespace DataLINE.ViewModel
 
                         ProbeUSDA3CalibrationTime = calTime;
 
-                        DateTime c = currentDateTime;
-
-                        double diff = (c - calTime).TotalHours;
+                        double diff = (currentDateTime - calTime).TotalHours;
 
                         if(diff <= 24 && diff >= 0)
                             ShowUSDA3 = true;
@@ -262,9 +260,7 @@ namespace DataLINE.ViewModel
 
                         ProbeCARGOCalibrationTime = calTime;
 
-                        DateTime c = currentDateTime;
-
-                        double diff = (c - calTime).TotalHours;
+                        double diff = (currentDateTime - calTime).TotalHours;
 
                         if(diff <= 24 && diff >= 0)
                             ShowCARGO = true;
@@ -415,9 +411,7 @@ namespace DataLINE.ViewModel
 
                         ProbeSupplyCalibrationTime = calTime;
 
-                        DateTime c = currentDateTime;
-
-                        double diff = (c - calTime).TotalHours;
+                        double diff = (currentDateTime - calTime).TotalHours;
 
                         if(diff <= 24 && diff >= 0)
                         {
@@ -504,9 +498,7 @@ namespace DataLINE.ViewModel
 
                         ProbeReturnCalibrationTime = calTime;
 
-                        DateTime c = currentDateTime;
-
-                        double diff = (c - calTime).TotalHours;
+                        double diff = (currentDateTime - calTime).TotalHours;
 
                         if(diff <= 24 && diff >= 0)
                         {
@@ -914,9 +906,7 @@ namespace DataLINE.ViewModel
 
                             ProbeINTVUSDA3CalibrationTime = calTime;
 
-                            DateTime c = currentDateTime;
-
-                            double diff = (c - calTime).TotalHours;
+                            double diff = (currentDateTime - calTime).TotalHours;
 
                             if(diff <= 24 && diff >= 0)
                                 ShowUSDA3 = true;
@@ -962,9 +952,7 @@ namespace DataLINE.ViewModel
 
                             ProbeINTVCARGOCalibrationTime = calTime;
 
-                            DateTime c = currentDateTime;
-
-                            double diff = (c - calTime).TotalHours;
+                            double diff = (currentDateTime - calTime).TotalHours;
 
                             if(diff <= 24 && diff >= 0)
                                 ShowCARGO = true;
@@ -1115,9 +1103,7 @@ namespace DataLINE.ViewModel
 
                             ProbeINTVSupplyCalibrationTime = calTime;
 
-                            DateTime c = currentDateTime;
-
-                            double diff = (c - calTime).TotalHours;
+                            double diff = (currentDateTime - calTime).TotalHours;
 
                             if(diff <= 24 && diff >= 0)
                             {
@@ -1203,9 +1189,7 @@ namespace DataLINE.ViewModel
 
                             ProbeINTVReturnCalibrationTime = calTime;
 
-                            DateTime c = currentDateTime;
-
-                            double diff = (c - calTime).TotalHours;
+                            double diff = (currentDateTime - calTime).TotalHours;
 
                             if(diff <= 24 && diff >= 0)
                             {
@@ -1603,9 +1587,7 @@ namespace DataLINE.ViewModel
 
                                 ProbeSecINTVUSDA3CalibrationTime = calTime;
 
-                                DateTime c = currentDateTime;
-
-                                double diff = (c - calTime).TotalHours;
+                                double diff = (currentDateTime - calTime).TotalHours;
 
                                 if(diff <= 24 && diff >= 0)
                                     ShowUSDA3 = true;
@@ -1652,9 +1634,7 @@ namespace DataLINE.ViewModel
 
                                 ProbeSecINTVCARGOCalibrationTime = calTime;
 
-                                DateTime c = currentDateTime;
-
-                                double diff = (c - calTime).TotalHours;
+                                double diff = (currentDateTime - calTime).TotalHours;
 
                                 if(diff <= 24 && diff >= 0)
                                     ShowCARGO = true;
@@ -1805,9 +1785,7 @@ namespace DataLINE.ViewModel
 
                                 ProbeSecINTVSupplyCalibrationTime = calTime;
 
-                                DateTime c = currentDateTime;
-
-                                double diff = (c - calTime).TotalHours;
+                                double diff = (currentDateTime - calTime).TotalHours;
 
                                 if(diff <= 24 && diff >= 0)
                                 {
@@ -1893,9 +1871,7 @@ namespace DataLINE.ViewModel
 
                                 ProbeSecINTVReturnCalibrationTime = calTime;
 
-                                DateTime c = currentDateTime;
-
-                                double diff = (c - calTime).TotalHours;
+                                double diff = (currentDateTime - calTime).TotalHours;
 
                                 if(diff <= 24 && diff >= 0)
                                 {
