@@ -300,14 +300,14 @@ namespace ReportingEngine
                         //not ready for use
                         break;
                     default:
-                        string b = "Event" + EventID;
-                        string c = "ParseEvent";
+                        string className = "Event" + EventID;
+                        string methodName = "ParseEvent";
                         MethodInfo fncmethodname = null;
-                        Type type = Assembly.GetType("EventParser." + b);
+                        Type type = Assembly.GetType("EventParser." + className);
                         if (Assembly.ExportedTypes.Contains(type))
                         {
                             object ClassObj = Activator.CreateInstance(type);
-                            fncmethodname = ClassObj.GetType().GetMethod(c);
+                            fncmethodname = ClassObj.GetType().GetMethod(methodName);
                             string str = string.Empty;
                             object[] arGuments = { eventlength, eventData, str }; //position 2 is the out parameter for event parser
                             try
@@ -356,7 +356,7 @@ namespace ReportingEngine
                         else
                         {
                             isPostingEvent = false;
-                            _eventText = string.Format("{0}{1}", "UnKown", b);
+                            _eventText = string.Format("{0}{1}", "UnKown", className);
                         }
                         break;
                 }
@@ -673,14 +673,14 @@ namespace ReportingEngine
 
                 if (decode)
                 {
-                    string a = "Event" + Event.ID.ToString();
-                    string b = "ParseEvent";
+                    string className = "Event" + Event.ID.ToString();
+                    string methodName = "ParseEvent";
                     MethodInfo fncmethodname = null;
-                    Type type = Assembly.GetType("EventParser." + a);
+                    Type type = Assembly.GetType("EventParser." + className);
                     if (Assembly.ExportedTypes.Contains(type))
                     {
                         object ClassObj = Activator.CreateInstance(type);
-                        fncmethodname = ClassObj.GetType().GetMethod(b);
+                        fncmethodname = ClassObj.GetType().GetMethod(methodName);
                         string str = string.Empty;
                         object[] arGuments = { Event.DataLen, Event.Data, str }; //position 2 is the out parameter for event parser
                         try
