@@ -200,26 +200,26 @@ namespace ReportingEngine
                                         {
                                             for (int i = 0; i < ColdtrmntSenList.Count; i++)
                                             {
-                                                OfflineServices.DCXSensorCfg v = senList.Find(item => item.SensorID == ColdtrmntSenList[i].SensorID);
-                                                if (v != null)
+                                                OfflineServices.DCXSensorCfg sensorCfg = senList.Find(item => item.SensorID == ColdtrmntSenList[i].SensorID);
+                                                if (sensorCfg != null)
                                                 {
                                                     snsCount++;
-                                                    GetSensorValue(ev.Data, v, ref snsCount);
-                                                    dataOffval = v.OffVal == -5555 ? OFF_VALUEN : v.OffVal;
-                                                    dataOutRngVal = v.OutRngVal == -5000 ? -50.0f : v.OutRngVal;
-                                                    if (!(v.SensorValue != (v.OffVal) && v.SensorValue != (v.OutRngVal) && v.SensorValue != (dataOffval)) || v.SensorValue == (dataOutRngVal))
+                                                    GetSensorValue(ev.Data, sensorCfg, ref snsCount);
+                                                    dataOffval = sensorCfg.OffVal == -5555 ? OFF_VALUEN : sensorCfg.OffVal;
+                                                    dataOutRngVal = sensorCfg.OutRngVal == -5000 ? -50.0f : sensorCfg.OutRngVal;
+                                                    if (!(sensorCfg.SensorValue != (sensorCfg.OffVal) && sensorCfg.SensorValue != (sensorCfg.OutRngVal) && sensorCfg.SensorValue != (dataOffval)) || sensorCfg.SensorValue == (dataOutRngVal))
                                                     {
                                                         isColdtrmnt = true;
-                                                        v.SensorValue = 0.0f;
+                                                        sensorCfg.SensorValue = 0.0f;
                                                     }
                                                     if (AppSettings.SelectedTemperatureUnits == TemperatureUnits.English)
                                                     {
-                                                        if (v.IsTemp)
+                                                        if (sensorCfg.IsTemp)
                                                         {
-                                                            v.SensorValue = (float)DataConversion.ConvertCtoF(v.SensorValue);
+                                                            sensorCfg.SensorValue = (float)DataConversion.ConvertCtoF(sensorCfg.SensorValue);
                                                         }
                                                     }
-                                                    tempOut = v.SensorValue;
+                                                    tempOut = sensorCfg.SensorValue;
                                                     if (!isColdtrmnt)
                                                     {
                                                         if (tempOut > USDA)
