@@ -251,7 +251,7 @@ namespace ReportingEngine
 
 
 
-                        bool istrue = true;
+                        bool isPostingEvent = true;
                         bool ispretrip = false;
                         bool iscusteventfalse = true;
                         bool istfirst = true;
@@ -325,16 +325,16 @@ namespace ReportingEngine
                                                                 case 24:
                                                                 case 53:
                                                                 case 54:
-                                                                        istrue = true;
+                                                                        isPostingEvent = true;
                                                                         this.GetEventText(evt.ID, evt.DataLen,
-                                                                                 evt.Data, evt.TimeStamp, stsType, swRev, ref istrue);
+                                                                                 evt.Data, evt.TimeStamp, stsType, swRev, ref isPostingEvent);
 
                                                                         evt.EventText = _eventText;
                                                                         evt.IsParsed = true;
 
                                                                         ispretrip = true;
 
-                                                                        if (istrue)
+                                                                        if (isPostingEvent)
                                                                                 sensorCollection.Add(new SensorList { ReportLine = string.Format("{0}{1}{2}", _formattingTime, " ", _eventText) });
 
                                                                         if (evt.ID == 24)
@@ -356,7 +356,7 @@ namespace ReportingEngine
                                                                         }
                                                                         else
                                                                         {
-                                                                                if (istrue)
+                                                                                if (isPostingEvent)
                                                                                         sensorCollSurv.Add(new ReportTextViewObjects { StringData = string.Format("{0}{1}{2}", _formattingTime, " ", _eventText), Style = StyleType.None.ToString() });
                                                                         }
                                                                         break;
@@ -367,10 +367,10 @@ namespace ReportingEngine
                                                         if (this._customEventIds != null && this._customEventIds.Contains(evt.ID) && req.ReportTemplate.ReportType == ReportType.CUSTOM)
                                                         {
 
-                                                                istrue = true;
+                                                                isPostingEvent = true;
                                                                 iscusteventfalse = false;
                                                                 this.GetEventText(evt.ID, evt.DataLen,
-                                                                                 evt.Data, evt.TimeStamp, stsType, swRev, ref istrue);
+                                                                                 evt.Data, evt.TimeStamp, stsType, swRev, ref isPostingEvent);
 
                                                                 evt.EventText = _eventText;
 
@@ -393,22 +393,22 @@ namespace ReportingEngine
                                                                                 }
                                                                         }
                                                                 }
-                                                                if (istrue)
+                                                                if (isPostingEvent)
                                                                         _senandeventcolle.Add(new SensorList { ReportLine = string.Format("{0}{1}{2}", _formattingTime, " ", _eventText) });
 
 
 
                                                                 if (!(evt.ID == 23 || evt.ID == 24 || evt.ID == 20 || evt.ID == 114 || evt.ID == 96))
                                                                 {
-                                                                        if (istrue)
+                                                                        if (isPostingEvent)
                                                                                 gridDataCollection.Add(new ReportTextViewObjects { StringData = string.Format("{0}{1}{2}", _formattingTime, " ", _eventText), Style = StyleType.None.ToString() });
                                                                 }
                                                         }
                                                         else if (!isCustomReport && type == ReportTypeTempalte.EVENT_RPT)
                                                         {
-                                                                istrue = true;
+                                                                isPostingEvent = true;
                                                                 this.GetEventText(evt.ID, evt.DataLen,
-                                                                                   evt.Data, evt.TimeStamp, stsType, swRev, ref istrue);
+                                                                                   evt.Data, evt.TimeStamp, stsType, swRev, ref isPostingEvent);
                                                                 evt.EventText = _eventText;
 
                                                                 evt.IsParsed = true;
@@ -430,7 +430,7 @@ namespace ReportingEngine
                                                                                 }
                                                                         }
                                                                 }
-                                                                if (istrue)
+                                                                if (isPostingEvent)
                                                                         _senandeventcolle.Add(new SensorList { ReportLine = string.Format("{0}{1}{2}", _formattingTime, " ", _eventText) });
 
 
@@ -438,7 +438,7 @@ namespace ReportingEngine
                                                                 if (!(evt.ID == 23 || evt.ID == 24 || evt.ID == 20 || evt.ID == 114 || evt.ID == 96))
 
                                                                 {
-                                                                        if (istrue)
+                                                                        if (isPostingEvent)
                                                                                 gridDataCollection.Add(new ReportTextViewObjects { StringData = string.Format("{0}{1}{2}", _formattingTime, " ", _eventText), Style = StyleType.None.ToString() });
                                                                 }
                                                         }
