@@ -68,7 +68,7 @@ namespace OnlineServices
 
         public override bool WriteAttribute(List<MLAttribute> attributes)
         {
-            MLAttribute tAttribute = null;
+            MLAttribute writeAttribute = null;
             bool success = true;
             try
             {
@@ -76,10 +76,10 @@ namespace OnlineServices
                 {
                     if (attribute.ReadWrite == Accessbility.ReadOnly)
                     {
-                        tAttribute = attributes.Find(item => item.AttributeID == attribute.AttributeID && item.ReadWrite == Accessbility.WriteOnly);
-                        if (tAttribute != null)
+                        writeAttribute = attributes.Find(item => item.AttributeID == attribute.AttributeID && item.ReadWrite == Accessbility.WriteOnly);
+                        if (writeAttribute != null)
                         {
-                            tAttribute.AttributeValue = attribute.AttributeValue;
+                            writeAttribute.AttributeValue = attribute.AttributeValue;
                         }
                         else
                             MessageLogger.LogMessage(string.Format("Could not find Write attribute for Readonly Attribute - {0}({1})", attribute.AttributeName, attribute.AttributeID));
