@@ -526,9 +526,9 @@ namespace ReportingEngine
                     }
                 }
             }
-            catch (Exception UPDCSException)
+            catch (Exception ex)
             {
-                MessageLogger.HandleException(UPDCSException, LoggingType.LOG_FILE);
+                MessageLogger.HandleException(ex, LoggingType.LOG_FILE);
             }
             finally
             {
@@ -737,9 +737,9 @@ namespace ReportingEngine
                 }
 
             }
-            catch (Exception UPDCSException)
+            catch (Exception ex)
             {
-                MessageLogger.HandleException(UPDCSException, LoggingType.ERROR_LOG);
+                MessageLogger.HandleException(ex, LoggingType.ERROR_LOG);
                 throw;
             }
             finally
