@@ -485,7 +485,7 @@ namespace OnlineServices.Configuration
         public StatusCodes WriteConfiguration(List<ConfigOption> options, ControllerConfigurationModel selectedModel, int modelNumber = 0)
         {
             MessageLogger.LogMessage(string.Format("Writing Configuration ModelNo:{0}", modelNumber));
-            StatusCodes stuc = StatusCodes.StatusNormal;
+            StatusCodes statusCode = StatusCodes.StatusNormal;
             ControllerConfigurationModel tempSelectedModel = null;
             MLAttribute ctrlConfigWords = null;
             int arrayElementCount = 0;
@@ -528,16 +528,16 @@ namespace OnlineServices.Configuration
                     ctrlConfigWords.AttributeValue = data;
 
                     MessageLogger.LogMessage("###WriteConfigWords...");
-                    stuc = ctrlConfigWords.Write(true); //Controllers Config
+                    statusCode = ctrlConfigWords.Write(true); //Controllers Config
 
 
                     //Including the Writing of Configuration date time. eventhough Controller do not display time.
                     //Data corder also is not use dit for configuration.
-                    if (stuc == StatusCodes.StatusNormal || stuc == StatusCodes.CommErrDevRespDataMismatch)
+                    if (statusCode == StatusCodes.StatusNormal || statusCode == StatusCodes.CommErrDevRespDataMismatch)
                     {
-                        stuc = this.WriteConfigDate();
+                        statusCode = this.WriteConfigDate();
                     }
-                    if ((stuc == StatusCodes.StatusNormal || stuc == StatusCodes.CommErrDevRespDataMismatch) && tempSelectedModel.AssociatedDCCfg != null)
+                    if ((statusCode == StatusCodes.StatusNormal || statusCode == StatusCodes.CommErrDevRespDataMismatch) && tempSelectedModel.AssociatedDCCfg != null)
                     {
                         MessageLogger.LogMessage("###WriteDCConfig...");
                         //Correction so that legacy M4FR code can understand.
@@ -545,15 +545,15 @@ namespace OnlineServices.Configuration
                         tempSelectedModel.AssociatedDCCfg.DCSensorConfig.USDA2Res = GetUSDASensorValue(tempSelectedModel.AssociatedDCCfg.DCSensorConfig.USDA2Res);
                         tempSelectedModel.AssociatedDCCfg.DCSensorConfig.USDA3Res = GetUSDASensorValue(tempSelectedModel.AssociatedDCCfg.DCSensorConfig.USDA3Res);
                         tempSelectedModel.AssociatedDCCfg.DCSensorConfig.CargoRes = GetUSDASensorValue(tempSelectedModel.AssociatedDCCfg.DCSensorConfig.CargoRes);
-                        stuc = tempSelectedModel.AssociatedDCCfg.Write(); //DataCorder Config
+                        statusCode = tempSelectedModel.AssociatedDCCfg.Write(); //DataCorder Config
                     }
-                    if (!useOptions && (stuc == StatusCodes.StatusNormal || stuc == StatusCodes.CommErrDevRespDataMismatch))
+                    if (!useOptions && (statusCode == StatusCodes.StatusNormal || statusCode == StatusCodes.CommErrDevRespDataMismatch))
                     {
                         MessageLogger.LogMessage("###WriteModelNumber...");
-                        stuc = this.WriteModelNumber(tempSelectedModel); //Write Config Model Name
+                        statusCode = this.WriteModelNumber(tempSelectedModel); //Write Config Model Name
                     }
                     
-                    if (stuc == StatusCodes.StatusNormal || stuc == StatusCodes.CommErrDevRespDataMismatch)
+                    if (statusCode == StatusCodes.StatusNormal || statusCode == StatusCodes.CommErrDevRespDataMismatch)
                         CommonData.CommunicationMessage = MessageResource.ST_CTRLCfgSuccessMsg;
                     else CommonData.CommunicationMessage = MessageResource.ST_CTRLCfgFailedMsg;
                 }
@@ -562,10 +562,10 @@ namespace OnlineServices.Configuration
             {
                 CommonData.CommunicationMessage = MessageResource.ST_CTRLCfgFailedMsg;
                 MessageLogger.HandleException(ex);
-                stuc = StatusCodes.UnknownProcessingError;
+                statusCode = StatusCodes.UnknownProcessingError;
             }
-            MessageLogger.LogMessage(string.Format("Writing Configuration StatusCode:{0}", stuc));
-            return stuc;
+            MessageLogger.LogMessage(string.Format("Writing Configuration StatusCode:{0}", statusCode));
+            return statusCode;
         }
 
         /// <summary>
@@ -575,7 +575,7 @@ namespace OnlineServices.Configuration
         /// <returns></returns>
         public StatusCodes WriteModelNumber(ControllerConfigurationModel model)
         {
-            StatusCodes stuc = StatusCodes.StatusNormal;
+            StatusCodes statusCode = StatusCodes.StatusNormal;
             UInt16 modelNumber = 0;
             try
             {
@@ -583,7 +583,7 @@ namespace OnlineServices.Configuration
                 {
                     MLAttribute ctrlConfigModelName = MLControllerInfo.GetAttribute(14, CommonData.DatacorderSoftwareRev, CommonData.SysType);
                     ctrlConfigModelName.AttributeValue = model.ModelName;
-                    stuc = ctrlConfigModelName.Write(true);
+                    statusCode = ctrlConfigModelName.Write(true);
                 }
                 else
                 {
@@ -597,18 +597,18 @@ namespace OnlineServices.Configuration
                         }
                         else modelNumber = (ushort)(model.ModelNumber);
                         ctrlConfigModelNumber.AttributeValue = modelNumber;
-                        stuc = ctrlConfigModelNumber.Write(true);
+                        statusCode = ctrlConfigModelNumber.Write(true);
                     }
                 }
             }
             catch (Exception ex)
             {
                 MessageLogger.HandleException(ex);
-                stuc = StatusCodes.UnknownProcessingError;
+                statusCode = StatusCodes.UnknownProcessingError;
             }
 
 
-            return stuc;
+            return statusCode;
         }
 
         public StatusCodes WriteConfigDate()
