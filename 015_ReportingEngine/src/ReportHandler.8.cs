@@ -71,8 +71,8 @@ namespace ReportingEngine
             StringBuilder.Append(string.Format("{0}{1}", Environment.NewLine, "      "));
             object Output;
             int recs = 0;
-            int Cntr, StartF, SpartailStart, iStep, iFinal, j, Column, k;
-            int iTmp1 = 0;
+            int Cntr, StartF, testCount, iStep, iFinal, j, Column, k;
+            int resultCode = 0;
             int iOffset = 0;
             int iShift = 0;
             int iSize = 8; //byte
@@ -115,10 +115,10 @@ namespace ReportingEngine
                         Output = 1;
                     }
 
-                    SpartailStart = Convert.ToInt32(Output);
+                    testCount = Convert.ToInt32(Output);
                     StartF = 0;
 
-                    for (j = 0; j <= (SpartailStart - 1); j++)
+                    for (j = 0; j <= (testCount - 1); j++)
                     {
                         if (Column > 6)
                         {
@@ -132,12 +132,12 @@ namespace ReportingEngine
 
                         if (Convert.ToInt32(Output) != -9999)
                         {
-                            iTmp1 = Convert.ToInt32(Output);
+                            resultCode = Convert.ToInt32(Output);
                         }
 
                         for (k = 0; k < _arstrResult.Length; k++)
                         {
-                            if (_arstrResult[k].iValue == iTmp1)
+                            if (_arstrResult[k].iValue == resultCode)
                             {
                                 strResult = _arstrResult[k].strResult;
                                 break;
@@ -152,7 +152,7 @@ namespace ReportingEngine
                         {
                             if (i == 0)
                             {
-                                strResult = iTmp1 == 1 ? "Not Present" : "Present";
+                                strResult = resultCode == 1 ? "Not Present" : "Present";
                             }
                         }
 
