@@ -121,7 +121,7 @@ namespace ReportingEngine
                                 if (sensorEvents.Count > 0)
                                 {
                                     firstPass = false;
-                                    int xxCount = 0;
+                                    int prevSecDiff = 0;
                                     int yyCount = 0;
                                     miniuteDiff = 0;
                                     
@@ -137,9 +137,9 @@ namespace ReportingEngine
                                         if (miniuteDiff == 2)
                                         {
                                             yyCount = 0;
-                                            xxCount = secDiff;
+                                            prevSecDiff = secDiff;
                                             secDiff = eventTimeStamp.Minute - prevdate.Minute;
-                                            if (xxCount == secDiff)
+                                            if (prevSecDiff == secDiff)
                                             {
                                                 switch (secDiff)
                                                 {
