@@ -204,7 +204,7 @@ namespace OnlineServices.Configuration
                             UInt16 wordMask = 0;
                             tempWordValue = model.Words[wordmap.WordNumber - 1];
                             wordMask = wordmap.WordMask;
-                            Optionvalue = Optionvalue + ((ushort)tempWordValue & (ushort)wordMask);
+                            Optionvalue = Optionvalue + (tempWordValue & wordMask);
                         }
                         ConfigOptionSettingMask tempOptionSetting = null;
                         ConfigOptionSetting currentConfigSetting = null;
@@ -386,7 +386,7 @@ namespace OnlineServices.Configuration
                                 wordMask = 0;
                                 tempWordValue = words[wordmap.WordNumber - 1];
                                 wordMask = wordmap.WordMask;
-                                int tempResult = (int)((ushort)tempWordValue & (ushort)wordMask);
+                                int tempResult = tempWordValue & wordMask;
                                 if (tempResult > 0)
                                 {
                                     tempResult = 1 << index;
@@ -408,7 +408,7 @@ namespace OnlineServices.Configuration
                                 wordMask = 0;
                                 tempWordValue = words[wordmap.WordNumber - 1];
                                 wordMask = wordmap.WordMask;
-                                Optionvalue = Optionvalue + ((ushort)tempWordValue & (ushort)wordMask);
+                                Optionvalue = Optionvalue + (tempWordValue & wordMask);
                             }
 
                             //Gets the Option Option configuration mask.
