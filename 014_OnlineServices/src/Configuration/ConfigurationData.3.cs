@@ -170,8 +170,7 @@ namespace OnlineServices.Configuration
         /// <returns></returns>
         public List<ControllerConfigurationModel> GetModelsbyType(SystemType sysType)
         {
-            List<ControllerConfigurationModel> models = ConfigurationData.CTRLConfigModels.FindAll(item => (item.SupportedPlatform & (int)sysType) == (int)sysType);
-            return models;
+            return ConfigurationData.CTRLConfigModels.FindAll(item => (item.SupportedPlatform & (int)sysType) == (int)sysType);
         }
 
 

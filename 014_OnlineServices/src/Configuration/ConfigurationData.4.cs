@@ -109,9 +109,8 @@ namespace OnlineServices.Configuration
 
         private DataCoderConfiguration FindDataCoderConfigbyName(string customDCSensorConfigName)
         {
-            DataCoderConfiguration configFound = ControllerConfigurationModel.DCConfigs.Find(item =>
+            return ControllerConfigurationModel.DCConfigs.Find(item =>
                 item.ConfigType == Constants.DC_CONFIG_CUSTOM && item.ConfigName.ToLower() == customDCSensorConfigName.ToLower());
-            return configFound;
         }
 
         public List<DataCoderSensor> GetDCSensorConfig(DCSensorConfiguration sensorConfig, int configType)
@@ -307,8 +306,7 @@ namespace OnlineServices.Configuration
 
         public List<DataCoderConfiguration> GetCustomDCConfigList()
         {
-            List<DataCoderConfiguration> configs = ControllerConfigurationModel.DCConfigs.FindAll(item => item.ConfigType == Constants.DC_CONFIG_CUSTOM);
-            return configs;
+            return ControllerConfigurationModel.DCConfigs.FindAll(item => item.ConfigType == Constants.DC_CONFIG_CUSTOM);
         }
 
         private byte GetUSDAAcutalResolution(byte uiResolution)
