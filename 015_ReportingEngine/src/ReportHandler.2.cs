@@ -375,8 +375,7 @@ namespace ReportingEngine
                             Eventdata = crec.EventList;
 
                             DateTime dt1 = new DateTime(1, 1, 1, 0, 0, 0);
-                            DateTime dt2 = new DateTime(1, 1, 1, rec.RecordDate.Hour, rec.RecordDate.Minute, rec.RecordDate.Second);
-                            DateTime prevTime = dt2;
+                            DateTime prevTime = new DateTime(1, 1, 1, rec.RecordDate.Hour, rec.RecordDate.Minute, rec.RecordDate.Second);
                             int rowNum = 1;
 
                             matchFound = false;

@@ -727,11 +727,9 @@ namespace ReportingEngine
                         }
 
                         /// Attaching the Reocrded Data to List View.
-                        var dd = AddBlankSpaceToString(string.Format("{0}\t{1}{2}","\"" + recordDate + " " + _formattingTime + "\"",
+                        _sensorExportDataColl.Add(AddBlankSpaceToString(string.Format("{0}\t{1}{2}","\"" + recordDate + " " + _formattingTime + "\"",
                          	"  " + string.Format("{0:0.00}", Setpoint),
-                            "    " + builder?.ToString()),10);
-
-                    _sensorExportDataColl.Add(dd);
+                            "    " + builder?.ToString()),10));
 
                         
                 }

@@ -80,8 +80,7 @@ namespace ReportingEngine
                                                                                         builder, MessageResource.ViewData_SensorMessages), Style = StyleType.SenHeading.ToString() });
                                                 }
                                       
-                                                DateTime depTime = new DateTime(1, 1, 1, record.RecordDate.Hour, record.RecordDate.Minute, record.RecordDate.Second);
-                                                DateTime prevTime = depTime;
+                                                DateTime prevTime = new DateTime(1, 1, 1, record.RecordDate.Hour, record.RecordDate.Minute, record.RecordDate.Second);
                                                 int eventno = 1;
 
                                                 foreach (EventInstance se in SensordataInDailyRec)
@@ -593,8 +592,7 @@ namespace ReportingEngine
                                             gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "O2:OFF");
                                 }
                         }
-                        string oset = string.Empty;
-                        return oset;
+                        return string.Empty;
                 }
 
                 #endregion

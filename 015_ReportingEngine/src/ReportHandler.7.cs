@@ -33,8 +33,7 @@ namespace ReportingEngine
 
 
                 dcxalarmlist = DCXDataPlugin.GetAlarmList(type);
-                string txt1 = text.ToString();
-                string[] str = txt1.Trim().Split(':');
+                string[] str = text.Trim().Split(':');
                 int lastid = 0;
                 if (str.Length > 1)
                 {
@@ -77,8 +76,7 @@ namespace ReportingEngine
                                           item.AlmSysType == type);
                             if (obj != null)
                             {
-                                AlarmSummary aSumObj = obj;
-                                aSumObj.AlamCount = ++aSumObj.AlamCount;
+                                obj.AlamCount = ++obj.AlamCount;
                                 obj.LastDate = new DateTime(recdate.Year, recdate.Month, recdate.Day,
                                     eventTime.Hour, eventTime.Minute, eventTime.Second);
 
@@ -138,8 +136,7 @@ namespace ReportingEngine
         #region cold treatment
         private string AddBlankSpaceToString(string text, int length)
         {
-            string paddedText = text.PadRight(length, ' ');
-            return paddedText;
+            return text.PadRight(length, ' ');
         }
 
         private void GetColdTreatmentDataSource(List<OfflineServices.HeaderRecord> recordsList, DateTime startrecord, DateTime endrecord, DateTime Lasttrip, List<OfflineServices.DCXSensorCfg> ColdtrmntSenList, ref List<SensorList> datacollection, ref ReportHeader repheader, ref List<ReportTextViewObjects> gridDataCollection)

@@ -390,7 +390,7 @@ namespace ReportingEngine
                 StringBuilder StringBuilder = new StringBuilder();
                 AlarmList = DCXDataPlugin.GetAlarmList(type);
 
-                string AlarmTxt = text.ToString();
+                string AlarmTxt = text;
                 string[] strAlarm = AlarmTxt.Trim().Split(':');
 
                 if (strAlarm.Length > 1)

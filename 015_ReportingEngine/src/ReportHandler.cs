@@ -682,8 +682,7 @@ namespace ReportingEngine
                                 //--For the first time set the date and time(12:00:00 AM) to read the task for settings the event
                                 //--For the next time the date and time(12:00:01AM) read from the chart and it calculates 
                                 //--the task for the events to be printed.
-                                DateTime seerials = new DateTime(1, 1, 1, record.RecordDate.Hour, record.RecordDate.Minute, record.RecordDate.Second);
-                                DateTime prevEvtDateTime = seerials;
+                                DateTime prevEvtDateTime = new DateTime(1, 1, 1, record.RecordDate.Hour, record.RecordDate.Minute, record.RecordDate.Second);
                                 int evtCount = 1;
                                 string strMessage = string.Empty;
                                 int? setpointEventOrder;
