@@ -718,7 +718,7 @@ namespace ReportingEngine
                       
                         _formattingTime = String.Format("{0:HH:mm}", indRecord.TimeStamp);
                        
-                        if (_formattingTime == "00:00")
+                        if (_formattingTime == EVNT_MIN_TIME)
                         {
                             if (!(stsType == SystemType.LOX))
                             {

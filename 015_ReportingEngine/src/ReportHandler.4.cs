@@ -152,7 +152,7 @@ namespace ReportingEngine
 
 
                                                         _formattingTime = string.Format("{0:HH:mm}", se.TimeStamp);
-                                                        if (_formattingTime == "00:00")
+                                                        if (_formattingTime == EVNT_MIN_TIME)
                                                         {
                                                                 if (stsType != SystemType.Genesis)
                                                                 {

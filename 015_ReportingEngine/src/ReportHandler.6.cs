@@ -239,7 +239,7 @@ namespace ReportingEngine
                             }
                         }
                         _formattingTime = string.Format("{0:HH:mm}", item.TimeStamp);
-                        if (_formattingTime == "00:00")
+                        if (_formattingTime == EVNT_MIN_TIME)
                         {
                             if (stsType != SystemType.DPRAIL)
                                 _formattingTime = "24:00";
