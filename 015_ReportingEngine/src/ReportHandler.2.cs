@@ -48,8 +48,8 @@ namespace ReportingEngine
 
 
             var str = new StringBuilder();
-            str.Append(string.Format(@"{0}{1},{2}", "\"", MessageResource.ViewData_SensorExportHeading, "\""));
-            str.Append(string.Format(@"{0}{1}{2}{3}{4}", "  ", "\"", MessageResource.ViewData_SensorSPExportHeading, "\"", "  "));
+            str.Append(string.Format(@"{0}{1},{2}", SENSOR_EXPORT_TAG, MessageResource.ViewData_SensorExportHeading, SENSOR_EXPORT_TAG));
+            str.Append(string.Format(@"{0}{1}{2}{3}{4}", "  ", SENSOR_EXPORT_TAG, MessageResource.ViewData_SensorSPExportHeading, SENSOR_EXPORT_TAG, "  "));
 
             for (int i = 0; i < SelecSenlist.Count; i++)
             {
@@ -58,11 +58,11 @@ namespace ReportingEngine
                     DomainObjects.Sensor _sensor = _dcxParser.GetSensorbyID(SelecSenlist[i].SensorID, populaterequest.ReportHeaderFooterInfo.SysType);
                     
                     SelecSenlist[i].Acronym = _sensor.Acronym;
-                    str.Append(AddBlankSpaceToString(string.Format(@"{0}{1}{2}", "\"", _sensor.Acronym, "\"").PadRight(7, ' '), 10));
+                    str.Append(AddBlankSpaceToString(string.Format(@"{0}{1}{2}", SENSOR_EXPORT_TAG, _sensor.Acronym, SENSOR_EXPORT_TAG).PadRight(7, ' '), 10));
                 }
                 else
                 {
-                    str.Append(AddBlankSpaceToString(string.Format("{0}{1}{2}", "\"", SelecSenlist[i].Acronym, "\"").PadRight(7, ' '), 10));
+                    str.Append(AddBlankSpaceToString(string.Format("{0}{1}{2}", SENSOR_EXPORT_TAG, SelecSenlist[i].Acronym, SENSOR_EXPORT_TAG).PadRight(7, ' '), 10));
                 }
             }
 

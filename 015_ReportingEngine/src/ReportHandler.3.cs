@@ -727,7 +727,7 @@ namespace ReportingEngine
                         }
 
                         /// Attaching the Reocrded Data to List View.
-                        _sensorExportDataColl.Add(AddBlankSpaceToString(string.Format("{0}\t{1}{2}","\"" + recordDate + " " + _formattingTime + "\"",
+                        _sensorExportDataColl.Add(AddBlankSpaceToString(string.Format("{0}\t{1}{2}",SENSOR_EXPORT_TAG + recordDate + " " + _formattingTime + SENSOR_EXPORT_TAG,
                          	"  " + string.Format("{0:0.00}", Setpoint),
                             "    " + builder?.ToString()),10));
 
