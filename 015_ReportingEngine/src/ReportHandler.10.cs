@@ -4,24 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
-
-using System.Xml.Serialization;
-
-using System.Xml.Schema;
-
-
-
-using System;
-using System.Collections.Generic;
-using System.CodeDom.Compiler;
-
-using System.Drawing.Printing;
-
-
-
 using EventParser;
 using DataPlugin;
-using System.Diagnostics.CodeAnalysis;
 
 using Utilities;
 using Common;

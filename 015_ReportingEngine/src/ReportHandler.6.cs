@@ -13,10 +13,7 @@ using System.ComponentModel;
 using System.IO;
 
 
-#region DisplayGrid
-/// Code below added later for new display 
 using Common.Resources;
-#endregion
 
 namespace ReportingEngine
 {
