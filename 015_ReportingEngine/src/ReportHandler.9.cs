@@ -15,7 +15,7 @@ namespace ReportingEngine
     /// <summary>
     /// Class contains methods to process the input data and generate the TripWise report
     /// </summary>
-    public partial class ReportHandler//IReportGeneration
+    public partial class ReportHandler
     {
         /// <summary>
         /// Generates the Trip Wise Report based on the request.
