@@ -156,11 +156,7 @@ namespace CommEngine
         }
         public StatusCodes WriteData(byte addr, byte tableNo, byte blockNo, int byteOffset, ref byte[] attributeDataBytes)
         {
-            StatusCodes statCode = StatusCodes.Ok;
-
-            statCode = ConnectionManager.GetConnection.WriteData(addr, tableNo, blockNo, ref attributeDataBytes, (byte)attributeDataBytes.Length);
-
-            return statCode;
+            return ConnectionManager.GetConnection.WriteData(addr, tableNo, blockNo, ref attributeDataBytes, (byte)attributeDataBytes.Length);
         }
 
         public StatusCodes CommitCache()

@@ -44,8 +44,7 @@ namespace Utilities
         /// <param name="Owner">To set the window owner of the message box</param>
         public static DialogResult Show(string title, string messageText, IconType Icon, MessageBoxButtons msgBoxButtons, IWin32Window Owner)
         {
-            DialogResult result = MessageBox.Show(Owner, messageText, title, msgBoxButtons, GetIcon(Icon));
-            return result;
+            return MessageBox.Show(Owner, messageText, title, msgBoxButtons, GetIcon(Icon));
         }
 
         /// <summary>Returns Message Box Icon Representation of Icon Type</summary>

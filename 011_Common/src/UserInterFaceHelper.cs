@@ -45,22 +45,18 @@ namespace Common
         /// </summary>
         public static Process GetViewDataRunningProcess()
         {
-            Process otherProcess;
             var currentProcess = Process.GetCurrentProcess();
-            otherProcess = Process.GetProcesses()
+            return Process.GetProcesses()
                 .Where(process => process.Id != currentProcess.Id && process.ProcessName.Equals("ViewData", StringComparison.Ordinal))
                 .FirstOrDefault();
-            return otherProcess;
         }
 
         public static Process GetDataManagerRunningProcess()
         {
-            Process otherProcess;
             var currentProcess = Process.GetCurrentProcess();
-            otherProcess = Process.GetProcesses()
+            return Process.GetProcesses()
                 .Where(process => process.Id != currentProcess.Id && process.ProcessName.Equals("DataManager", StringComparison.Ordinal))
                 .FirstOrDefault();
-            return otherProcess;
         }
 
         /// <summary>
@@ -145,7 +141,7 @@ namespace Common
                     psInfo.WorkingDirectory = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
                 }
                 psInfo.UseShellExecute = false;
-                var process = Process.Start(psInfo);
+                Process.Start(psInfo);
             }
         }
     }
