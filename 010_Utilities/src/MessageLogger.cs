@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using System.Diagnostics;
 using System.Windows.Forms;
 using Common;
 using System.IO;
@@ -111,8 +110,6 @@ namespace Utilities
         /// <param name="message">string message to be logged</param>
         public static void LogMessage(string message)
         {
-            StackTrace st = new StackTrace();
-            StackFrame[] stLogMessageCallstack = st.GetFrames();
             PrintMessage(message);
         }
 
