@@ -79,7 +79,7 @@ namespace Communication
                             else
                             {
                                 /* Else set as success */
-                                ret.StatusCode = (StatusCodes)(0);
+                                ret.StatusCode = StatusCodes.OK;
                                 dataToCheck = new byte[calculationBytes.Length - 11];
                                 ret.ResponseData = dataToCheck;
                                 ret.BufferSize = (byte)(dataToCheck.Length);
@@ -117,7 +117,7 @@ namespace Communication
                             else
                             {
                                 /* Else set as success */
-                                ret.StatusCode = (StatusCodes)(0);
+                                ret.StatusCode = StatusCodes.OK;
                                 dataToCheck = new byte[calculationBytes.Length - 11];
                                 ret.ResponseData = dataToCheck;
                                 ret.BufferSize = (byte)(dataToCheck.Length);
@@ -278,14 +278,14 @@ namespace Communication
         {
             byte[] numArray = new byte[13 + data.Length];
             numArray[0] = DestAddr;
-            numArray[1] = (byte)0;
-            numArray[2] = (byte)239;
-            numArray[3] = (byte)0;
+            numArray[1] = 0;
+            numArray[2] = 239;
+            numArray[3] = 0;
             numArray[4] = (byte)(3 + data.Length);
-            numArray[5] = (byte)0;
-            numArray[6] = (byte)0;
-            numArray[7] = (byte)12;
-            numArray[8] = (byte)0;
+            numArray[5] = 0;
+            numArray[6] = 0;
+            numArray[7] = 12;
+            numArray[8] = 0;
             numArray[9] = TableNum;
             numArray[10] = BlockNum;
             int index = 11;
@@ -294,7 +294,7 @@ namespace Communication
                 numArray[index] = data[index1];
                 ++index;
             }
-            ushort ccncrc = GetCCNCRC(numArray, (byte)(11 + data.Length), (ushort)0);
+            ushort ccncrc = GetCCNCRC(numArray, (byte)(11 + data.Length), 0);
             byte[] bytes = BitConverter.GetBytes(ccncrc);
             numArray[index] = bytes[0];
             ++index;
@@ -313,17 +313,17 @@ namespace Communication
         {
             byte[] numArray = new byte[13];
             numArray[0] = DestAddr;
-            numArray[1] = (byte)0;
-            numArray[2] = (byte)239;
-            numArray[3] = (byte)0;
-            numArray[4] = (byte)3;
-            numArray[5] = (byte)0;
-            numArray[6] = (byte)0;
-            numArray[7] = (byte)11;
-            numArray[8] = (byte)0;
+            numArray[1] = 0;
+            numArray[2] = 239;
+            numArray[3] = 0;
+            numArray[4] = 3;
+            numArray[5] = 0;
+            numArray[6] = 0;
+            numArray[7] = 11;
+            numArray[8] = 0;
             numArray[9] = TableNum;
             numArray[10] = BlockNum;
-            ushort ccncrc = GetCCNCRC(numArray, (ushort)11, (ushort)0);
+            ushort ccncrc = GetCCNCRC(numArray, 11, 0);
             byte[] bytes = BitConverter.GetBytes(ccncrc);
             numArray[11] = bytes[0];
             numArray[12] = bytes[1];
