@@ -539,7 +539,7 @@ namespace DataReaderCommunication
                         // Compared against this event's chunk only, not the gathered text, so a
                         // NACK is recognised only when it arrives on its own; any other chunk just
                         // restarts the timer.
-                        if (dataReceived == "#")
+                        if (dataReceived == STR_NACK)
                             _commandState = CommandStates.CMDSTATE_GOT_NACK;
 
                         ResetStatusTimer();
