@@ -530,14 +530,12 @@ namespace DomainObjects
         /// </summary>
         public Common.StatusCodes Read()
         {
-            Common.StatusCodes Status = ReadAttributeData(forceRead: false);
-            return Status;
+            return ReadAttributeData(forceRead: false);
         }
 
         public Common.StatusCodes Read(bool forceRead)
         {
-            Common.StatusCodes Status = ReadAttributeData(forceRead: forceRead);
-            return Status;
+            return ReadAttributeData(forceRead: forceRead);
         }
 
         /// <summary>
@@ -650,9 +648,9 @@ namespace DomainObjects
                             // Only byte 0 is written. An Int32 is masked to its low eight bits, so
                             // 300 becomes 44; any other boxed type must be a byte.
                             if (AttributeValue.GetType() == typeof(Int32))
-                                arbyDataOutbytes[0] = (byte)((Int32)AttributeValue & (byte)0xFF);
+                                arbyDataOutbytes[0] = (byte)((Int32)AttributeValue & 0xFF);
                             else
-                                arbyDataOutbytes[0] = (byte)((byte)AttributeValue & (byte)0xFF);
+                                arbyDataOutbytes[0] = (byte)((byte)AttributeValue & 0xFF);
                             break;
                         case Common.AttributeType.BYTE_FORMAT_1D:
                             // BitConverter follows the machine's byte order, which is
@@ -703,7 +701,7 @@ namespace DomainObjects
                                 AttributeValue = string.Empty;
                             string s = AttributeValue.ToString();
                             // The UTF-8 output is as long as the text, not ByteLength.
-                            arbyDataOutbytes = (byte[])System.Text.Encoding.UTF8.GetBytes(s);
+                            arbyDataOutbytes = System.Text.Encoding.UTF8.GetBytes(s);
                             break;
                         case Common.AttributeType.BUFFER:
                             arbyDataOutbytes = (byte[])AttributeValue;
@@ -734,7 +732,7 @@ namespace DomainObjects
                             // 6.
                             arbyDataOutbytes[0] = (byte)currTime.Hour;
                             arbyDataOutbytes[1] = (byte)(currTime.Minute);
-                            arbyDataOutbytes[2] = (byte)(0);
+                            arbyDataOutbytes[2] = 0;
                             arbyDataOutbytes[3] = (byte)currTime.Month;
                             arbyDataOutbytes[4] = (byte)(currTime.Day);
                             arbyDataOutbytes[5] = (byte)(Utilities.DataConversion.Get2DigitYear(currTime));
@@ -831,7 +829,7 @@ namespace DomainObjects
                     case Common.AttributeType.BYTE_FORMAT_1D:
                         // Byte 0 is the high byte here, for example 01 2C gives 256 + 44 = 300,
                         // unlike UNSIGNED_INT_FORMAT.
-                        value = (((int)((ushort)arbyDataInbytes[1] + ((ushort)(Math.Pow(2, 8) * arbyDataInbytes[0])))));
+                        value = arbyDataInbytes[1] + (ushort)(Math.Pow(2, 8) * arbyDataInbytes[0]);
                         varAttribData = value;
                         break;
                     case Common.AttributeType.UNSIGNED_INT_FORMAT:
@@ -901,7 +899,7 @@ namespace DomainObjects
                         // constructor throw.
                         int yearValue = arbyDataInbytes[2];
                         Utilities.DateTimeHelper.ConvertYear2To4(ref yearValue);
-                        dt = new DateTime(yearValue, (Int32)arbyDataInbytes[0], (Int32)arbyDataInbytes[1]);
+                        dt = new DateTime(yearValue, arbyDataInbytes[0], arbyDataInbytes[1]);
                         varAttribData = dt;
                         break;
                     case Common.AttributeType.DDMMYY:
@@ -909,8 +907,8 @@ namespace DomainObjects
                         Utilities.DateTimeHelper.ConvertYear2To4(ref yearValue1);
                         // The bytes are month, day, year, hour and minute; the seconds are always
                         // zero.
-                        dt = new DateTime(yearValue1, (Int32)arbyDataInbytes[0], (Int32)arbyDataInbytes[1],
-                            (Int32)arbyDataInbytes[3], (Int32)arbyDataInbytes[4], 0);
+                        dt = new DateTime(yearValue1, arbyDataInbytes[0], arbyDataInbytes[1],
+                            arbyDataInbytes[3], arbyDataInbytes[4], 0);
                         varAttribData = dt;
                         break;
                     case Common.AttributeType.TIME:
@@ -918,8 +916,8 @@ namespace DomainObjects
                         Utilities.DateTimeHelper.ConvertYear2To4(ref yearValue2);
                         // Byte 2 is skipped; the date comes from bytes 3–5 and the time from bytes
                         // 0–1.
-                        dt = new DateTime(yearValue2, (Int32)arbyDataInbytes[3], (Int32)arbyDataInbytes[4],
-                            (Int32)arbyDataInbytes[0], (Int32)arbyDataInbytes[1], 0);
+                        dt = new DateTime(yearValue2, arbyDataInbytes[3], arbyDataInbytes[4],
+                            arbyDataInbytes[0], arbyDataInbytes[1], 0);
                         varAttribData = dt;
                         break;
                     case Common.AttributeType.UNSIGNED_INT_FORMAT_UF100:
