@@ -28,89 +28,89 @@ namespace DataPlugin
             ConfigOptions = new System.Collections.Generic.List<ConfigOption>();
             OptionDependencies = new System.Collections.Generic.List<ConfigOptionDependency>();
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, ((UInt16)63), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, 63, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, ((UInt16)65), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, 65, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, ((UInt16)66), ((UInt16)66), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, 66, 66, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, ((UInt16)72), ((UInt16)72), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, 72, 72, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, ((UInt16)73), ((UInt16)73), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, 73, 73, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, ((UInt16)71), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, 71, 70, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, ((UInt16)78), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type2, 78, 70, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, ((UInt16)63), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, 63, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, ((UInt16)65), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, 65, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, ((UInt16)66), ((UInt16)66), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, 66, 66, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, ((UInt16)72), ((UInt16)72), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, 72, 72, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, ((UInt16)73), ((UInt16)73), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, 73, 73, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, ((UInt16)71), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, 71, 70, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, ((UInt16)78), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type4, 78, 70, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, ((UInt16)63), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, 63, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, ((UInt16)65), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, 65, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, ((UInt16)66), ((UInt16)66), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, 66, 66, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, ((UInt16)72), ((UInt16)72), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, 72, 72, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, ((UInt16)73), ((UInt16)73), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, 73, 73, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, ((UInt16)71), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, 71, 70, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, ((UInt16)78), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type8, 78, 70, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, ((UInt16)63), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, 63, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, ((UInt16)65), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, 65, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, ((UInt16)66), ((UInt16)66), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, 66, 66, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, ((UInt16)72), ((UInt16)72), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, 72, 72, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, ((UInt16)73), ((UInt16)73), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, 73, 73, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, ((UInt16)71), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, 71, 70, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, ((UInt16)78), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type16, 78, 70, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)63), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, 63, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)65), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, 65, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)66), ((UInt16)66), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, 66, 66, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)72), ((UInt16)72), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, 72, 72, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)73), ((UInt16)73), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, 73, 73, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)71), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, 71, 70, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, ((UInt16)78), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type32, 78, 70, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, ((UInt16)63), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, 63, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, ((UInt16)65), ((UInt16)60), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, 65, 60, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, ((UInt16)66), ((UInt16)66), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, 66, 66, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, ((UInt16)72), ((UInt16)72), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, 72, 72, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, ((UInt16)73), ((UInt16)73), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, 73, 73, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, ((UInt16)71), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, 71, 70, 0));
 
-            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, ((UInt16)78), ((UInt16)70), 0));
+            OptionDependencies.Add(new ConfigOptionDependency(SystemType.Type256, 78, 70, 0));
 
             ConfigOptionSettings.Add(new ConfigOptionSetting(93, 0, @"IN"));
             ConfigOptionSettings.Add(new ConfigOptionSetting(93, 1, @"OUT"));
