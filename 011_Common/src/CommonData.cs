@@ -42,7 +42,7 @@ namespace Common
         /// Backing store behind DatacorderSoftwareRev, which is the only member that reads or
         /// writes it.
         /// </summary>
-        private static int _controllerSoftwareRev;
+        private static int _datacorderSoftwareRev;
         private static string _comunicationMessage;
         private static int _caControllerSoftwareRev;
         /// <summary>
@@ -124,7 +124,7 @@ namespace Common
         {
             get
             {
-                return _controllerSoftwareRev;
+                return _datacorderSoftwareRev;
             }
             set
             {
@@ -132,7 +132,7 @@ namespace Common
                 // revision, the system type and the events all stay as they were.
                 if (IsSWVersionValid(value))
                 {
-                    _controllerSoftwareRev = value;
+                    _datacorderSoftwareRev = value;
                     // On ML3 the type first defaults to ML3Recip and is then narrowed by range:
                     // 5350 gives ML3Scroll, 5750 gives ML3Janus, and a 9xxx value stays ML3Recip.
                     if (IsML3Platform)
@@ -491,7 +491,7 @@ namespace Common
                     // A test band with a fixed CompType rejects a mismatched component here. For
                     // example, 9150 with CompIn converting to 0 returns SYSNONE with
                     // SYSTYPE_NOT_FOUND.
-                    if ((int)CompType != (int)CompIn && !Is_ML5Platform)
+                    if (CompType != (int)CompIn && !Is_ML5Platform)
                     {
                         bySysType = SystemType.SYSNONE;
                         l_Status = StatusCodes.SYSTYPE_NOT_FOUND;
@@ -565,7 +565,7 @@ namespace Common
                 // Repeats the component check for production versions. ML5 test bands skip it
                 // through Is_ML5Platform, and production ML5 versions pass because CompType copies
                 // CompIn.
-                if ((int)CompType != (int)CompIn && !Is_ML5Platform)
+                if (CompType != (int)CompIn && !Is_ML5Platform)
                 {
                     bySysType = SystemType.SYSNONE;
                     l_Status = StatusCodes.SYSTYPE_NOT_FOUND;
