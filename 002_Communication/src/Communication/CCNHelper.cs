@@ -23,7 +23,7 @@ namespace Communication
             /* Create the response */
             var ret = new CCNResponse();
             /* Set the Response of status code as -2 */
-            ret.StatusCode = (StatusCodes)(-2);
+            ret.StatusCode = StatusCodes.MSG_INVALID_DATA;
 
 
             System.Diagnostics.Debug.WriteLine(string.Format("=========ValidateResponse(): Start {0}: Data  :{1}", DateTime.Now.ToString("dd-MM-yyyy hh:mm:ss:ffff"), inputData != null ? BitConverter.ToString(inputData) : string.Empty));
@@ -72,7 +72,7 @@ namespace Communication
                             if (calculationBytes.Length < 11)
                             {
                                 /* Return if the length of dataToCheck length less than 11 */
-                                ret.StatusCode = (StatusCodes)(-2);
+                                ret.StatusCode = StatusCodes.MSG_INVALID_DATA;
                                 dataToCheck = new byte[calculationBytes.Length];
                                 System.Array.Copy(calculationBytes, 0, dataToCheck, 0, dataToCheck.Length);
                             }
@@ -110,7 +110,7 @@ namespace Communication
                             if (calculationBytes.Length <= 11)
                             {
                                 /* Return if the length of dataToCheck length not more than 11 */
-                                ret.StatusCode = (StatusCodes)(-2);
+                                ret.StatusCode = StatusCodes.MSG_INVALID_DATA;
                                 dataToCheck = new byte[calculationBytes.Length];
                                 System.Array.Copy(calculationBytes, 0, dataToCheck, 0, dataToCheck.Length);
                             }
@@ -190,10 +190,10 @@ namespace Communication
 
                         byte[] dataToCheckCompressed;
                         /* Remove the first 3 bytes and return the full response actual data */
-                        if (responseDataLength >= 3)
+                        if (responseDataLength >= LIIDATA_OFFSET)
                         {
-                            dataToCheckCompressed = new byte[responseDataLength - 3];
-                            System.Array.Copy(dataToCheckExcludeCRC, 3, dataToCheckCompressed, 0, responseDataLength - 3);
+                            dataToCheckCompressed = new byte[responseDataLength - LIIDATA_OFFSET];
+                            System.Array.Copy(dataToCheckExcludeCRC, LIIDATA_OFFSET, dataToCheckCompressed, 0, responseDataLength - LIIDATA_OFFSET);
                             /* Return the full response actual data */
                             return dataToCheckCompressed;
                         }
@@ -201,7 +201,7 @@ namespace Communication
                         {
                             /* Return the single bytes from response actual data */
                             dataToCheckCompressed = new byte[responseDataLength];
-                            System.Array.Copy(dataToCheckExcludeCRC, 3, dataToCheckCompressed, 0, responseDataLength);
+                            System.Array.Copy(dataToCheckExcludeCRC, LIIDATA_OFFSET, dataToCheckCompressed, 0, responseDataLength);
                             /* Return the single bytes from response actual data */
                             return dataToCheckCompressed;
 
@@ -276,30 +276,30 @@ namespace Communication
         /// <returns>System.Byte[].</returns>
         public static byte[] ConvertoWriteRequest(byte DestAddr, byte TableNum, byte BlockNum, byte[] data)
         {
-            byte[] numArray = new byte[13 + data.Length];
-            numArray[0] = DestAddr;
-            numArray[1] = 0;
-            numArray[2] = 239;
-            numArray[3] = 0;
-            numArray[4] = (byte)(3 + data.Length);
-            numArray[5] = 0;
-            numArray[6] = 0;
-            numArray[7] = 12;
-            numArray[8] = 0;
-            numArray[9] = TableNum;
-            numArray[10] = BlockNum;
+            byte[] frame = new byte[13 + data.Length];
+            frame[0] = DestAddr;
+            frame[1] = 0;
+            frame[2] = 239;
+            frame[3] = 0;
+            frame[4] = (byte)(3 + data.Length);
+            frame[5] = 0;
+            frame[6] = 0;
+            frame[7] = 12;
+            frame[8] = 0;
+            frame[9] = TableNum;
+            frame[10] = BlockNum;
             int index = 11;
-            for (int index1 = 0; index1 < data.Length; ++index1)
+            for (int dataIndex = 0; dataIndex < data.Length; ++dataIndex)
             {
-                numArray[index] = data[index1];
+                frame[index] = data[dataIndex];
                 ++index;
             }
-            ushort ccncrc = GetCCNCRC(numArray, (byte)(11 + data.Length), 0);
+            ushort ccncrc = GetCCNCRC(frame, (byte)(11 + data.Length), 0);
             byte[] bytes = BitConverter.GetBytes(ccncrc);
-            numArray[index] = bytes[0];
+            frame[index] = bytes[0];
             ++index;
-            numArray[index] = bytes[1];
-            return numArray;
+            frame[index] = bytes[1];
+            return frame;
         }
 
         /// <summary>
@@ -311,23 +311,23 @@ namespace Communication
         /// <returns>System.Byte[].</returns>
         public static byte[] ConvertoReadRequest(byte DestAddr, byte TableNum, byte BlockNum)
         {
-            byte[] numArray = new byte[13];
-            numArray[0] = DestAddr;
-            numArray[1] = 0;
-            numArray[2] = 239;
-            numArray[3] = 0;
-            numArray[4] = 3;
-            numArray[5] = 0;
-            numArray[6] = 0;
-            numArray[7] = 11;
-            numArray[8] = 0;
-            numArray[9] = TableNum;
-            numArray[10] = BlockNum;
-            ushort ccncrc = GetCCNCRC(numArray, 11, 0);
+            byte[] frame = new byte[13];
+            frame[0] = DestAddr;
+            frame[1] = 0;
+            frame[2] = 239;
+            frame[3] = 0;
+            frame[4] = 3;
+            frame[5] = 0;
+            frame[6] = 0;
+            frame[7] = 11;
+            frame[8] = 0;
+            frame[9] = TableNum;
+            frame[10] = BlockNum;
+            ushort ccncrc = GetCCNCRC(frame, 11, 0);
             byte[] bytes = BitConverter.GetBytes(ccncrc);
-            numArray[11] = bytes[0];
-            numArray[12] = bytes[1];
-            return numArray;
+            frame[11] = bytes[0];
+            frame[12] = bytes[1];
+            return frame;
         }
     }
 }
