@@ -468,8 +468,7 @@ namespace DomainObjects
                         {
                             if (DataSourceType == Common.AttributeDataSourceType.TEMPERATURE)
                             {
-                                object valueF = Utilities.DataConversion.ConvertCtoF(attribValue);
-                                attribValue = valueF;
+                                attribValue = Utilities.DataConversion.ConvertCtoF(attribValue);
                             }
                             else
                             {
@@ -501,8 +500,7 @@ namespace DomainObjects
                             {
                                 if (DataSourceType == Common.AttributeDataSourceType.ANALOGPRESSURE)
                                 {
-                                    object valuePSI = Utilities.DataConversion.ConvertBartoPsi(attribValue);
-                                    attribValue = valuePSI;
+                                    attribValue = Utilities.DataConversion.ConvertBartoPsi(attribValue);
                                 }
                             }
                         }
@@ -630,8 +628,7 @@ namespace DomainObjects
                         {
                             if (DataSourceType == Common.AttributeDataSourceType.THERMISTORVALUE)
                             {
-                                float tempValue = ((float)AttributeValue * CMH_DIVISOR) / CMH_MULTIPLIER;
-                                AttributeValue = tempValue;
+                                AttributeValue = ((float)AttributeValue * CMH_DIVISOR) / CMH_MULTIPLIER;
                             }
                         }
                     }
