@@ -79,23 +79,23 @@ namespace Common
         /// </summary>
         public static bool IsUserInRole(WindowsBuiltInRole role)
         {
-            bool isAdmin;
+            bool isInRole;
             try
             {
                 WindowsIdentity user = WindowsIdentity.GetCurrent();
                 WindowsPrincipal principal = new WindowsPrincipal(user);
-                isAdmin = principal.IsInRole(role);
+                isInRole = principal.IsInRole(role);
             }
             catch (UnauthorizedAccessException)
             {
-                isAdmin = false;
+                isInRole = false;
             }
             catch (Exception)
             {
-                isAdmin = false;
+                isInRole = false;
             }
 
-            return isAdmin;
+            return isInRole;
         }
 
         /// <summary>
