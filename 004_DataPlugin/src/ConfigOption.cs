@@ -97,13 +97,13 @@ namespace DataPlugin
             // enum's default value.
             switch (sysType)
             {
-                case 5: this.SysType = SystemType.A; break;
-                case 6: this.SysType = SystemType.B; break;
-                case 7: this.SysType = SystemType.C; break;
-                case 10: this.SysType = SystemType.D; break;
-                case 11: this.SysType = SystemType.E; break;
-                case 12: this.SysType = SystemType.F; break;
-                case 13: this.SysType = SystemType.AtlasTechnology; break;
+                case 5: this.SysType = SystemType.ML2iRecip; break;
+                case 6: this.SysType = SystemType.ML2iScroll; break;
+                case 7: this.SysType = SystemType.ML2; break;
+                case 10: this.SysType = SystemType.ML3Recip; break;
+                case 11: this.SysType = SystemType.ML3Scroll; break;
+                case 12: this.SysType = SystemType.ML3Janus; break;
+                case 13: this.SysType = SystemType.ML5Scroll; break;
             }
 
             // Outside a checked context the cast keeps only the low 8 bits, so an optionId of 300
