@@ -432,395 +432,395 @@ namespace ReportingEngine
                 case (int)EventTypes.SetpointChange:
                     Event1.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Alarm:
+                case (int)EventTypes.DefrostInitiated:
                     Event2.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.DiagAlarm:
+                case (int)EventTypes.DefrostTerminated:
                     Event3.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.SensorOffScale:
+                case (int)EventTypes.PreTripInitiated:
                     Event4.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.SensorOutOfRange:
+                case (int)EventTypes.PreTripTerminated:
                     Event5.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.PreTripFailure:
+                case (int)EventTypes.DehumidificationInitiated:
                     Event6.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.USDATempRecorded:
+                case (int)EventTypes.DehumidificationTerminated:
                     Event7.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.PowerCancelled:
+                case (int)EventTypes.HumidificationInitiated:
                     Event8.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.ManualStopTrip:
+                case (int)EventTypes.HumidificationTerminated:
                     Event9.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.CalPointCancel:
+                case (int)EventTypes.ContainerAlarmActivity:
                     Event10.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.CalSensor:
+                case (int)EventTypes.ControllerSoftwareChanged:
                     Event11.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.MicroRestart:
+                case (int)EventTypes.ControllerReplaced:
                     Event12.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.SourceChanged:
+                case (int)EventTypes.ContainerIdChanged:
                     Event13.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.FreshChanged:
+                case (int)EventTypes.TripStartEntered:
                     Event14.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.ReturnChanged:
+                case (int)EventTypes.USDATripCommentEntered:
                     Event15.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.PretripP1Failure:
+                case (int)EventTypes.EnhancedPreTripTerminated:
                     Event16.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.AutoStop:
+                case (int)EventTypes.PreTripTestResult:
                     Event17.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Manual_Stop:
+                case (int)EventTypes.EconomyModeInitiated:
                     Event18.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.SetpointChange1:
+                case (int)EventTypes.EconomyModeTerminated:
                     Event19.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.High_Air_Test:
+                case (int)EventTypes.ISOTripCommentEntered:
                     Event20.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.SupplyHtg_Status:
+                case (int)EventTypes.BulbModeStatusChange:
                     Event21.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.RtnHtg_Status:
+                case (int)EventTypes.BulbModeTerminated:
                     Event22.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.CollectionStarted:
-                    GetEvent24Text(Convert.ToInt32(EventTypes.CollectionStarted), data);
+                case (int)EventTypes.PreTripTestTerminated:
+                    GetEvent24Text(Convert.ToInt32(EventTypes.PreTripTestTerminated), data);
                     mesg = _eventText;
                     break;
-                case (int)EventTypes.CollectionDeleted:
+                case (int)EventTypes.OperatingModeChanged:
                     Event25.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.ModeChanged:
+                case (int)EventTypes.PowerManagementInitiated:
                     Event26.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.BoardConfigChanges:
+                case (int)EventTypes.PowerManagementTerminated:
                     Event27.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.ColdTreatmentOverride:
+                case (int)EventTypes.DataCorderAlarms:
                     Event29.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.EnhancedDehumidification:
+                case (int)EventTypes.PowerDownWithBattery:
                     Event30.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.EDHSensorInvalid:
+                case (int)EventTypes.PowerDownWithoutBattery:
                     Event31.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.EDHOverrideUsed:
+                case (int)EventTypes.PowerOnWithBattery:
                     Event32.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.EDHRestarted:
+                case (int)EventTypes.PowerOnWithoutBattery:
                     Event33.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.FanState:
+                case (int)EventTypes.DataRetrieval:
                     Event34.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.BulbMode:
+                case (int)EventTypes.ClockChanged:
                     Event35.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.SensorConfigChanges:
+                case (int)EventTypes.DataCorderBatteryLow:
                     Event36.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.MicroAlarm:
+                case (int)EventTypes.RTCBatteryReplaced:
                     Event37.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Hosanna:
+                case (int)EventTypes.DCSoftwareChanged:
                     Event38.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Invalid:
+                case (int)EventTypes.DCCommunicationsFailure:
                     Event39.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.ControlPower:
+                case (int)EventTypes.DCCommunicationsRegained:
                     Event40.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.PowerRestored:
+                case (int)EventTypes.DiscreteInputs:
                     Event41.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.RPS_CHANGED:
+                case (int)EventTypes.CACommunicationsLost:
                     Event42.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.PRE_START_S0_REQD:
+                case (int)EventTypes.CACommunicationsRestored:
                     Event43.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.EDH_OVERRIDE_AUTO_ACITVATED:
+                case (int)EventTypes.ProbesCalibrated:
                     Event44.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Temporary_Disabled:
+                case (int)EventTypes.CASystemPowered:
                     Event49.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Untemporary_Disabled:
+                case (int)EventTypes.CASetpointChanged:
                     Event50.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.DC_Mode_Change:
+                case (int)EventTypes.CAAlarmReset:
                     Event51.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Cold_Treatment:
+                case (int)EventTypes.CAAlarms:
                     Event52.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Arrest_ON:
+                case (int)EventTypes.CAPreTripInitiated:
                     Event53.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Arrest_OFF:
+                case (int)EventTypes.CAPreTripTerminated:
                     Event54.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Controller_Pwr_OFF:
+                case (int)EventTypes.CAO2AirCalibration:
                     Event55.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.microConnected:
+                case (int)EventTypes.CACO2ZeroCalibration:
                     Event56.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.DefrostStatus:
+                case (int)EventTypes.CAO2GasCalibration:
                     Event57.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Time_Reset:
+                case (int)EventTypes.CALockoutInitiated:
                     Event58.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Settemp_Updated:
+                case (int)EventTypes.CALockoutTerminated:
                     Event59.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Remote_Stop:
+                case (int)EventTypes.CAConfigurationChanged:
                     Event60.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Auto_Start:
+                case (int)EventTypes.CANitrogenTest:
                     Event61.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.AutoStopReduced:
+                case (int)EventTypes.CAServiceActivity:
                     Event62.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.DC_NOT_FOUND:
+                case (int)EventTypes.CASoftwareChanged:
                     Event63.ParseEvent(dataLen, data, out mesg);  
                     break;
-                case (int)EventTypes.SENSOR_CONFIG:
+                case (int)EventTypes.CAControllerChanged:
                     Event64.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.RECORD_FILE:
+                case (int)EventTypes.CAMonitorMode:
                     Event65.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.Bad_Software:
+                case (int)EventTypes.CADoorLocked:
                     Event66.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.SW_Invalid_REV:
+                case (int)EventTypes.CADoorUnlocked:
                     Event67.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.WIRELESS_SENSOR_CONNECTION:
+                case (int)EventTypes.CAVentInitiated:
                     Event68.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.WARNING_STATUS:
+                case (int)EventTypes.CAVentTerminated:
                     Event69.ParseEvent(dataLen, data, out mesg);
                     break;
                 case (int)EventTypes.Door_Status:
                     break;
-                case (int)EventTypes.RANDOM_RESTART_STATUS:
+                case (int)EventTypes.PowerPhasingSwitched:
                     Event72.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.PARTIAL_LOCATION_STRING:
+                case (int)EventTypes.HumiditySetpointChanged:
                     Event73.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.USB_INSERTED:
+                case (int)EventTypes.AutofreshModeChanged:
                     Event75.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.USB_REMOVED:
+                case (int)EventTypes.FreshAirVentPosition:
                     Event76.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.DOWNLOAD_INCOMPLETE:
+                case (int)EventTypes.CO2O2SetpointChanged:
                     Event77.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.USB_DRIVE_REJECTED:
+                case (int)EventTypes.SensorFailureAlarms:
                     Event78.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.RTC_INSTALLED:
+                case (int)EventTypes.UserSelectableChange:
                     Event79.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.DC_LED_STATUS:
+                case (int)EventTypes.MembranePressureTest:
                     Event80.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.CHARGING_BATTERY_LEVEL_UPDATE:
+                case (int)EventTypes.AutomaticColdTreatment:
                     Event81.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.CONTAINER_OPERATING_MODE:
+                case (int)EventTypes.RemoteSetpointChanged:
                     Event82.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.FORCE_LOG_INITIATED:
+                case (int)EventTypes.RemoteDefrostInitiated:
                     Event83.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.RATE_CALCULATION_UPDATED:
+                case (int)EventTypes.RemoteDefrostTerminated:
                     Event84.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.QUICK_LOG_INFORMATION:
+                case (int)EventTypes.RemoteUserSelectableChange:
                     Event85.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.CLEAR_LOG_PERFORMED:
+                case (int)EventTypes.AutomaticSetpointChangeInitiated:
                     Event86.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.DC_CLOCK_CORRECTION:
+                case (int)EventTypes.AutomaticSetpointChangeDisabled:
                     Event87.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.TRACELESS_PTI_COMPLETE:
+                case (int)EventTypes.RemoteEvaporatorEnabled:
                     Event89.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.TRACELESS_PTI_ATTEMPT_FAILED:
+                case (int)EventTypes.RemoteEvaporatorDisabled:
                     Event90.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.TRACELESS_DYNO_TEST_COMPLETE:
+                case (int)EventTypes.QUESTEnabled:
                     Event91.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.TRACELESS_DYNO_TEST_ATTEMPT_FAILED:
+                case (int)EventTypes.QUESTDisabled:
                     Event92.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.RS_CPC_ADAPTIVE:
+                case (int)EventTypes.CompressorAndUnitHours:
                     Event96.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.CONTAINER_TEMPERATURE_RATE_UPDATE:
+                case (int)EventTypes.AutofreshCO2ZeroCalibration:
                     Event98.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.CLOCK_CORRECTION_DETAIL:
+                case (int)EventTypes.HighSpeedEvaporatorFanInitiated:
                     Event99.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.DOWNLOAD_FAILED_PARAMETER_READ_ERROR:
+                case (int)EventTypes.BadEvent:
                     Event101.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.DOWNLOAD_FAILED_RECORD_DATA_READ_ERROR:
+                case (int)EventTypes.AllSensorsOutOfRangeStart:
                     Event102.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.DOWNLOAD_FAILED_EVENT_READ_ERROR:
+                case (int)EventTypes.AllSensorsOutOfRangeEnd:
                     Event103.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.CLOCK_ALARM:
+                case (int)EventTypes.HighSpeedEvaporatorFanTerminated:
                     Event110.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.DISMISS_ALARM:
+                case (int)EventTypes.VFDCommunicationRecovery:
                     Event111.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.ADD_COMMENT:
+                case (int)EventTypes.ControllerAlarms:
                     Event112.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.EDIT_COMMENT:
+                case (int)EventTypes.RemoteReboot:
                     Event113.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.PTI_SUCCESSFUL_COMPLETE:
+                case (int)EventTypes.ControllerModelChanged:
                     Event114.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.PTI_TEST_DETAIL:
+                case (int)EventTypes.WaterCooledCondensingInitiated:
                     Event115.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.ToF_REBASELINING_COMPLETE:
+                case (int)EventTypes.WaterCooledCondensingTerminated:
                     Event116.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.ADAPTIVE_CPC_DETAIL:
+                case (int)EventTypes.XtendFreshCalibration:
                     Event118.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.MANUAL_PTI_SUCCESSFUL_COMPLETE:
+                case (int)EventTypes.XtendFreshStatus:
                     Event119.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.INVALID_CLOCK_RESET:
+                case (int)EventTypes.FuelWiseEnabled:
                     Event120.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.INVALID_SENSOR_REEQUEST:
+                case (int)EventTypes.FuelWiseDisabled:
                     Event121.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.PTI_CONDITIONAL_PASS:
+                case (int)EventTypes.FrozenEconomyMode:
                     Event123.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.DOWNLOAD_INCOMPLETE_DETAIL:
+                case (int)EventTypes.TripWiseStatus:
                     Event124.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.CONTAINER_DESCRIPTION_VALUE:
+                case (int)EventTypes.ControllerAlarmListCleared:
                     Event125.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.CONTAINER_IDLING_REDUCED:
+                case (int)EventTypes.SupplyProbeCalibration:
                     Event127.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48checksumFail:
+                case (int)EventTypes.ReturnProbeCalibration:
                     Event136.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.PE48NotResponding:
+                case (int)EventTypes.USDACargoProbeCalibration:
                     Event137.ParseEvent(dataLen, data, out mesg);
                     break;
-                case (int)EventTypes.PE48InvalidDeviceType:
+                case (int)EventTypes.CalibrationPerformed:
                     Event138.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48OperatingHoursFail:
+                case (int)EventTypes.PowerState:
                     Event140.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48AtSetpointHoursFail:
+                case (int)EventTypes.CO2O2SPChange:
                     Event141.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48ColdTreatmentUpdateFail:
+                case (int)EventTypes.XtendFreshModeChanged:
                     Event143.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48TripEnd:
+                case (int)EventTypes.XtendFreshScrubberStatus:
                     Event144.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48TripStart:
+                case (int)EventTypes.CAFreshAirVentStatus:
                     Event145.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48OperatingHoursStart:
+                case (int)EventTypes.ControllerSoftwareChangeStatus:
                     Event146.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48ResetAlarmCheck:
+                case (int)EventTypes.SetpointLockChanged:
                     Event147.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48ResetAlarmFail:
+                case (int)EventTypes.N2ControlModeChanged:
                     Event148.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48ResetInvalidCode:
+                case (int)EventTypes.ServiceabilitySelfTest:
                     Event149.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48RefreshFail:
+                case (int)EventTypes.EverFreshModeChanged:
                     Event151.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48TurnOffLights:
+                case (int)EventTypes.CSVStatus:
                     Event152.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48DbtUpdateFail:
+                case (int)EventTypes.TimeBasedDefrostChanged:
                     Event154.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.PE48DbtUpdateSuccess:
+                case (int)EventTypes.PharmaModeChanged:
                     Event155.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.EventPE48SoftwareRevisionFail:
+                case (int)EventTypes.AirCompressorRuntime:
                     Event156.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.EventPE48SoftwareRevisionPass:
+                case (int)EventTypes.DataCorderConfigChanged:
                     Event157.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.CA_POWER_OUTAGE:
+                case (int)EventTypes.CommunicationPortsChanged:
                     Event158.ParseEvent(dataLen, data, out mesg);
                     break;
 
-                case (int)EventTypes.CMH_DISCONNECT:
+                case (int)EventTypes.CD41TimerChanged:
                     Event159.ParseEvent(dataLen, data, out mesg);
                     break;
 
