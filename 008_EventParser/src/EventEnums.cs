@@ -201,7 +201,7 @@ namespace EventParser
     /// </summary>
     public enum CommonEvents
     {
-        LOGGING_STARTED = 1,
+        SetpointChange = 1,
     }
 
     /// <summary>

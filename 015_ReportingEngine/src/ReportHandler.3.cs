@@ -242,7 +242,7 @@ namespace ReportingEngine
                                             }
                                         }
                                     }
-                                    eventlist = dailyEvents.FindAll(x => x.ID == (byte)CommonEvents.LOGGING_STARTED);
+                                    eventlist = dailyEvents.FindAll(x => x.ID == (byte)CommonEvents.SetpointChange);
                                     
                                     
                                     ///This is the Foreach Loop is used for Looping throught the SensorEvents List and retrieving the Sensor Values and are
