@@ -413,14 +413,14 @@ namespace DataLINE
         {
             MLControllerInfo.RefreshSystemType();
 
-            DataCoderConfiguration y = new DataCoderConfiguration();
+            DataCoderConfiguration dataCoderConfiguration = new DataCoderConfiguration();
         }
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
             MLControllerInfo.RefreshSystemType();
-            ControllerConfigurationModel x = new ControllerConfigurationModel();
-            x.GetAlarmFlags();
+            ControllerConfigurationModel controllerConfiguration = new ControllerConfigurationModel();
+            controllerConfiguration.GetAlarmFlags();
         }
 
         private void Window_Closed(object sender, EventArgs e)
