@@ -134,30 +134,28 @@ namespace DataLINE
                 File.WriteAllLines(logFilePath, clines.ToArray());
             }
 
-            string ssg624 = $"{"\""}{"MMM DD, YYYY HH:MM:SS"}{"\""}";
+            string headerLine = $"{"\""}{"MMM DD, YYYY HH:MM:SS"}{"\""}";
             string dateTime = $"{"\""}{DateTime.Now.ToString("MMM dd, yyyy HH:mm:ss")}{"\""}";
-            foreach (MonitorSensor item in this.GetSelectedSensors())
+            foreach (MonitorSensor sensor in this.GetSelectedSensors())
             {
-                var sensor1 = item;
-
                 if (isCreate)
                 {
-                    ssg624 += $"     \"{sensor1.Acronym}\"  \"\"";
+                    headerLine += $"     \"{sensor.Acronym}\"  \"\"";
                 }
 
                 string sValue = string.Empty;
 
-                if (!Equals(sensor1.MonitorAttribute.AttributeValue, null))
+                if (!Equals(sensor.MonitorAttribute.AttributeValue, null))
                 {
-                    sValue = string.IsNullOrEmpty(sensor1.DisplayText) ? string.Empty : sensor1.DisplayText;
+                    sValue = string.IsNullOrEmpty(sensor.DisplayText) ? string.Empty : sensor.DisplayText;
                 }
 
-                dateTime += $"     {sValue.PadLeft(sensor1.Acronym.Length + 2)}  \"\"";
+                dateTime += $"     {sValue.PadLeft(sensor.Acronym.Length + 2)}  \"\"";
             }
 
             if (isCreate)
             {
-                File.AppendAllText(logFilePath, ssg624);
+                File.AppendAllText(logFilePath, headerLine);
             }
 
             File.AppendAllText(logFilePath, Environment.NewLine);
