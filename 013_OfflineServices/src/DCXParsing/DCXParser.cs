@@ -413,16 +413,16 @@ namespace OfflineServices.DCXParsing
 
                 byte[] tempStr = new byte[4];
                 System.Array.Copy(headerDataNew, 5, tempStr, 0, 3);
-                long lsls = BitConverter.ToInt32(tempStr, 0);
+                long sixDigitNumber = BitConverter.ToInt32(tempStr, 0);
                 string sixdigstr = string.Empty;
-                if (lsls.ToString().Length < 6)
+                if (sixDigitNumber.ToString().Length < 6)
                 {
-                    int numberOfRepeats = 6 - lsls.ToString().Length;
-                    sixdigstr = sixdigstr.PadLeft(numberOfRepeats, '0') + lsls.ToString();
+                    int numberOfRepeats = 6 - sixDigitNumber.ToString().Length;
+                    sixdigstr = sixdigstr.PadLeft(numberOfRepeats, '0') + sixDigitNumber.ToString();
                 }
                 else
                 {
-                    sixdigstr = lsls.ToString();
+                    sixdigstr = sixDigitNumber.ToString();
                 }
 
                 string str1 = string.Empty;
