@@ -154,19 +154,19 @@ namespace OfflineServices
 		public int WriteToFile(ref BinaryFile dcxFile)
 		{
 			RecordHdr recordHdr = new RecordHdr();
-			int num = 0;
+			int err = 0;
 
 			recordHdr.Delimiter = "QQQZZ";
 			recordHdr.RecType = RecTypes.STDHDRREC_HDR;
 			recordHdr.RecDataSize = this._recordLength;
 			recordHdr.Key = 0;
-			num = recordHdr.WriteToFile(ref dcxFile);
-			if (num == 0)
+			err = recordHdr.WriteToFile(ref dcxFile);
+			if (err == 0)
 			{
-				num = dcxFile.Write((int)this._recordLength, this._byteData);
+				err = dcxFile.Write((int)this._recordLength, this._byteData);
 			}
 
-			return num;
+			return err;
 		}
 
 		public int StoreValues(string DCSerialNo, string containerID, DateTime firstDay, DateTime lastDay, DateTime tripStartDate, ref byte[] PCalData, string interrogationComment)
@@ -189,23 +189,23 @@ namespace OfflineServices
 
 		private void StoreStrAsBytes(string stringSource, ref byte[] destBytes, int destOffset, int fieldLength)
 		{
-			int num = 0;
-			int num2 = 0;
-			num = ((stringSource.Length < fieldLength) ? stringSource.Length : fieldLength);
+			int copyLength = 0;
+			int index = 0;
+			copyLength = ((stringSource.Length < fieldLength) ? stringSource.Length : fieldLength);
 			foreach (char value in stringSource.ToCharArray())
 			{
-				if (num2 >= num)
+				if (index >= copyLength)
 				{
 					break;
 				}
-				destBytes[destOffset + num2] = (value > '\u00ff') ? (byte)'?' : (byte)value;
-				num2++;
+				destBytes[destOffset + index] = (value > '\u00ff') ? (byte)'?' : (byte)value;
+				index++;
 			}
-			if (num < fieldLength)
+			if (copyLength < fieldLength)
 			{
-				for (num2 = num; num2 < fieldLength; num2++)
+				for (index = copyLength; index < fieldLength; index++)
 				{
-					destBytes[destOffset + num2] = 0;
+					destBytes[destOffset + index] = 0;
 				}
 			}
 		}
@@ -213,10 +213,10 @@ namespace OfflineServices
 		private object ExtractData(ushort fieldNumber)
 		{
 			object result = null;
-			int num = 0;
-			int num2 = 0;
-			num2 = this._fieldOffsets[(int)fieldNumber];
-			num = this._fieldLengths[(int)fieldNumber];
+			int fieldLength = 0;
+			int fieldOffset = 0;
+			fieldOffset = this._fieldOffsets[(int)fieldNumber];
+			fieldLength = this._fieldLengths[(int)fieldNumber];
 			switch (fieldNumber)
 			{
 				case 0:
@@ -226,11 +226,11 @@ namespace OfflineServices
 						string text = null;
 						int i = 0;
 
-                        for (i = 0; i < num; i++)
+                        for (i = 0; i < fieldLength; i++)
 						{
-							if (this._byteData[num2 + i] != 0)
+							if (this._byteData[fieldOffset + i] != 0)
 							{
-								text += ((char)this._byteData[num2 + i]).ToString();
+								text += ((char)this._byteData[fieldOffset + i]).ToString();
 								continue;
 							}
 
@@ -245,7 +245,7 @@ namespace OfflineServices
 				case 4:
 				case 5:
 					{
-						DateTime dateTime = DateTimeHelper.ConvertDDMMYYToDate(ref this._byteData, num2);
+						DateTime dateTime = DateTimeHelper.ConvertDDMMYYToDate(ref this._byteData, fieldOffset);
 
 						result = dateTime;
 						break;
@@ -264,11 +264,11 @@ namespace OfflineServices
 				{
 					return InterrMgrErrCodes.INCOMPLETE_STDHDR_RECORD;
 				}
-				byte[] array = new byte[recDataSize];
-				result = (InterrMgrErrCodes)dcxFile.Read(recDataSize, array);
+				byte[] rawData = new byte[recDataSize];
+				result = (InterrMgrErrCodes)dcxFile.Read(recDataSize, rawData);
 				if (result == InterrMgrErrCodes.NO_ERROR)
 				{
-					result = this.ConvRawToDCX(array);
+					result = this.ConvRawToDCX(rawData);
 					base.RecordDate = this.FirstRecDate;
 				}
 			}
@@ -291,8 +291,8 @@ namespace OfflineServices
 			try
 			{
 				Array.Copy(rawBytes, 0, this._byteData, 0, this._fieldOffsets[7]);
-				ushort num = (ushort)BitConverter.ToInt16(rawBytes, this._fieldOffsets[7]);
-				ushort sourceIndex = (ushort)((num > 230) ? (this._fieldOffsets[8] + 4) : this._fieldOffsets[8]);
+				ushort commentLength = (ushort)BitConverter.ToInt16(rawBytes, this._fieldOffsets[7]);
+				ushort sourceIndex = (ushort)((commentLength > 230) ? (this._fieldOffsets[8] + 4) : this._fieldOffsets[8]);
 				Array.Copy(BitConverter.GetBytes((ushort)230), 0, this._byteData, this._fieldOffsets[7], 2);
 				Array.Copy(rawBytes, (int)sourceIndex, this._byteData, this._fieldOffsets[8], 230);
 				result = InterrMgrErrCodes.NO_ERROR;
