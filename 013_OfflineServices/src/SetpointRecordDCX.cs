@@ -52,59 +52,59 @@ namespace OfflineServices
         {
             this.isValid = false;
             this.RecDate = DateTimeHelper.ConvertMMDDYYToDate(ref rawBytes, beginOffset + 2);
-            short num = BitConverter.ToInt16(rawBytes, beginOffset + 5);
-            this.Setpoint = (float)Math.Round((double)(num / 100f), 2, MidpointRounding.ToEven);
-            num = BitConverter.ToInt16(rawBytes, beginOffset + 7);
-            this.O2Setpoint = (float)Math.Round((double)(num / 100f), 2, MidpointRounding.ToEven);
-            num = BitConverter.ToInt16(rawBytes, beginOffset + 9);
-            this.CO2Setpoint = (float)Math.Round((double)(num / 100f), 2, MidpointRounding.ToEven);
+            short rawValue = BitConverter.ToInt16(rawBytes, beginOffset + 5);
+            this.Setpoint = (float)Math.Round((double)(rawValue / 100f), 2, MidpointRounding.ToEven);
+            rawValue = BitConverter.ToInt16(rawBytes, beginOffset + 7);
+            this.O2Setpoint = (float)Math.Round((double)(rawValue / 100f), 2, MidpointRounding.ToEven);
+            rawValue = BitConverter.ToInt16(rawBytes, beginOffset + 9);
+            this.CO2Setpoint = (float)Math.Round((double)(rawValue / 100f), 2, MidpointRounding.ToEven);
             this.isValid = true;
             return InterrMgrErrCodes.NO_ERROR;
         }
 
         public InterrMgrErrCodes ReadFromFile(ref BinaryFile fileToRead, ref RecordHdr recordHeader)
         {
-            byte[] array = new byte[8];
-            InterrMgrErrCodes interrMgrErrCodes = InterrMgrErrCodes.INTERROGACTION_ERROR;
+            byte[] recordBytes = new byte[8];
+            InterrMgrErrCodes status = InterrMgrErrCodes.INTERROGACTION_ERROR;
             this.isValid = false;
             if (recordHeader.RecDataSize < 8)
             {
                 return InterrMgrErrCodes.INCOMPLETE_SETPOINT_RECORD;
             }
             byte[] bytes = recordHeader.Bytes;
-            interrMgrErrCodes = (InterrMgrErrCodes)fileToRead.Read(8, array);
-            if (interrMgrErrCodes != 0)
+            status = (InterrMgrErrCodes)fileToRead.Read(8, recordBytes);
+            if (status != 0)
             {
                 return InterrMgrErrCodes.ERR_READDCX_FILE;
             }
             this.RecDate = DateTimeHelper.ConvertDDMMYYYYToDate(ref bytes, 9);
             base.RecordDate = this.RecDate;
-            short num = BitConverter.ToInt16(array, 2);
-            this.Setpoint = (float)Math.Round((double)(num / 100f), 2);
-            num = BitConverter.ToInt16(array, 4);
-            this.O2Setpoint = (float)Math.Round((double)(num / 100f), 2);
+            short rawValue = BitConverter.ToInt16(recordBytes, 2);
+            this.Setpoint = (float)Math.Round((double)(rawValue / 100f), 2);
+            rawValue = BitConverter.ToInt16(recordBytes, 4);
+            this.O2Setpoint = (float)Math.Round((double)(rawValue / 100f), 2);
 
             if (this.O2Setpoint == 555.5)
                 this.O2Setpoint = 55.55F;
             else if (this.O2Setpoint == -555.5)
                 this.O2Setpoint = -55.55F;
-            num = BitConverter.ToInt16(array, 6);
-            this.CO2Setpoint = (float)Math.Round((double)(num / 100f), 2);
+            rawValue = BitConverter.ToInt16(recordBytes, 6);
+            this.CO2Setpoint = (float)Math.Round((double)(rawValue / 100f), 2);
 
             if (this.CO2Setpoint == 555.5)
                 this.CO2Setpoint = 55.55F;
             else if (this.CO2Setpoint == -555.5)
                 this.CO2Setpoint = -55.55F;
             this.isValid = true;
-            array = null;
+            recordBytes = null;
             return InterrMgrErrCodes.NO_ERROR;
         }
 
         public InterrMgrErrCodes WriteToFile(ref BinaryFile fileToWrite)
         {
             RecordHdr recordHdr = new RecordHdr();
-            byte[] array = new byte[8];
-            InterrMgrErrCodes interrMgrErrCodes = InterrMgrErrCodes.INTERROGACTION_ERROR;
+            byte[] recordBytes = new byte[8];
+            InterrMgrErrCodes status = InterrMgrErrCodes.INTERROGACTION_ERROR;
             if (this.isValid)
             {
                 recordHdr.Delimiter = "QQQZZ";
@@ -112,25 +112,25 @@ namespace OfflineServices
                 recordHdr.RecDataSize = 8;
                 recordHdr.Key = this.RecDate;
                 short value = 1;
-                Array.Copy(BitConverter.GetBytes(value), 0, array, 0, 2);
+                Array.Copy(BitConverter.GetBytes(value), 0, recordBytes, 0, 2);
                 value = Convert.ToInt16(this.Setpoint*(float)100);
-                Array.Copy(BitConverter.GetBytes(value), 0, array, 2, 2);
+                Array.Copy(BitConverter.GetBytes(value), 0, recordBytes, 2, 2);
                 value = Convert.ToInt16(this.O2Setpoint * (float)100);
-                Array.Copy(BitConverter.GetBytes(value), 0, array, 4, 2);
+                Array.Copy(BitConverter.GetBytes(value), 0, recordBytes, 4, 2);
                 value = Convert.ToInt16(this.CO2Setpoint * (float)100);
-                Array.Copy(BitConverter.GetBytes(value), 0, array, 6, 2);
-                interrMgrErrCodes = (InterrMgrErrCodes)recordHdr.WriteToFile(ref fileToWrite);
-                if (interrMgrErrCodes == InterrMgrErrCodes.NO_ERROR)
+                Array.Copy(BitConverter.GetBytes(value), 0, recordBytes, 6, 2);
+                status = (InterrMgrErrCodes)recordHdr.WriteToFile(ref fileToWrite);
+                if (status == InterrMgrErrCodes.NO_ERROR)
                 {
-                    interrMgrErrCodes = (InterrMgrErrCodes)fileToWrite.Write(8, array);
+                    status = (InterrMgrErrCodes)fileToWrite.Write(8, recordBytes);
                 }
             }
             else
             {
                 return InterrMgrErrCodes.CANT_WRITE_SETPOINT_REC;
             }
-            array = null;
-            return interrMgrErrCodes;
+            recordBytes = null;
+            return status;
         }
     }
 }
