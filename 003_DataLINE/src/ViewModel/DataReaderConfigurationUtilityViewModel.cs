@@ -440,16 +440,16 @@ namespace DataLINE.ViewModel
 
         private int GetIndexNumber(ObservableCollection<DataReaderConfig> configList, DataReaderConfig configToComapre)
         {
-            int num = -1;
+            int index = -1;
             foreach (DataReaderConfig config in configList)
             {
-                ++num;
+                ++index;
                 if (config.AutoNumKey == configToComapre.AutoNumKey)
                 {
                     break;
                 }
             }
-            return num;
+            return index;
         }
 
         private int GetMaxKeyValue(ObservableCollection<DataReaderConfig> configList)
@@ -510,21 +510,21 @@ namespace DataLINE.ViewModel
 
         private void AddToListIfNotExists(DataReaderConfig sourceObject, ObservableCollection<DataReaderConfig> destinationList)
         {
-            int num = -1;
-            bool flag = false;
+            int index = -1;
+            bool found = false;
             foreach (DataReaderConfig config in destinationList)
             {
-                ++num;
+                ++index;
                 if (config.AutoNumKey == sourceObject.AutoNumKey)
                 {
-                    flag = true;
+                    found = true;
                     break;
                 }
             }
-            if (flag)
+            if (found)
             {
-                destinationList.RemoveAt(num);
-                destinationList.Insert(num, sourceObject);
+                destinationList.RemoveAt(index);
+                destinationList.Insert(index, sourceObject);
             }
             else
             {
