@@ -478,7 +478,7 @@ namespace OfflineServices.DCXParsing
 
             List<EventInstance> sensEvList;
             EventInstance sensEvInst;
-            byte[] recDate;
+            byte[] releaseData;
             int contSysType;
             SystemType ltSysType;
             int totalRecordSize = 0;
@@ -581,11 +581,11 @@ namespace OfflineServices.DCXParsing
                             {
                                 if (sensEvInst.DataLen > 0)
                                 {
-                                    recDate = new byte[sensEvInst.DataLen];
-                                    recDate = sensEvInst.Data;
+                                    releaseData = new byte[sensEvInst.DataLen];
+                                    releaseData = sensEvInst.Data;
                                     contSysType = 0xff;
                                     contRelNumRaw = UNSUPPORTED_RELEASE;
-                                    DoFullParseResponse = CheckRelSupported(recDate[0], ref contSysType, ref contRelNumRaw, MLComponents.COMP_Controller);
+                                    DoFullParseResponse = CheckRelSupported(releaseData[0], ref contSysType, ref contRelNumRaw, MLComponents.COMP_Controller);
                                     if (DoFullParseResponse == InterrMgrErrCodes._SUCCESS)
                                     {
                                         //default contrRel = UNSUPPORTED_RELEASE, code will have false value if controller release appeared later in the record stream
@@ -593,7 +593,7 @@ namespace OfflineServices.DCXParsing
                                         {
                                             parseContUnsurported = true;
                                             findSysType = false;
-                                            contRelNumRaw = recDate[1];
+                                            contRelNumRaw = releaseData[1];
                                         }
                                         contRelNo = contRelNumRaw;
                                         sysType = contSysType;
@@ -612,11 +612,11 @@ namespace OfflineServices.DCXParsing
                                 {
                                     if (sensEvInst.DataLen > 0)
                                     {
-                                        recDate = new byte[sensEvInst.DataLen];
-                                        recDate = sensEvInst.Data;
+                                        releaseData = new byte[sensEvInst.DataLen];
+                                        releaseData = sensEvInst.Data;
                                         contSysType = 0xff;
                                         DCRelNumRaw = UNSUPPORTED_RELEASE;
-                                        DoFullParseResponse = CheckRelSupported(recDate[0], ref contSysType, ref DCRelNumRaw, MLComponents.COMP_DC);
+                                        DoFullParseResponse = CheckRelSupported(releaseData[0], ref contSysType, ref DCRelNumRaw, MLComponents.COMP_DC);
                                         if (DoFullParseResponse == InterrMgrErrCodes._SUCCESS)
                                         {
                                             //default DCRel = UNSUPPORTED_RELEASE, code will have false value if DC release appeared later in the record stream
@@ -624,7 +624,7 @@ namespace OfflineServices.DCXParsing
                                             {
                                                 parseDCUnsurported = true;
                                                 findSysType = false;
-                                                DCRelNumRaw = recDate[1];
+                                                DCRelNumRaw = releaseData[1];
                                             }
                                             parseRecord = true;
                                             DCRelNo = DCRelNumRaw;
@@ -717,11 +717,11 @@ namespace OfflineServices.DCXParsing
                         {
                             if (sensEvInst.DataLen > 0)
                             {
-                                recDate = new byte[sensEvInst.DataLen];
-                                recDate = sensEvInst.Data;
+                                releaseData = new byte[sensEvInst.DataLen];
+                                releaseData = sensEvInst.Data;
                                 contSysType = 0xff;
                                 contRelNumRaw = UNSUPPORTED_RELEASE;
-                                DoFullParseResponse = CheckRelSupported(recDate[0], ref contSysType, ref contRelNumRaw, MLComponents.COMP_Controller);
+                                DoFullParseResponse = CheckRelSupported(releaseData[0], ref contSysType, ref contRelNumRaw, MLComponents.COMP_Controller);
                                 if (DoFullParseResponse == InterrMgrErrCodes._SUCCESS)
                                 {
                                     //default contrRel = UNSUPPORTED_RELEASE, code will have false value if controller release appeared later in the record stream
@@ -729,7 +729,7 @@ namespace OfflineServices.DCXParsing
                                     {
                                         parseContUnsurported = true;
                                         findSysType = false;
-                                        contRelNumRaw = recDate[1];
+                                        contRelNumRaw = releaseData[1];
                                     }
                                     contRelNo = contRelNumRaw;
                                     sysType = contSysType;
@@ -749,11 +749,11 @@ namespace OfflineServices.DCXParsing
                             {
                                 if (sensEvInst.DataLen > 0)
                                 {
-                                    recDate = new byte[sensEvInst.DataLen];
-                                    recDate = sensEvInst.Data;
+                                    releaseData = new byte[sensEvInst.DataLen];
+                                    releaseData = sensEvInst.Data;
                                     contSysType = 0xff;
                                     DCRelNumRaw = UNSUPPORTED_RELEASE;
-                                    DoFullParseResponse = CheckRelSupported(recDate[0], ref contSysType, ref DCRelNumRaw, MLComponents.COMP_DC);
+                                    DoFullParseResponse = CheckRelSupported(releaseData[0], ref contSysType, ref DCRelNumRaw, MLComponents.COMP_DC);
                                     if (DoFullParseResponse == InterrMgrErrCodes._SUCCESS)
                                     {
                                         //default DCRel = UNSUPPORTED_RELEASE, code will have false value if DC release appeared later in the record stream
@@ -761,7 +761,7 @@ namespace OfflineServices.DCXParsing
                                         {
                                             parseDCUnsurported = true;
                                             findSysType = false;
-                                            DCRelNumRaw = recDate[1];
+                                            DCRelNumRaw = releaseData[1];
                                         }
 
                                         parseRecord = true;
