@@ -362,20 +362,20 @@ namespace OfflineServices
         public int WriteToFile(ref BinaryFile dcxFile)
         {
             RecordHdr recordHdr = new RecordHdr();
-            int bytesWritten = 0;
+            int writeStatus = 0;
             if (this._recordLength > 0)
             {
                 recordHdr.Delimiter = "QQQZZ";
                 recordHdr.RecType = RecTypes.TYPE_RAWRECORD;
                 recordHdr.RecDataSize = this._recordLength;
                 recordHdr.Key = this._uniRecNum;
-                bytesWritten = recordHdr.WriteToFile(ref dcxFile);
-                if (bytesWritten == 0)
+                writeStatus = recordHdr.WriteToFile(ref dcxFile);
+                if (writeStatus == 0)
                 {
-                    bytesWritten = dcxFile.Write(this._recordLength, this._byteData);
+                    writeStatus = dcxFile.Write(this._recordLength, this._byteData);
                 }
             }
-            return bytesWritten;
+            return writeStatus;
         }
 
         #endregion Public methods
