@@ -74,9 +74,9 @@ namespace DataManager
         {
             // Setting MainWindow explicitly ties application shutdown and owner lookups to this
             // window rather than to whichever window happens to be created first.
-            var fileimport = new FileInformation();
-            Application.Current.MainWindow = fileimport;
-            fileimport.Show();
+            var fileInformation = new FileInformation();
+            Application.Current.MainWindow = fileInformation;
+            fileInformation.Show();
         }
 
         /// <summary>
