@@ -147,8 +147,8 @@ namespace DataManager
                         // A root object that passes the binder but is not a list, such as a single
                         // item, fails this cast with InvalidCastException, which is then logged
                         // and rethrown.
-                        List<DataManagerFileInfo> Preferences = (List<DataManagerFileInfo>)formatter.Deserialize(stream);
-                        result = Preferences;
+                        List<DataManagerFileInfo> fileInfos = (List<DataManagerFileInfo>)formatter.Deserialize(stream);
+                        result = fileInfos;
                         break;
                 }
             }
