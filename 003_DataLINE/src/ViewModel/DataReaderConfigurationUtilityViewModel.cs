@@ -808,8 +808,8 @@ namespace DataLINE.ViewModel
         private void ReadDRConfigs()
         {
             EnableReadConfigsButton = false;
-            Thread drConfig = new Thread(() => DownloadDataReaderConfigs());
-            drConfig.Start();
+            Thread readThread = new Thread(() => DownloadDataReaderConfigs());
+            readThread.Start();
         }
         private void DownloadDataReaderConfigs()
         {
