@@ -64,25 +64,25 @@ namespace ReportingEngine
             switch (sysType)
             {
                 case 5:
-                    this.SysType = Common.SystemType.msgGateway;
+                    this.SysType = Common.SystemType.ML2iRecip;
                     break;
                 case 6:
-                    this.SysType = Common.SystemType.Telit;
+                    this.SysType = Common.SystemType.ML2iScroll;
                     break;
                 case 7:
-                    this.SysType = Common.SystemType.Wifi;
+                    this.SysType = Common.SystemType.ML2;
                     break;
                 case 10:
-                    this.SysType = Common.SystemType.WifiV2;
+                    this.SysType = Common.SystemType.ML3Recip;
                     break;
                 case 11:
-                    this.SysType = Common.SystemType.WifiV3;
+                    this.SysType = Common.SystemType.ML3Scroll;
                     break;
                 case 12:
-                    this.SysType = Common.SystemType.WifiV4;
+                    this.SysType = Common.SystemType.ML3Janus;
                     break;
                 case 13:
-                    this.SysType = Common.SystemType.OrionV1;
+                    this.SysType = Common.SystemType.ML5Scroll;
                     break;
             }
 
