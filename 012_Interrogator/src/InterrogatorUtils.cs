@@ -34,7 +34,7 @@ namespace Interrogator
             bool isCancelled = false;
             iIdx = 0;
             bWaitOver = false;
-            iRetVal = -1554;
+            iRetVal = (int)InterrMgrErrCodes.DVW_INTERR_WAIT_FAILED;
 
             // Check for 12 and 16 table Search statuses
             if (byTable == WaitTables.EVTREQ_WAIT_TABLE || byTable == WaitTables.RECDNLD_WAIT_TABLE)
@@ -105,7 +105,7 @@ namespace Interrogator
             } while ((iIdx < iNumRetires) && (!bWaitOver) && (!isCancelled));
 
             if (arbyBuf[iOffset] != byReadyStatus)
-                iRetVal = -1554;
+                iRetVal = (int)InterrMgrErrCodes.DVW_INTERR_WAIT_FAILED;
 
             if (isCancelled)
                 iRetVal = -1557;
