@@ -376,7 +376,7 @@ namespace OfflineServices.DCXParsing
                 OpenDCXFileResponse = (InterrMgrErrCodes)opcode;
                 if (OpenDCXFileResponse != InterrMgrErrCodes._SUCCESS)
                 {
-                    throw new DCXParsingException(-1571, "Unable to open the DCX file", LoggingType.DebugLog);
+                    throw new DCXParsingException((int)InterrMgrErrCodes.DCX_CANT_OPEN_FILE, "Unable to open the DCX file", LoggingType.DebugLog);
                 }
             }
             finally
