@@ -351,14 +351,14 @@ namespace OfflineServices
                 }
                 if (recordHdr.RecDataSize < MIN_RECSIZE)
                 {
-                    throw new DCXConversionException(-1575, "DCX INVALID FIL STRUCT", LoggingType.Warning);
+                    throw new DCXConversionException((int)InterrMgrErrCodes.DCX_INVALID_FILE_STRUCT, "DCX INVALID FIL STRUCT", LoggingType.Warning);
                 }
                 rbytes = new byte[recordHdr.RecDataSize];
                 statusOfOperation = (StatusCodes)dcxFile.Read(recordHdr.RecDataSize, rbytes);
                 currSensorLoc = originalPos = dcxFile.GetCurrLocation();
                 if (statusOfOperation != StatusCodes.Success)
                 {
-                    throw new DCXConversionException(-1572, "Unable to read from DCX file", LoggingType.Warning);
+                    throw new DCXConversionException((int)InterrMgrErrCodes.DCX_FILE_READ_ERROR, "Unable to read from DCX file", LoggingType.Warning);
                 }
 
                 _configHeaderIndex = (ushort)BitConverter.ToInt16(rbytes, 0);
