@@ -165,16 +165,16 @@ namespace OfflineServices
                 const byte TEMP_MASK = 0x70;
                 byte byLogMult = (byte)((byCfg & TEMP_MASK) >> 4); // 0x70
                 bool isTemperature = (byCfg & 0x80) > 0 ? true : false;
-                int iConfigType = 4; // Network
+                int iConfigType = TYPE_NETWORK;
                 if (sensorNumber > 8)
-                    iConfigType = 2; // USDA
+                    iConfigType = TYPE_USDA;
                 else if (sensorNumber <= 2)
-                    iConfigType = 1; // Supply Rect
+                    iConfigType = TYPE_SUPPLYRET;
                 sensorNumber = sensorNumber <= 8 ? sensorNumber : sensorNumber - 8;
 
-                var iSensorIDOffset = iConfigType == 4 ? 42 : 33;
+                var iSensorIDOffset = iConfigType == TYPE_NETWORK ? 42 : 33;
                 iSensorIDOffset = iSensorIDOffset + byte4Offset + sensorNumber - 1;
-                var iSensorTypeOffset = byte4Offset + (iConfigType == 4 ? 50 : 41);
+                var iSensorTypeOffset = byte4Offset + (iConfigType == TYPE_NETWORK ? 50 : 41);
 
                 sensorID = rawBytes[iSensorIDOffset];
                 if (sensorID == 0)
@@ -184,18 +184,18 @@ namespace OfflineServices
                 }
                 bool isAliasedSensor;
 
-                if (iConfigType == 1)
+                if (iConfigType == TYPE_SUPPLYRET)
                     isAliasedSensor = sensorID != 1;
-                else if (iConfigType == 2)
+                else if (iConfigType == TYPE_USDA)
                     isAliasedSensor = sensorID != 3;
                 else
                     isAliasedSensor = false;
 
-                if (iConfigType == 4)
+                if (iConfigType == TYPE_NETWORK)
                     sensorID = (byte)_USBSensor[sensorNumber - 3];
 
                 byte byLogType;
-                if (iConfigType != 2)
+                if (iConfigType != TYPE_USDA)
                 {
                     byLogType = (byte)(rawBytes[iSensorTypeOffset] &
                                        DataConversion.XpowerY(2, sensorNumber - 1));
