@@ -497,7 +497,7 @@ namespace OfflineServices
                 foreach (DCXSensorCfg dcxcfg in SensorConfigs)
                 {
                     rawBytes = dcxcfg.GetDCXFileBytes();
-                    Array.Copy(rawBytes, 0, configHdrContents, MIN_RECSIZE + ((counter - 1) * 4), 4);
+                    Array.Copy(rawBytes, 0, configHdrContents, MIN_RECSIZE + ((counter - 1) * EACH_SENSOR_INFOSIZE), EACH_SENSOR_INFOSIZE);
                     counter++;
                 }
 
