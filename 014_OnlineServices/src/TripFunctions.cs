@@ -23,7 +23,7 @@ namespace OnlineServices
                 // known issue - start-trip writes success but returns a unwanted exception
 
                 StatusCodes status = attrib.Write( true );
-                if (status == StatusCodes.Success || (int)status == -1302)
+                if (status == StatusCodes.Success || status == StatusCodes.CCN_ACK)
                 {
                     result = NewTripStartStatus.TRIPSTART_BOTH_SUCCESS;
                 }
@@ -59,7 +59,7 @@ namespace OnlineServices
 
                     //? known issue - comment writes success but returns a unwanted exception
                     StatusCodes status = cAttrib.Write( true );
-                    if (status == StatusCodes.Success || (int)status == -1302)
+                    if (status == StatusCodes.Success || status == StatusCodes.CCN_ACK)
                     {
                         result = NewTripStartStatus.TRIPSTART_BOTH_SUCCESS;
                     }

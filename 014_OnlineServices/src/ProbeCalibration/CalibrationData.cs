@@ -1270,7 +1270,7 @@ namespace OnlineServices.ProbeCalibration
 
                     retstatus = _tbcache.CommitCache();
 
-                if (retstatus != StatusCodes.Good && (short)retstatus != (short)-1302)
+                if (retstatus != StatusCodes.Good && (short)retstatus != (short)StatusCodes.CCN_ACK)
                 {
                     throw new CCNException(retstatus, "Error while sending Service Info Data....", LoggingType.Application);
                 }
