@@ -1264,9 +1264,9 @@ namespace OnlineServices.ProbeCalibration
                 byte recvdBlock = 0;
 
                 recvdBlock = 0xff;
-                retstatus = DataCache.ReadCacheEntry(0x30, 0x1b, 0x01, ref recvData, ref recvdBlock, true);
+                retstatus = DataCache.ReadCacheEntry(DCAddress, 0x1b, 0x01, ref recvData, ref recvdBlock, true);
 
-                    _tbcache.WriteCacheEntry(0x30, 0x1b, 0x01, 0x0000, data);
+                    _tbcache.WriteCacheEntry(DCAddress, 0x1b, 0x01, 0x0000, data);
 
                     retstatus = _tbcache.CommitCache();
 
