@@ -122,7 +122,7 @@ namespace OfflineServices
         {
             get
             {
-                if (((int)DCXUtils.DCXSysType == 256) && (ControllerSWRev >= 9600 || (!ControllerSWRev.ToString().StartsWith("96") && ControllerSWRev >= 6301)))
+                if ((DCXUtils.DCXSysType == SystemType._OFFLINE_ML5) && (ControllerSWRev >= 9600 || (!ControllerSWRev.ToString().StartsWith("96") && ControllerSWRev >= 6301)))
                     return dcSerialNo;
                 else
                     return Convert.ToString((BytesToObject(DCSERIAL_FNUM, ref _fieldData)));
@@ -155,7 +155,7 @@ namespace OfflineServices
         {
             get
             {
-                if (((int)DCXUtils.DCXSysType == 256) && (ControllerSWRev >= 9600 || (!ControllerSWRev.ToString().StartsWith("96") && ControllerSWRev >= 6301)))
+                if ((DCXUtils.DCXSysType == SystemType._OFFLINE_ML5) && (ControllerSWRev >= 9600 || (!ControllerSWRev.ToString().StartsWith("96") && ControllerSWRev >= 6301)))
                     return controlSerialNo;
                 else
                     return Convert.ToString((BytesToObject(CONTSERIAL_FNUM, ref _fieldData)));
