@@ -249,7 +249,7 @@ namespace OfflineServices
         //PC data
         public void InterrogationDate(DateTime dtInterr)
         {
-            ObjectToBytes(dtInterr, 10);
+            ObjectToBytes(dtInterr, PCDATE_FNUM);
         }
 
         public int StoreValues(string DCSerialNo, int DCSWRev, string containerID, string controllerSerialNo, int ControllerSWRev, string CASerialNo,
@@ -274,22 +274,22 @@ namespace OfflineServices
                 default: SysType = 0xFF; break;
             }
 
-            ObjectToBytes(DCSerialNo, 0);
-            ObjectToBytes(DCSWRev, 1);
-            ObjectToBytes(containerID, 2);
-            ObjectToBytes(controllerSerialNo, 3);
-            ObjectToBytes(ControllerSWRev, 4);
-            ObjectToBytes(CASerialNo, 5);
-            ObjectToBytes(SysType, 6);
-            ObjectToBytes(interrogationSource, 7);
-            ObjectToBytes(firstDay, 8);
-            ObjectToBytes(lastDay, 9);
-            ObjectToBytes(DateTime.Now, 10);
-            ObjectToBytes(tripStartDate, 11);
-            ObjectToBytes(PCalData, 12);
-            ObjectToBytes(null, 13);
-            ObjectToBytes(null, 14);
-            ObjectToBytes(interrogationComment, 15);
+            ObjectToBytes(DCSerialNo, DCSERIAL_FNUM);
+            ObjectToBytes(DCSWRev, DCREV_FNUM);
+            ObjectToBytes(containerID, CONTID_FNUM);
+            ObjectToBytes(controllerSerialNo, CONTSERIAL_FNUM);
+            ObjectToBytes(ControllerSWRev, CONTREV_FNUM);
+            ObjectToBytes(CASerialNo, CASERIAL_FNUM);
+            ObjectToBytes(SysType, SYSTYPE_FNUM);
+            ObjectToBytes(interrogationSource, INTERRSRC_FNUM);
+            ObjectToBytes(firstDay, FIRSTDAY_FNUM);
+            ObjectToBytes(lastDay, LASTDAY_FNUM);
+            ObjectToBytes(DateTime.Now, PCDATE_FNUM);
+            ObjectToBytes(tripStartDate, TRIPSTART_FNUM);
+            ObjectToBytes(PCalData, PROBECALDATA_FNUM);
+            ObjectToBytes(null, CONTCFG_FNUM);
+            ObjectToBytes(null, FUNCPARAMS_FNUM);
+            ObjectToBytes(interrogationComment, COMMENT_FNUM);
             return err;
         }
 
@@ -577,7 +577,7 @@ namespace OfflineServices
 
             //copy data to the number of fields and to the data field
             Array.Copy(BitConverter.GetBytes(NUM_FIELDS), 0, arbyRaw, 0, NUMFIELDS_LEN);
-            Array.Copy(BitConverter.GetBytes(NUM_FIELDS), 0, _fieldData, 0, 2);
+            Array.Copy(BitConverter.GetBytes(NUM_FIELDS), 0, _fieldData, 0, NUMFIELDS_LEN);
 
             for (ushort i = 0; i < NUM_FIELDS; i++)
             {
