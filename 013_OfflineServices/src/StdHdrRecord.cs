@@ -48,9 +48,9 @@ namespace OfflineServices
 
 		private ushort _recordLength;
 
-		private int[] _fieldLengths = new int[9];
+		private int[] _fieldLengths = new int[NUM_FIELDS];
 
-		private int[] _fieldOffsets = new int[9];
+		private int[] _fieldOffsets = new int[NUM_FIELDS];
 
 		public ushort RecordLength
 		{
@@ -64,7 +64,7 @@ namespace OfflineServices
 		{
 			get
 			{
-				return (string)this.ExtractData(0);
+				return (string)this.ExtractData(DCSERIAL_FNUM);
 			}
 		}
 
@@ -72,7 +72,7 @@ namespace OfflineServices
 		{
 			get
 			{
-				return (string)this.ExtractData(1);
+				return (string)this.ExtractData(CONTID_FNUM);
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace OfflineServices
 		{
 			get
 			{
-				return Convert.ToDateTime(this.ExtractData(2));
+				return Convert.ToDateTime(this.ExtractData(FIRSTDAY_FNUM));
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace OfflineServices
 		{
 			get
 			{
-				return Convert.ToDateTime(this.ExtractData(3));
+				return Convert.ToDateTime(this.ExtractData(LASTDAY_FNUM));
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace OfflineServices
 		{
 			get
 			{
-				return Convert.ToDateTime(this.ExtractData(4));
+				return Convert.ToDateTime(this.ExtractData(PCDATE_FNUM));
 			}
 		}
 
@@ -104,7 +104,7 @@ namespace OfflineServices
 		{
 			get
 			{
-				return Convert.ToDateTime(this.ExtractData(5));
+				return Convert.ToDateTime(this.ExtractData(TRIPSTART_FNUM));
 			}
 		}
 
@@ -112,21 +112,21 @@ namespace OfflineServices
 		{
 			get
 			{
-				return (string)this.ExtractData(8);
+				return (string)this.ExtractData(COMMENT_FNUM);
 			}
 		}
 
 		public StdHdrRecord()
 		{
-			this._fieldLengths[0] = 8;
-			this._fieldLengths[1] = 11;
-			this._fieldLengths[2] = 3;
-			this._fieldLengths[3] = 3;
-			this._fieldLengths[4] = 3;
-			this._fieldLengths[5] = 3;
-			this._fieldLengths[6] = 30;
-			this._fieldLengths[7] = 2;
-			this._fieldLengths[8] = 230;
+			this._fieldLengths[DCSERIAL_FNUM] = DCSERIAL_LEN;
+			this._fieldLengths[CONTID_FNUM] = CONTID_LEN;
+			this._fieldLengths[FIRSTDAY_FNUM] = FIRSTDAY_LEN;
+			this._fieldLengths[LASTDAY_FNUM] = LASTDAY_LEN;
+			this._fieldLengths[PCDATE_FNUM] = PCDATE_LEN;
+			this._fieldLengths[TRIPSTART_FNUM] = TRIPSTART_LEN;
+			this._fieldLengths[PROBECALDATA_FNUM] = PROBECALDATA_LEN;
+			this._fieldLengths[COMMENTLEN_FNUM] = COMMENTLEN_LEN;
+			this._fieldLengths[COMMENT_FNUM] = COMMENT_LEN;
 			this._recordLength = 0;
 			for (int i = 0; i < this._fieldLengths.Length; i++)
 			{
@@ -138,17 +138,17 @@ namespace OfflineServices
 
 		public bool IsProbeCalibrated(ProbePosition iPIdx)
 		{
-			return this._byteData[this._fieldOffsets[6] + (int)iPIdx - 1] != 0;
+			return this._byteData[this._fieldOffsets[PROBECALDATA_FNUM] + (int)iPIdx - 1] != 0;
 		}
 
 		public float ProbeCalValue(ProbePosition iPIdx)
 		{
-			return BitConverter.ToSingle(this._byteData, this._fieldOffsets[6] + 6 + ((int)iPIdx - 1) * 4);
+			return BitConverter.ToSingle(this._byteData, this._fieldOffsets[PROBECALDATA_FNUM] + 6 + ((int)iPIdx - 1) * 4);
 		}
 
 		public void InterrogationDate(DateTime interrogationDate)
 		{
-			DateTimeHelper.ConvertDateToDDMMYY(interrogationDate, ref this._byteData, this._fieldOffsets[4]);
+			DateTimeHelper.ConvertDateToDDMMYY(interrogationDate, ref this._byteData, this._fieldOffsets[PCDATE_FNUM]);
 		}
 
 		public int WriteToFile(ref BinaryFile dcxFile)
@@ -172,18 +172,18 @@ namespace OfflineServices
 		public int StoreValues(string DCSerialNo, string containerID, DateTime firstDay, DateTime lastDay, DateTime tripStartDate, ref byte[] PCalData, string interrogationComment)
 		{
 			int result = 0;
-			this.StoreStrAsBytes(DCSerialNo, ref this._byteData, this._fieldOffsets[0], 8);
-			this.StoreStrAsBytes(containerID, ref this._byteData, this._fieldOffsets[1], 11);
-			this.StoreStrAsBytes(interrogationComment, ref this._byteData, this._fieldOffsets[8], 230);
-            DateTimeHelper.ConvertDateToDDMMYY(firstDay, ref this._byteData, this._fieldOffsets[2]);
-            DateTimeHelper.ConvertDateToDDMMYY(lastDay, ref this._byteData, this._fieldOffsets[3]);
-            DateTimeHelper.ConvertDateToDDMMYY(tripStartDate, ref this._byteData, this._fieldOffsets[5]);
-            DateTimeHelper.ConvertDateToDDMMYY(DateTime.Now, ref this._byteData, this._fieldOffsets[4]);
+			this.StoreStrAsBytes(DCSerialNo, ref this._byteData, this._fieldOffsets[DCSERIAL_FNUM], DCSERIAL_LEN);
+			this.StoreStrAsBytes(containerID, ref this._byteData, this._fieldOffsets[CONTID_FNUM], CONTID_LEN);
+			this.StoreStrAsBytes(interrogationComment, ref this._byteData, this._fieldOffsets[COMMENT_FNUM], COMMENT_LEN);
+            DateTimeHelper.ConvertDateToDDMMYY(firstDay, ref this._byteData, this._fieldOffsets[FIRSTDAY_FNUM]);
+            DateTimeHelper.ConvertDateToDDMMYY(lastDay, ref this._byteData, this._fieldOffsets[LASTDAY_FNUM]);
+            DateTimeHelper.ConvertDateToDDMMYY(tripStartDate, ref this._byteData, this._fieldOffsets[TRIPSTART_FNUM]);
+            DateTimeHelper.ConvertDateToDDMMYY(DateTime.Now, ref this._byteData, this._fieldOffsets[PCDATE_FNUM]);
 			for (int i = 0; i < PCalData.Length; i++)
 			{
-				this._byteData[this._fieldOffsets[6] + i] = PCalData[i];
+				this._byteData[this._fieldOffsets[PROBECALDATA_FNUM] + i] = PCalData[i];
 			}
-			Array.Copy(BitConverter.GetBytes((ushort)230), 0, this._byteData, this._fieldOffsets[7], 2);
+			Array.Copy(BitConverter.GetBytes(COMMENT_LEN), 0, this._byteData, this._fieldOffsets[COMMENTLEN_FNUM], COMMENTLEN_LEN);
 			return result;
 		}
 
@@ -219,9 +219,9 @@ namespace OfflineServices
 			fieldLength = this._fieldLengths[(int)fieldNumber];
 			switch (fieldNumber)
 			{
-				case 0:
-				case 1:
-				case 8:
+				case DCSERIAL_FNUM:
+				case CONTID_FNUM:
+				case COMMENT_FNUM:
 					{
 						string text = null;
 						int i = 0;
@@ -240,10 +240,10 @@ namespace OfflineServices
 						result = text;
 						break;
 					}
-				case 2:
-				case 3:
-				case 4:
-				case 5:
+				case FIRSTDAY_FNUM:
+				case LASTDAY_FNUM:
+				case PCDATE_FNUM:
+				case TRIPSTART_FNUM:
 					{
 						DateTime dateTime = DateTimeHelper.ConvertDDMMYYToDate(ref this._byteData, fieldOffset);
 
@@ -260,7 +260,7 @@ namespace OfflineServices
 			try
 			{
 				int recDataSize = recordHeader.RecDataSize;
-				if (recDataSize < this._fieldOffsets[8] + this._fieldLengths[8])
+				if (recDataSize < this._fieldOffsets[COMMENT_FNUM] + this._fieldLengths[COMMENT_FNUM])
 				{
 					return InterrMgrErrCodes.INCOMPLETE_STDHDR_RECORD;
 				}
@@ -290,11 +290,11 @@ namespace OfflineServices
 			InterrMgrErrCodes result = InterrMgrErrCodes.INTERROGACTION_ERROR;
 			try
 			{
-				Array.Copy(rawBytes, 0, this._byteData, 0, this._fieldOffsets[7]);
-				ushort commentLength = (ushort)BitConverter.ToInt16(rawBytes, this._fieldOffsets[7]);
-				ushort sourceIndex = (ushort)((commentLength > 230) ? (this._fieldOffsets[8] + 4) : this._fieldOffsets[8]);
-				Array.Copy(BitConverter.GetBytes((ushort)230), 0, this._byteData, this._fieldOffsets[7], 2);
-				Array.Copy(rawBytes, (int)sourceIndex, this._byteData, this._fieldOffsets[8], 230);
+				Array.Copy(rawBytes, 0, this._byteData, 0, this._fieldOffsets[COMMENTLEN_FNUM]);
+				ushort commentLength = (ushort)BitConverter.ToInt16(rawBytes, this._fieldOffsets[COMMENTLEN_FNUM]);
+				ushort sourceIndex = (ushort)((commentLength > COMMENT_LEN) ? (this._fieldOffsets[COMMENT_FNUM] + 4) : this._fieldOffsets[COMMENT_FNUM]);
+				Array.Copy(BitConverter.GetBytes(COMMENT_LEN), 0, this._byteData, this._fieldOffsets[COMMENTLEN_FNUM], COMMENTLEN_LEN);
+				Array.Copy(rawBytes, (int)sourceIndex, this._byteData, this._fieldOffsets[COMMENT_FNUM], COMMENT_LEN);
 				result = InterrMgrErrCodes.NO_ERROR;
 			}
 			catch (Exception)
