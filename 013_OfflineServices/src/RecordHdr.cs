@@ -70,7 +70,7 @@ namespace OfflineServices
 
             int retVal = fileToRead.Read(7, rawRecTypeData);
 
-            UInt16 recType = BitConverter.ToUInt16(rawRecTypeData, 5);
+            UInt16 recType = BitConverter.ToUInt16(rawRecTypeData, TYPE_POS);
             if (recType == (UInt16)RecTypes.RecLargeDaily)
             {
                 _byteData = new byte[15];
@@ -151,7 +151,7 @@ namespace OfflineServices
                 if (DateTime.TryParse(value.ToString(), out checkTime))
                 {
                     // If data Key is a date (Year)
-                    DateTimeHelper.ConvertDateToDDMMYYYY(Convert.ToDateTime(value), ref _byteData, 9);
+                    DateTimeHelper.ConvertDateToDDMMYYYY(Convert.ToDateTime(value), ref _byteData, KEY_POS);
                 }
                 else
                 {
@@ -230,7 +230,7 @@ namespace OfflineServices
             {
                 if (RecType != RecTypes.RecLargeDaily)
                 {
-                    System.Buffer.BlockCopy(BitConverter.GetBytes(value), 0, _byteData, SIZE_POS, 2);
+                    System.Buffer.BlockCopy(BitConverter.GetBytes(value), 0, _byteData, SIZE_POS, SIZE_LEN);
                 }
                 else
                     System.Buffer.BlockCopy(BitConverter.GetBytes(value), 0, _byteData, SIZE_POS, 4);
