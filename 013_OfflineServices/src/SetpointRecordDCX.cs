@@ -64,15 +64,15 @@ namespace OfflineServices
 
         public InterrMgrErrCodes ReadFromFile(ref BinaryFile fileToRead, ref RecordHdr recordHeader)
         {
-            byte[] recordBytes = new byte[8];
+            byte[] recordBytes = new byte[REC_SIZE];
             InterrMgrErrCodes status = InterrMgrErrCodes.INTERROGACTION_ERROR;
             this.isValid = false;
-            if (recordHeader.RecDataSize < 8)
+            if (recordHeader.RecDataSize < REC_SIZE)
             {
                 return InterrMgrErrCodes.INCOMPLETE_SETPOINT_RECORD;
             }
             byte[] bytes = recordHeader.Bytes;
-            status = (InterrMgrErrCodes)fileToRead.Read(8, recordBytes);
+            status = (InterrMgrErrCodes)fileToRead.Read(REC_SIZE, recordBytes);
             if (status != 0)
             {
                 return InterrMgrErrCodes.ERR_READDCX_FILE;
@@ -103,13 +103,13 @@ namespace OfflineServices
         public InterrMgrErrCodes WriteToFile(ref BinaryFile fileToWrite)
         {
             RecordHdr recordHdr = new RecordHdr();
-            byte[] recordBytes = new byte[8];
+            byte[] recordBytes = new byte[REC_SIZE];
             InterrMgrErrCodes status = InterrMgrErrCodes.INTERROGACTION_ERROR;
             if (this.isValid)
             {
                 recordHdr.Delimiter = "QQQZZ";
                 recordHdr.RecType = RecTypes.DCX_SETPOINT_REC;
-                recordHdr.RecDataSize = 8;
+                recordHdr.RecDataSize = REC_SIZE;
                 recordHdr.Key = this.RecDate;
                 short value = 1;
                 Array.Copy(BitConverter.GetBytes(value), 0, recordBytes, 0, 2);
@@ -122,7 +122,7 @@ namespace OfflineServices
                 status = (InterrMgrErrCodes)recordHdr.WriteToFile(ref fileToWrite);
                 if (status == InterrMgrErrCodes.NO_ERROR)
                 {
-                    status = (InterrMgrErrCodes)fileToWrite.Write(8, recordBytes);
+                    status = (InterrMgrErrCodes)fileToWrite.Write(REC_SIZE, recordBytes);
                 }
             }
             else
