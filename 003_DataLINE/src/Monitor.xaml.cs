@@ -86,8 +86,7 @@ namespace DataLINE
         {
             this._logFolderPath = Path.Combine(AppSettings.UserFolder, "LogFile");
 
-            string logFilePath = Path.Combine(this._logFolderPath, this.txtLogFileName.Text.Trim() + ".log");
-            return logFilePath;
+            return Path.Combine(this._logFolderPath, this.txtLogFileName.Text.Trim() + ".log");
         }
 
         private void StopTimers()
@@ -493,8 +492,7 @@ namespace DataLINE
                     else
                     {
                         textBox.Visibility = Visibility.Visible;
-                        string text = sensor.DisplayText;
-                        textBox.Text = text;
+                        textBox.Text = sensor.DisplayText;
                     }
                 }
             }
