@@ -344,8 +344,7 @@ namespace DataManager.View
         {
             // This needs a selected tree node; with none, reading Tag throws
             // NullReferenceException. ListDirectory normally selects the shown folder.
-            String selectedPath = ((TreeViewItem)this.trvDirectory.SelectedItem).Tag.ToString();
-            return selectedPath;
+            return ((TreeViewItem)this.trvDirectory.SelectedItem).Tag.ToString();
         }
 
         /// <summary>
