@@ -559,13 +559,11 @@ namespace Interrogator
 
         private string GetNextDCXFilePath(string dataFolderPath, string containerId)
         {
-            string dcxFilePathName = InterrogatorUtilities.GetInstance().GetNexFileName(dataFolderPath, containerId, FileType.DCX, false);
-            return dcxFilePathName;
+            return InterrogatorUtilities.GetInstance().GetNexFileName(dataFolderPath, containerId, FileType.DCX, false);
         }
         private string GetDCXFilePath(string dataFolderPath, string containerId)
         {
-            string dcxFilePathName = InterrogatorUtilities.GetInstance().CreateDCXFilePath(dataFolderPath, containerId);
-            return dcxFilePathName;
+            return InterrogatorUtilities.GetInstance().CreateDCXFilePath(dataFolderPath, containerId);
         }
         /// <summary>
         /// Gets the container Id
@@ -754,8 +752,7 @@ namespace Interrogator
 
                 if (NumberOfRecordsAvailable > 1)
                 {
-                    DailyRecordRaw lastRecord = lastRawRecord;
-                    status = lastRecord.WriteToFile(ref rawFile);
+                    status = lastRawRecord.WriteToFile(ref rawFile);
 
                     if (status != 0)
                     {
