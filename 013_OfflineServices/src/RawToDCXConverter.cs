@@ -251,16 +251,14 @@ namespace OfflineServices
                     if ((foundWhat & HdrRecordFlags.HDRRECORD_FOUND_ENH) > 0)
                     {
                         // Write enhanced header first
-                        int enhRes = _enhancedHdr.WriteToFile(ref _DCXFile);
-                        retVal = (InterrMgrErrCodes)enhRes;
+                        retVal = (InterrMgrErrCodes)_enhancedHdr.WriteToFile(ref _DCXFile);
                     }
 
                     if ((foundWhat & HdrRecordFlags.HDRRECORD_FOUND_STD) > 0
                         && retVal == InterrMgrErrCodes.DCRes_Success)
                     {
                         // Write standard header
-                        int stdRes = _standardHdr.WriteToFile(ref _DCXFile);
-                        retVal = (InterrMgrErrCodes)stdRes;
+                        retVal = (InterrMgrErrCodes)_standardHdr.WriteToFile(ref _DCXFile);
                     }
                 }
                 else

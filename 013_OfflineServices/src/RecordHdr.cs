@@ -111,9 +111,7 @@ namespace OfflineServices
         /// <returns></returns>
         public int WriteToFile(ref BinaryFile filToWrite)
         {
-            int writeRes = 0;
-            writeRes = filToWrite.Write(_byteData.Length, _byteData);
-            return writeRes;
+            return filToWrite.Write(_byteData.Length, _byteData);
         }
         #endregion
 

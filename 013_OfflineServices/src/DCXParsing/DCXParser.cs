@@ -1054,14 +1054,12 @@ namespace OfflineServices.DCXParsing
         #region Sensor Parcing
         public DomainObjects.Sensor GetSensorbyID(int sensorID, SystemType sysType)
         {
-            Sensor sensor = null;
             if(ConfigRecordDCX.Sensors==null)
             {
                 //Load the Sensors based on the Sytem Type and Controller Rel.
                 ConfigRecordDCX.InitializeSensorData(sysType);
             }
-            sensor =ConfigRecordDCX.Sensors.Find(item => (item.SensorID == sensorID && item.SysType == sysType));
-            return sensor;
+            return ConfigRecordDCX.Sensors.Find(item => (item.SensorID == sensorID && item.SysType == sysType));
         }
         #endregion
 
