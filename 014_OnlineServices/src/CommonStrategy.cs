@@ -113,7 +113,7 @@ namespace OnlineServices
                 }
                 if (readStatus != StatusCodes.CMD_OK)
                 {
-                    MessageLogger.LogMessage(string.Format("Unable to Connect to the Unit..", Array.Empty<object>()));
+                    MessageLogger.LogMessage("Unable to Connect to the Unit..");
 
                     if (!_previousDataCorderConnectionStatus)
                     {

@@ -2447,7 +2447,6 @@ namespace OnlineServices.ControllerParams
         /// <returns>True if on options 44 or 47 is on or else returns false</returns>
         private bool IsAutoFreshEnabled()
         {
-            bool isautoFreshEnabled = false;
             bool autofreshConfigEnabled = false;
             bool autofreshFaultEnabled = false;
 
@@ -2466,8 +2465,7 @@ namespace OnlineServices.ControllerParams
                 autofreshFaultEnabled = prevAFFault.SelectedSetting.SettingCode != 0;
             }
 
-            isautoFreshEnabled = autofreshConfigEnabled || autofreshFaultEnabled;
-            return isautoFreshEnabled;
+            return autofreshConfigEnabled || autofreshFaultEnabled;
 
         }
 
