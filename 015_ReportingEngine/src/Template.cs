@@ -100,8 +100,7 @@ namespace ReportingEngine
         public ReportTemplate GetTemplate(SystemType systype, ReportTypeTempalte rptType)
         {
             {
-                ReportTemplate foundItem = TemplateList.Find(item => item.SysType == systype && item.RptType == rptType);
-                return foundItem;
+                return TemplateList.Find(item => item.SysType == systype && item.RptType == rptType);
             }
 
         }
