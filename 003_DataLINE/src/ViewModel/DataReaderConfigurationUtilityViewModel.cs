@@ -370,7 +370,7 @@ namespace DataLINE.ViewModel
 
             CommonData.CommunicationMessage = MessageResource.Status_CommitingDRChanges;
             _dataSetManager.UploadConfigsAsync(new UploadConfigsRequest 
-            { PortNumber = (int)AppSettings.ComPort,
+            { PortNumber = AppSettings.ComPort,
                 DatabaseConfigs = dbConfigList,
                 DataReaderConfigs =drConfigList
             });
@@ -624,7 +624,7 @@ namespace DataLINE.ViewModel
             
             CommonData.CommunicationMessage = MessageResource.Status_ReadingConfigurationsFromDataReader;
             _dataSetManager.DownloadDataReaderConfigsAsync(new DownloadDataReaderConfigsRequest 
-            { PortNumber = (int)AppSettings.ComPort });
+            { PortNumber = AppSettings.ComPort });
             
         }
         private void DisableAllButtons()
@@ -820,7 +820,7 @@ namespace DataLINE.ViewModel
             }));
  
             _dataSetManager.DownloadDataReaderConfigsAsync(new DownloadDataReaderConfigsRequest
-            { PortNumber = (int)AppSettings.ComPort });
+            { PortNumber = AppSettings.ComPort });
         }
         
         private void EnableListViews()
