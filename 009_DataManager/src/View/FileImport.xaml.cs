@@ -123,7 +123,7 @@ namespace DataManager.View
                 this.txtBlockSelectedPath.Content = GetShortPathName(rootDirectoryInfo.FullName);
                 // The file list is always reloaded with the *.dcx pattern, dropping any pattern
                 // typed into the name box earlier.
-                this.PopulateFilesInFolder(((TreeViewItem)rootNode).Tag.ToString(), "*.dcx");
+                this.PopulateFilesInFolder(rootNode.Tag.ToString(), "*.dcx");
             }
             catch (Exception ex)
             {
