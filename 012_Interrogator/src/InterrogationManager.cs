@@ -468,7 +468,7 @@ namespace Interrogator
 				status = (int)ReturnValues.Success;
 
 				_systemType = systemType;
-				_releaseVersion = (int)release;
+				_releaseVersion = release;
 				_address = address;
 
 				InitializeVariables();
