@@ -131,7 +131,7 @@ namespace OfflineServices
                         this.LogType = DCXLoggingTypes.LOGGED_CONTINUOUS;
                     else
                         // Otherwise determine if log only or log and disp
-                        this.LogType = logType == (byte)0 ? DCXLoggingTypes.LOG_ONLY : DCXLoggingTypes.LOG_AND_DISP;
+                        this.LogType = logType == 0 ? DCXLoggingTypes.LOG_ONLY : DCXLoggingTypes.LOG_AND_DISP;
                    
                     this.DCXFmt = fmtInByte;
                     this.DCXSize = sensor.GetDCXSize(this.Resolution);
@@ -170,7 +170,7 @@ namespace OfflineServices
                 retVal = (byte)(this.DCXFmt & 0x0F);
                 //bits6 to 4
                 byte LogMult = (byte)(0x70);
-                retVal |= (byte)(((byte)this.DCXLogMult * 16) & LogMult);
+                retVal |= (byte)((this.DCXLogMult * 16) & LogMult);
                 //	bits7
                 if (this.IsTemp == true)
                 {

@@ -228,7 +228,7 @@ namespace OfflineServices
                     else if (nextRecordHdr.RecType == RecTypes.TYPE_ENHHEADER)
                         return InterrMgrErrCodes.INTER_ERR_BAD_HEADER;
                 }
-                status = (InterrMgrErrCodes)InterrMgrErrCodes.INTER_ERR_NONE ;
+                status = InterrMgrErrCodes.INTER_ERR_NONE ;
             }
             catch (DCXConversionException ex)
             {

@@ -186,7 +186,7 @@ namespace OfflineServices
                 int impSize = sensor.RawOffset + sensor.RawSize;
 
                 int recCount = impSize > 0 ? (rawDataLength + impSize - 1) / impSize : 0;
-                int neededSize = recCount * (int)(converSize + Constants.EVENTDATA_OVERHEAD);
+                int neededSize = recCount * (converSize + Constants.EVENTDATA_OVERHEAD);
                 if (neededSize > _sensorsBytes.Length)
                     _sensorsBytes = new byte[neededSize];
 
@@ -221,7 +221,7 @@ namespace OfflineServices
                         
                         try
                         {
-                            Array.Copy(rawBytes, curOff + sensorCfg.RawOffset, _sensorsBytes, sOff + Constants.EVENTDATA_OVERHEAD + sensorCfg.DCXOffset, (int)sensorCfg.DCXSize);
+                            Array.Copy(rawBytes, curOff + sensorCfg.RawOffset, _sensorsBytes, sOff + Constants.EVENTDATA_OVERHEAD + sensorCfg.DCXOffset, sensorCfg.DCXSize);
                         } catch (Exception x)
                         {
                             MessageLogger.HandleException(x);

@@ -82,22 +82,22 @@ namespace OfflineServices
         {
             RecordType = RecTypes.recEnhancedHeader;
 
-            _fieldLengths[(int)DCSERIAL_FNUM] = DCSERIAL_LEN;
-            _fieldLengths[(int)DCREV_FNUM] = DCREV_LEN;
-            _fieldLengths[(int)CONTID_FNUM] = CONTID_LEN;
-            _fieldLengths[(int)CONTSERIAL_FNUM] = CONTSERIAL_LEN;
-            _fieldLengths[(int)CONTREV_FNUM] = CONTREV_LEN;
-            _fieldLengths[(int)CASERIAL_FNUM] = CASERIAL_LEN;
-            _fieldLengths[(int)SYSTYPE_FNUM] = SYSTYPE_LEN;
-            _fieldLengths[(int)INTERRSRC_FNUM] = INTERRSRC_LEN;
-            _fieldLengths[(int)FIRSTDAY_FNUM] = FIRSTDAY_LEN;
-            _fieldLengths[(int)LASTDAY_FNUM] = LASTDAY_LEN;
-            _fieldLengths[(int)PCDATE_FNUM] = PCDATE_LEN;
-            _fieldLengths[(int)TRIPSTART_FNUM] = TRIPSTART_LEN;
-            _fieldLengths[(int)PROBECALDATA_FNUM] = PROBECALDATA_LEN;
-            _fieldLengths[(int)CONTCFG_FNUM] = CONTCFG_LEN;
-            _fieldLengths[(int)FUNCPARAMS_FNUM] = FUNCPARAMS_LEN;
-            _fieldLengths[(int)COMMENT_FNUM] = COMMENT_LEN;
+            _fieldLengths[DCSERIAL_FNUM] = DCSERIAL_LEN;
+            _fieldLengths[DCREV_FNUM] = DCREV_LEN;
+            _fieldLengths[CONTID_FNUM] = CONTID_LEN;
+            _fieldLengths[CONTSERIAL_FNUM] = CONTSERIAL_LEN;
+            _fieldLengths[CONTREV_FNUM] = CONTREV_LEN;
+            _fieldLengths[CASERIAL_FNUM] = CASERIAL_LEN;
+            _fieldLengths[SYSTYPE_FNUM] = SYSTYPE_LEN;
+            _fieldLengths[INTERRSRC_FNUM] = INTERRSRC_LEN;
+            _fieldLengths[FIRSTDAY_FNUM] = FIRSTDAY_LEN;
+            _fieldLengths[LASTDAY_FNUM] = LASTDAY_LEN;
+            _fieldLengths[PCDATE_FNUM] = PCDATE_LEN;
+            _fieldLengths[TRIPSTART_FNUM] = TRIPSTART_LEN;
+            _fieldLengths[PROBECALDATA_FNUM] = PROBECALDATA_LEN;
+            _fieldLengths[CONTCFG_FNUM] = CONTCFG_LEN;
+            _fieldLengths[FUNCPARAMS_FNUM] = FUNCPARAMS_LEN;
+            _fieldLengths[COMMENT_FNUM] = COMMENT_LEN;
 
             _recordLength = NUMFIELDS_LEN;
 
@@ -237,12 +237,12 @@ namespace OfflineServices
         }
         public bool IsProbeCalibrated(ProbePosition iPIdx)
         {
-            return ((_fieldData[_fieldOffsets[(int)PROBECALDATA_FNUM] + FIELDNUM_LEN + FIELDSIZE_LEN + ((int)iPIdx - 1)] == 0) ? false : true);
+            return ((_fieldData[_fieldOffsets[PROBECALDATA_FNUM] + FIELDNUM_LEN + FIELDSIZE_LEN + ((int)iPIdx - 1)] == 0) ? false : true);
         }
 
         public float ProbeCalValue(ProbePosition iPIdx)
         {
-            return BitConverter.ToSingle(_fieldData, (_fieldOffsets[(int)PROBECALDATA_FNUM] + FIELDNUM_LEN + FIELDSIZE_LEN + 6 + ((int)iPIdx - 1) * 4));
+            return BitConverter.ToSingle(_fieldData, (_fieldOffsets[PROBECALDATA_FNUM] + FIELDNUM_LEN + FIELDSIZE_LEN + 6 + ((int)iPIdx - 1) * 4));
         }
         public SystemType SysType { get; set; }
 
@@ -335,7 +335,7 @@ namespace OfflineServices
 
             switch (fieldNumber)
             {
-                case (ushort)DCSERIAL_FNUM: case (ushort)CONTID_FNUM: case (ushort)CONTSERIAL_FNUM: case (ushort)CASERIAL_FNUM: case (ushort)INTERRSRC_FNUM:
+                case DCSERIAL_FNUM: case CONTID_FNUM: case CONTSERIAL_FNUM: case CASERIAL_FNUM: case INTERRSRC_FNUM:
                     {
                         s = Convert.ToString(varField);
 
@@ -348,7 +348,7 @@ namespace OfflineServices
                         bIsStr = true;
                         break;
                     }
-                case (ushort)COMMENT_FNUM:
+                case COMMENT_FNUM:
                     {
                         s = Convert.ToString(varField);
                         iStrLen = (s.Length < iFldLen) ? s.Length : (iFldLen);
@@ -360,14 +360,14 @@ namespace OfflineServices
                         bIsStr = true;
                         break;
                     }
-                case (ushort)DCREV_FNUM:
+                case DCREV_FNUM:
                     {
                         iStrLen = 2;
                         Buffer.BlockCopy(BitConverter.GetBytes(Convert.ToInt16(varField)), 0, _fieldData, currOffset, 2);
                         bIsStr = true;
                         break;
                     }
-                case (ushort)PROBECALDATA_FNUM:
+                case PROBECALDATA_FNUM:
                     {
                         for (i = 0; i < ((byte[])varField).Length; i++)
                         {
@@ -375,17 +375,17 @@ namespace OfflineServices
                         }
                         break;
                     }
-                case (ushort)FIRSTDAY_FNUM: case (ushort)LASTDAY_FNUM: case (ushort)PCDATE_FNUM: case (ushort)TRIPSTART_FNUM:
+                case FIRSTDAY_FNUM: case LASTDAY_FNUM: case PCDATE_FNUM: case TRIPSTART_FNUM:
                     {
                         DateTimeHelper.ConvertDateToDDMMYY(Convert.ToDateTime(varField), ref _fieldData, currOffset);
                         break;
                     }
-                case (ushort)CONTREV_FNUM:
+                case CONTREV_FNUM:
                     {
                         Buffer.BlockCopy(BitConverter.GetBytes(Convert.ToInt16(varField)), 0, _fieldData, currOffset, iFldLen);
                         break;
                     }
-                case (ushort)SYSTYPE_FNUM:
+                case SYSTYPE_FNUM:
                     {
                         Buffer.BlockCopy(BitConverter.GetBytes(Convert.ToInt16(varField)), 0, _fieldData, currOffset, iFldLen);
                         break;
@@ -433,7 +433,7 @@ namespace OfflineServices
 
                 switch (fieldNumber)
                 {
-                    case (ushort)DCSERIAL_FNUM: case (ushort)CONTID_FNUM: case (ushort)CONTSERIAL_FNUM: case (ushort)CASERIAL_FNUM: case (ushort)INTERRSRC_FNUM:
+                    case DCSERIAL_FNUM: case CONTID_FNUM: case CONTSERIAL_FNUM: case CASERIAL_FNUM: case INTERRSRC_FNUM:
                         {
                             if (fieldLength == _fieldLengths[fieldNumber]) fieldLength--;
                             for (i = 0; i < fieldLength; i++)
@@ -443,7 +443,7 @@ namespace OfflineServices
                             varField = s;
                             break;
                         }
-                    case (ushort)COMMENT_FNUM:
+                    case COMMENT_FNUM:
                         {
                             for (i = 0; i < fieldLength; i++)
                             {
@@ -452,29 +452,29 @@ namespace OfflineServices
                             varField = s;
                             break;
                         }
-                    case (ushort)PROBECALDATA_FNUM:
+                    case PROBECALDATA_FNUM:
                         {
                             Buffer.BlockCopy(byteData, fieldPositon, PCalData, 0, fieldLength);
                             varField = PCalData;
                             break;
                         }
-                    case (ushort)FIRSTDAY_FNUM: case (ushort)LASTDAY_FNUM: case (ushort)PCDATE_FNUM: case (ushort)TRIPSTART_FNUM:
+                    case FIRSTDAY_FNUM: case LASTDAY_FNUM: case PCDATE_FNUM: case TRIPSTART_FNUM:
                         {
                             temp = DateTimeHelper.ConvertDDMMYYToDate(ref byteData, fieldPositon);
                             varField = temp;
-                            if (fieldNumber == (ushort)FIRSTDAY_FNUM)
+                            if (fieldNumber == FIRSTDAY_FNUM)
                             {
                                 if (RecordDate.Year < 1900)
                                     RecordDate = temp;
                             }
                             break;
                         }
-                    case (ushort)CONTCFG_FNUM: case (ushort)FUNCPARAMS_FNUM:
+                    case CONTCFG_FNUM: case FUNCPARAMS_FNUM:
                         {
                             varField = "";
                             break;
                         }
-                    case (ushort)DCREV_FNUM: case (ushort)CONTREV_FNUM: case (ushort)SYSTYPE_FNUM:
+                    case DCREV_FNUM: case CONTREV_FNUM: case SYSTYPE_FNUM:
                         {
                             shrt = BitConverter.ToInt16(byteData, fieldPositon);
                             varField = shrt;
@@ -612,14 +612,14 @@ namespace OfflineServices
             fieldPositon = fieldPositon + FIELDNUM_LEN + FIELDSIZE_LEN;
             switch (fieldNumber)
             {
-                case (ushort)DCSERIAL_FNUM:
-                case (ushort)CONTID_FNUM:
-                case (ushort)CONTSERIAL_FNUM:
-                case (ushort)CASERIAL_FNUM:
-                case (ushort)INTERRSRC_FNUM:
-                case (ushort)CONTCFG_FNUM:
-                case (ushort)FUNCPARAMS_FNUM:
-                case (ushort)COMMENT_FNUM:
+                case DCSERIAL_FNUM:
+                case CONTID_FNUM:
+                case CONTSERIAL_FNUM:
+                case CASERIAL_FNUM:
+                case INTERRSRC_FNUM:
+                case CONTCFG_FNUM:
+                case FUNCPARAMS_FNUM:
+                case COMMENT_FNUM:
                     {
                         var tmpraw = byteData.ToList();
                         for (int i = 0; i < bytesToAdd.Length; i++)
@@ -630,17 +630,17 @@ namespace OfflineServices
                         Array.Copy(BitConverter.GetBytes((short)newLen), 0, byteData, foundOffset, FIELDNUM_LEN);
                         break;
                     }
-                case (ushort)FIRSTDAY_FNUM:
-                case (ushort)LASTDAY_FNUM:
-                case (ushort)PCDATE_FNUM:
-                case (ushort)TRIPSTART_FNUM:
+                case FIRSTDAY_FNUM:
+                case LASTDAY_FNUM:
+                case PCDATE_FNUM:
+                case TRIPSTART_FNUM:
                     {
                         break;
                     }
-                case (ushort)DCREV_FNUM:
-                case (ushort)CONTREV_FNUM:
-                case (ushort)SYSTYPE_FNUM:
-                case (ushort)PROBECALDATA_FNUM:
+                case DCREV_FNUM:
+                case CONTREV_FNUM:
+                case SYSTYPE_FNUM:
+                case PROBECALDATA_FNUM:
                     {
                         var tmpraw = byteData.ToList();
                         for (int i = 0; i < bytesToAdd.Length; i++)

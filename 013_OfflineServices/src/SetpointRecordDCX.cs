@@ -113,11 +113,11 @@ namespace OfflineServices
                 recordHdr.Key = this.RecDate;
                 short value = 1;
                 Array.Copy(BitConverter.GetBytes(value), 0, recordBytes, 0, 2);
-                value = Convert.ToInt16(this.Setpoint*(float)100);
+                value = Convert.ToInt16(this.Setpoint*100);
                 Array.Copy(BitConverter.GetBytes(value), 0, recordBytes, 2, 2);
-                value = Convert.ToInt16(this.O2Setpoint * (float)100);
+                value = Convert.ToInt16(this.O2Setpoint * 100);
                 Array.Copy(BitConverter.GetBytes(value), 0, recordBytes, 4, 2);
-                value = Convert.ToInt16(this.CO2Setpoint * (float)100);
+                value = Convert.ToInt16(this.CO2Setpoint * 100);
                 Array.Copy(BitConverter.GetBytes(value), 0, recordBytes, 6, 2);
                 status = (InterrMgrErrCodes)recordHdr.WriteToFile(ref fileToWrite);
                 if (status == InterrMgrErrCodes.NO_ERROR)

@@ -130,10 +130,10 @@ namespace OfflineServices
 			this._recordLength = 0;
 			for (int i = 0; i < this._fieldLengths.Length; i++)
 			{
-				this._fieldOffsets[i] = (int)this._recordLength;
-				this._recordLength = (ushort)((int)this._recordLength + this._fieldLengths[i]);
+				this._fieldOffsets[i] = this._recordLength;
+				this._recordLength = (ushort)(this._recordLength + this._fieldLengths[i]);
 			}
-			Array.Resize<byte>(ref this._byteData, (int)this._recordLength);
+			Array.Resize<byte>(ref this._byteData, this._recordLength);
 		}
 
 		public bool IsProbeCalibrated(ProbePosition iPIdx)
@@ -163,7 +163,7 @@ namespace OfflineServices
 			err = recordHdr.WriteToFile(ref dcxFile);
 			if (err == 0)
 			{
-				err = dcxFile.Write((int)this._recordLength, this._byteData);
+				err = dcxFile.Write(this._recordLength, this._byteData);
 			}
 
 			return err;
@@ -215,8 +215,8 @@ namespace OfflineServices
 			object result = null;
 			int fieldLength = 0;
 			int fieldOffset = 0;
-			fieldOffset = this._fieldOffsets[(int)fieldNumber];
-			fieldLength = this._fieldLengths[(int)fieldNumber];
+			fieldOffset = this._fieldOffsets[fieldNumber];
+			fieldLength = this._fieldLengths[fieldNumber];
 			switch (fieldNumber)
 			{
 				case DCSERIAL_FNUM:
@@ -294,7 +294,7 @@ namespace OfflineServices
 				ushort commentLength = (ushort)BitConverter.ToInt16(rawBytes, this._fieldOffsets[COMMENTLEN_FNUM]);
 				ushort sourceIndex = (ushort)((commentLength > COMMENT_LEN) ? (this._fieldOffsets[COMMENT_FNUM] + 4) : this._fieldOffsets[COMMENT_FNUM]);
 				Array.Copy(BitConverter.GetBytes(COMMENT_LEN), 0, this._byteData, this._fieldOffsets[COMMENTLEN_FNUM], COMMENTLEN_LEN);
-				Array.Copy(rawBytes, (int)sourceIndex, this._byteData, this._fieldOffsets[COMMENT_FNUM], COMMENT_LEN);
+				Array.Copy(rawBytes, sourceIndex, this._byteData, this._fieldOffsets[COMMENT_FNUM], COMMENT_LEN);
 				result = InterrMgrErrCodes.NO_ERROR;
 			}
 			catch (Exception)

@@ -1007,10 +1007,10 @@ namespace OfflineServices.DCXParsing
                     rptHdrFtr.InterrDate = oEnhHdr.PCDate;
                     rptHdrFtr.InterrogationComment = oEnhHdr.Comment;
 
-                    rptHdrFtr.USDA1Reading = (float)oEnhHdr.ProbeCalValue(ProbePosition.PROBE_USDA1);
-                    rptHdrFtr.USDA2Reading = (float)oEnhHdr.ProbeCalValue(ProbePosition.PROBE_USDA2);
-                    rptHdrFtr.USDA3Reading = (float)oEnhHdr.ProbeCalValue(ProbePosition.PROBE_USDA3);
-                    rptHdrFtr.CargoReading = (float)oEnhHdr.ProbeCalValue(ProbePosition.PROBE_CARGO);
+                    rptHdrFtr.USDA1Reading = oEnhHdr.ProbeCalValue(ProbePosition.PROBE_USDA1);
+                    rptHdrFtr.USDA2Reading = oEnhHdr.ProbeCalValue(ProbePosition.PROBE_USDA2);
+                    rptHdrFtr.USDA3Reading = oEnhHdr.ProbeCalValue(ProbePosition.PROBE_USDA3);
+                    rptHdrFtr.CargoReading = oEnhHdr.ProbeCalValue(ProbePosition.PROBE_CARGO);
 
                     rptHdrFtr.ExtractedBy = oEnhHdr.InterrogationSrc;
 
@@ -1027,10 +1027,10 @@ namespace OfflineServices.DCXParsing
                     rptHdrFtr.InterrDate = oStdHdr.PCDate;
                     rptHdrFtr.InterrogationComment = oStdHdr.Comment;
 
-                    rptHdrFtr.USDA1Reading = (float)oStdHdr.ProbeCalValue(ProbePosition.PROBE_USDA1);
-                    rptHdrFtr.USDA2Reading = (float)oStdHdr.ProbeCalValue(ProbePosition.PROBE_USDA2);
-                    rptHdrFtr.USDA3Reading = (float)oStdHdr.ProbeCalValue(ProbePosition.PROBE_USDA3);
-                    rptHdrFtr.CargoReading = (float)oStdHdr.ProbeCalValue(ProbePosition.PROBE_CARGO);
+                    rptHdrFtr.USDA1Reading = oStdHdr.ProbeCalValue(ProbePosition.PROBE_USDA1);
+                    rptHdrFtr.USDA2Reading = oStdHdr.ProbeCalValue(ProbePosition.PROBE_USDA2);
+                    rptHdrFtr.USDA3Reading = oStdHdr.ProbeCalValue(ProbePosition.PROBE_USDA3);
+                    rptHdrFtr.CargoReading = oStdHdr.ProbeCalValue(ProbePosition.PROBE_CARGO);
 
                     rptHdrFtr.ExtractedBy = "[Unknown]";
                     if (_SysType == SystemType._ML6_15 || _SysType == SystemType._ML6_30 || _SysType == SystemType._OFFLINE_ML4)
