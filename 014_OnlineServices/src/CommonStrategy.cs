@@ -131,7 +131,7 @@ namespace OnlineServices
 
                     //if communication failed or controller do not support CA, disable CA Strategies
                     CommonData.CACTRLConnState = ConnectionState.UNABLE_TO_CONNECT;
-                    CommonData.CAControllerSoftwareRev = (int)GetMaxReleaseSupportedForCA(CommonData.SysType);
+                    CommonData.CAControllerSoftwareRev = GetMaxReleaseSupportedForCA(CommonData.SysType);
                 }
                 else
                 {
@@ -195,13 +195,13 @@ namespace OnlineServices
 
                     if (CommonData.SysType != SystemType.ML5 && ReadCArelease(CommonData.SysType, ref mlToBin))
                     {
-                        CommonData.CAControllerSoftwareRev = (int)mlToBin;
+                        CommonData.CAControllerSoftwareRev = mlToBin;
                         CommonData.CACTRLConnState = ConnectionState.CONNECTED;
                     }
                     else
                     {
                         CommonData.CACTRLConnState = ConnectionState.UNABLE_TO_CONNECT;
-                        CommonData.CAControllerSoftwareRev = (int)mlToBin;
+                        CommonData.CAControllerSoftwareRev = mlToBin;
                     }
                     _previousDataCorderConnectionStatus = true;
                 }
@@ -217,7 +217,7 @@ namespace OnlineServices
                         CommonData.IsSystemTypeModified = true;
                     }
                 }
-                _previouslyConnectedDatacorderSoftwareRevison = (int)CommonData.DatacorderSoftwareRev;
+                _previouslyConnectedDatacorderSoftwareRevison = CommonData.DatacorderSoftwareRev;
                 return isSuccess;
             }
             catch (CCNException ex)
@@ -345,7 +345,7 @@ namespace OnlineServices
             if (statusCodes != StatusCodes.CMD_OK)
             {
                 //Min & Max supported Rels are different for each platform
-                caRelease = (ushort)GetMaxReleaseSupportedForCA(systemType);
+                caRelease = GetMaxReleaseSupportedForCA(systemType);
                 success = false;
             }
             else
@@ -358,7 +358,7 @@ namespace OnlineServices
                 {
                     //if condition not match means response may come from different systemType
                     //Max & Min supported rels are different for each platform
-                    caRelease = (ushort)GetMaxReleaseSupportedForCA(systemType);
+                    caRelease = GetMaxReleaseSupportedForCA(systemType);
                 }
                 success = true;
             }

@@ -498,8 +498,8 @@ namespace OnlineServices.Configuration
         #region Public Methods
         public ControllerConfigurationModel Clone(ControllerConfigurationModel source)
         {
-            int associatedCfgNumber = source.AssociatedDCCfg != null ? (int)source.AssociatedDCCfg.DCCfgNumbger : -1;
-            var clone = new ControllerConfigurationModel(associatedCfgNumber, (int)source.SysType, source.ModelNumber, source.ModelName, (int)source.Words[0], (int)source.Words[1], (int)source.Words[2], (int)source.Words[3], (int)source.Words[4], (int)source.Words[5], (int)source.Words[6], (int)ConfigSource.Scroll, source.SupportedPlatform);
+            int associatedCfgNumber = source.AssociatedDCCfg != null ? source.AssociatedDCCfg.DCCfgNumbger : -1;
+            var clone = new ControllerConfigurationModel(associatedCfgNumber, (int)source.SysType, source.ModelNumber, source.ModelName, source.Words[0], source.Words[1], source.Words[2], source.Words[3], source.Words[4], source.Words[5], source.Words[6], (int)ConfigSource.Scroll, source.SupportedPlatform);
             clone.SysType = source.SysType;
             return clone;
         }
