@@ -109,1369 +109,1262 @@ namespace OnlineServices.ControllerParams
             {
                 MessageLogger.LogMessage("Start of InitializeParam..");
 
-                ControllerParams.ParamValues.Add(new ParamValue(16, (int)0,
+                ControllerParams.ParamValues.Add(new ParamValue(16, 0,
                     "3 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(16,
-                    (int)1, "6 Hours"));
+                    1, "6 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(16,
-                    (int)2, "9 Hours"));
+                    2, "9 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(16,
-                    (int)3, "12 Hours"));
+                    3, "12 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(16,
-                    (int)4, "24 Hours"));
+                    4, "24 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(16,
-                    (int)5, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(17, (int)
-                    0, "C"));
-                ControllerParams.ParamValues.Add(new ParamValue(17, (int)
-                    1, "F"));
-                ControllerParams.ParamValues.Add(new ParamValue(18, (int)
-                    0, "Full Cooling"));
-                ControllerParams.ParamValues.Add(new ParamValue(18, (int)
-                    1, "Partial Cooling"));
-                ControllerParams.ParamValues.Add(new ParamValue(18, (int)
-                    2, "Evaporator Only"));
-                ControllerParams.ParamValues.Add(new ParamValue(18, (int)
-                    3, "Full System Shutdown"));
-                ControllerParams.ParamValues.Add(new ParamValue(19, (int)
-                    0, "+/- .5 C"));
-                ControllerParams.ParamValues.Add(new ParamValue(19, (int)
-                    1, "+/- 1 C"));
-                ControllerParams.ParamValues.Add(new ParamValue(19, (int)
-                    2, "+/- 1.5 C"));
-                ControllerParams.ParamValues.Add(new ParamValue(19, (int)
-                    3, "+/- 2.0 C"));
-                ControllerParams.ParamValues.Add(new ParamValue(20, (int)
-                    0, "0 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(20, (int)
-                    1, "3 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(20, (int)
-                    2, "6 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(20, (int)
-                    3, "9 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(20, (int)
-                    4, "12 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(20, (int)
-                    5, "15 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(20, (int)
-                    6, "18 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(20, (int)
-                    7, "21 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(21, (int)
-                    0, "15/30 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(21, (int)
-                    1, "17/34 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(21, (int)
-                    2, "19/38 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(21, (int)
-                    3, "21/42 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(21, (int)
-                    4, "23/46 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(22, (int)
-                    0, "OFF"));
+                    5, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(17, 0, "C"));
+                ControllerParams.ParamValues.Add(new ParamValue(17, 1, "F"));
+                ControllerParams.ParamValues.Add(new ParamValue(18, 0, "Full Cooling"));
+                ControllerParams.ParamValues.Add(new ParamValue(18, 1, "Partial Cooling"));
+                ControllerParams.ParamValues.Add(new ParamValue(18, 2, "Evaporator Only"));
+                ControllerParams.ParamValues.Add(new ParamValue(18, 3, "Full System Shutdown"));
+                ControllerParams.ParamValues.Add(new ParamValue(19, 0, "+/- .5 C"));
+                ControllerParams.ParamValues.Add(new ParamValue(19, 1, "+/- 1 C"));
+                ControllerParams.ParamValues.Add(new ParamValue(19, 2, "+/- 1.5 C"));
+                ControllerParams.ParamValues.Add(new ParamValue(19, 3, "+/- 2.0 C"));
+                ControllerParams.ParamValues.Add(new ParamValue(20, 0, "0 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(20, 1, "3 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(20, 2, "6 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(20, 3, "9 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(20, 4, "12 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(20, 5, "15 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(20, 6, "18 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(20, 7, "21 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(21, 0, "15/30 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(21, 1, "17/34 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(21, 2, "19/38 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(21, 3, "21/42 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(21, 4, "23/46 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(22, 0, "OFF"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)65, "65%"));
+                    65, "65%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)66, "66%"));
+                    66, "66%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)67, "67%"));
+                    67, "67%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)68, "68%"));
+                    68, "68%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)69, "69%"));
+                    69, "69%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)70, "70%"));
+                    70, "70%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)71, "71%"));
+                    71, "71%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)72, "72%"));
+                    72, "72%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)73, "73%"));
+                    73, "73%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)74, "74%"));
+                    74, "74%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)75, "75%"));
+                    75, "75%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)76, "76%"));
+                    76, "76%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)77, "77%"));
+                    77, "77%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)78, "78%"));
+                    78, "78%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)79, "79%"));
+                    79, "79%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)80, "80%"));
+                    80, "80%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)81, "81%"));
+                    81, "81%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)82, "82%"));
+                    82, "82%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)83, "83%"));
+                    83, "83%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)84, "84%"));
+                    84, "84%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)85, "85%"));
+                    85, "85%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)86, "86%"));
+                    86, "86%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)87, "87%"));
+                    87, "87%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)88, "88%"));
+                    88, "88%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)89, "89%"));
+                    89, "89%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)90, "90%"));
+                    90, "90%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)91, "91%"));
+                    91, "91%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)92, "92%"));
+                    92, "92%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)93, "93%"));
+                    93, "93%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)94, "94%"));
+                    94, "94%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)95, "95%"));
+                    95, "95%"));
                 ControllerParams.ParamValues.Add(new ParamValue(22,
-                    (int)101, "HUM TEST"));
-                ControllerParams.ParamValues.Add(new ParamValue(23, (int)
-                    0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(23, (int)
-                    1, "ON"));
-                ControllerParams.ParamValues.Add(new ParamValue(24, (int)
-                    0, "NOR"));
-                ControllerParams.ParamValues.Add(new ParamValue(24, (int)
-                    1, "BULB"));
-                ControllerParams.ParamValues.Add(new ParamValue(25, (int)
-                    0, "ALT"));
-                ControllerParams.ParamValues.Add(new ParamValue(25, (int)
-                    1, "LOW"));
-                ControllerParams.ParamValues.Add(new ParamValue(25, (int)
-                    2, "HIGH"));
+                    101, "HUM TEST"));
+                ControllerParams.ParamValues.Add(new ParamValue(23, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(23, 1, "ON"));
+                ControllerParams.ParamValues.Add(new ParamValue(24, 0, "NOR"));
+                ControllerParams.ParamValues.Add(new ParamValue(24, 1, "BULB"));
+                ControllerParams.ParamValues.Add(new ParamValue(25, 0, "ALT"));
+                ControllerParams.ParamValues.Add(new ParamValue(25, 1, "LOW"));
+                ControllerParams.ParamValues.Add(new ParamValue(25, 2, "HIGH"));
 
                 // C300 Params
-                ControllerParams.ParamValues.Add(new ParamValue(123, (int)
-                    0, "3 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(123, 0, "3 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(123,
-                    (int)1, "6 Hours"));
+                    1, "6 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(123,
-                    (int)2, "9 Hours"));
+                    2, "9 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(123,
-                    (int)3, "12 Hours"));
+                    3, "12 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(123,
-                    (int)4, "24 Hours"));
+                    4, "24 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(123,
-                    (int)5, "OFF"));
+                    5, "OFF"));
                 ControllerParams.ParamValues.Add(new ParamValue(123,
-                    (int)6, "AUTO"));
+                    6, "AUTO"));
                 ControllerParams.ParamValues.Add(new ParamValue(123,
-                    (int)7, "PuLS"));
-                ControllerParams.ParamValues.Add(new ParamValue(124, (int)
-                    0, "C"));
-                ControllerParams.ParamValues.Add(new ParamValue(124, (int)
-                    1, "F"));
-                ControllerParams.ParamValues.Add(new ParamValue(125, (int)
-                    0, "Full Cool"));
-                ControllerParams.ParamValues.Add(new ParamValue(125, (int)
-                    1, "Partial Cool"));
-                ControllerParams.ParamValues.Add(new ParamValue(125, (int)
-                    2, "Evap Fan Only"));
-                ControllerParams.ParamValues.Add(new ParamValue(125, (int)
-                    3, "All Units Off"));
-                ControllerParams.ParamValues.Add(new ParamValue(126, (int)
-                    0, ".5C/0.9F"));
-                ControllerParams.ParamValues.Add(new ParamValue(126, (int)
-                    1, "1C/1.8F"));
-                ControllerParams.ParamValues.Add(new ParamValue(126, (int)
-                    2, "1.5C/2.7F"));
-                ControllerParams.ParamValues.Add(new ParamValue(126, (int)
-                    3, "2C/3.6F"));
-                ControllerParams.ParamValues.Add(new ParamValue(127, (int)
-                    0, "0 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(127, (int)
-                    1, "3 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(127, (int)
-                    2, "6 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(127, (int)
-                    3, "9 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(127, (int)
-                    4, "12 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(127, (int)
-                    5, "15 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(127, (int)
-                    6, "18 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(127, (int)
-                    7, "21 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(128, (int)
-                    0, "15/30 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(128, (int)
-                    1, "17/34 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(128, (int)
-                    2, "19/38 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(128, (int)
-                    3, "21/42 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(128, (int)
-                    4, "23/46 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(128, (int)
-                    5, "13.5/27 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(128, (int)
-                    6, "18/36 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(129, (int)
-                    0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(129, (int)
-                    1, "tESt"));
+                    7, "PuLS"));
+                ControllerParams.ParamValues.Add(new ParamValue(124, 0, "C"));
+                ControllerParams.ParamValues.Add(new ParamValue(124, 1, "F"));
+                ControllerParams.ParamValues.Add(new ParamValue(125, 0, "Full Cool"));
+                ControllerParams.ParamValues.Add(new ParamValue(125, 1, "Partial Cool"));
+                ControllerParams.ParamValues.Add(new ParamValue(125, 2, "Evap Fan Only"));
+                ControllerParams.ParamValues.Add(new ParamValue(125, 3, "All Units Off"));
+                ControllerParams.ParamValues.Add(new ParamValue(126, 0, ".5C/0.9F"));
+                ControllerParams.ParamValues.Add(new ParamValue(126, 1, "1C/1.8F"));
+                ControllerParams.ParamValues.Add(new ParamValue(126, 2, "1.5C/2.7F"));
+                ControllerParams.ParamValues.Add(new ParamValue(126, 3, "2C/3.6F"));
+                ControllerParams.ParamValues.Add(new ParamValue(127, 0, "0 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(127, 1, "3 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(127, 2, "6 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(127, 3, "9 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(127, 4, "12 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(127, 5, "15 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(127, 6, "18 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(127, 7, "21 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(128, 0, "15/30 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(128, 1, "17/34 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(128, 2, "19/38 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(128, 3, "21/42 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(128, 4, "23/46 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(128, 5, "13.5/27 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(128, 6, "18/36 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(129, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(129, 1, "tESt"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)65, "65%"));
+                    65, "65%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)66, "66%"));
+                    66, "66%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)67, "67%"));
+                    67, "67%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)68, "68%"));
+                    68, "68%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)69, "69%"));
+                    69, "69%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)70, "70%"));
+                    70, "70%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)71, "71%"));
+                    71, "71%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)72, "72%"));
+                    72, "72%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)73, "73%"));
+                    73, "73%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)74, "74%"));
+                    74, "74%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)75, "75%"));
+                    75, "75%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)76, "76%"));
+                    76, "76%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)77, "77%"));
+                    77, "77%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)78, "78%"));
+                    78, "78%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)79, "79%"));
+                    79, "79%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)80, "80%"));
+                    80, "80%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)81, "81%"));
+                    81, "81%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)82, "82%"));
+                    82, "82%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)83, "83%"));
+                    83, "83%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)84, "84%"));
+                    84, "84%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)85, "85%"));
+                    85, "85%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)86, "86%"));
+                    86, "86%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)87, "87%"));
+                    87, "87%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)88, "88%"));
+                    88, "88%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)89, "89%"));
+                    89, "89%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)90, "90%"));
+                    90, "90%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)91, "91%"));
+                    91, "91%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)92, "92%"));
+                    92, "92%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)93, "93%"));
+                    93, "93%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)94, "94%"));
+                    94, "94%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)95, "95%"));
+                    95, "95%"));
                 ControllerParams.ParamValues.Add(new ParamValue(129,
-                    (int)101, "htESt"));
-                ControllerParams.ParamValues.Add(new ParamValue(131, (int)
-                    0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(131, (int)
-                    1, "ON"));
-                ControllerParams.ParamValues.Add(new ParamValue(132, (int)
-                    0, "NOR"));
-                ControllerParams.ParamValues.Add(new ParamValue(132, (int)
-                    1, "BULB"));
-                ControllerParams.ParamValues.Add(new ParamValue(133, (int)
-                    0, "ALT"));
-                ControllerParams.ParamValues.Add(new ParamValue(133, (int)
-                    1, "LOW"));
-                ControllerParams.ParamValues.Add(new ParamValue(133, (int)
-                    2, "HIGH"));
+                    101, "htESt"));
+                ControllerParams.ParamValues.Add(new ParamValue(131, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(131, 1, "ON"));
+                ControllerParams.ParamValues.Add(new ParamValue(132, 0, "NOR"));
+                ControllerParams.ParamValues.Add(new ParamValue(132, 1, "BULB"));
+                ControllerParams.ParamValues.Add(new ParamValue(133, 0, "ALT"));
+                ControllerParams.ParamValues.Add(new ParamValue(133, 1, "LOW"));
+                ControllerParams.ParamValues.Add(new ParamValue(133, 2, "HIGH"));
 
                 // C600 
-                ControllerParams.ParamValues.Add(new ParamValue(190, (int)
-                    10, "2 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(190, (int)
-                    0, "3 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(190, 10, "2 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(190, 0, "3 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(190,
-                    (int)1, "6 Hours"));
+                    1, "6 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(190,
-                    (int)2, "9 Hours"));
+                    2, "9 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(190,
-                    (int)3, "12 Hours"));
+                    3, "12 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(190,
-                    (int)4, "24 Hours"));
+                    4, "24 Hours"));
                 ControllerParams.ParamValues.Add(new ParamValue(190,
-                    (int)5, "OFF"));
+                    5, "OFF"));
                 ControllerParams.ParamValues.Add(new ParamValue(190,
-                    (int)6, "AUTO"));
+                    6, "AUTO"));
                 ControllerParams.ParamValues.Add(new ParamValue(190,
-                    (int)7, "PuLS"));
+                    7, "PuLS"));
                 ControllerParams.ParamValues.Add(new ParamValue(190,
-                    (int)8, "AUTO2"));
-                ControllerParams.ParamValues.Add(new ParamValue(191, (int)
-                    0, "C"));
-                ControllerParams.ParamValues.Add(new ParamValue(191, (int)
-                    1, "F"));
+                    8, "AUTO2"));
+                ControllerParams.ParamValues.Add(new ParamValue(191, 0, "C"));
+                ControllerParams.ParamValues.Add(new ParamValue(191, 1, "F"));
                 if (CommonData.SysType != SystemType.C600S)
                 {
                     ControllerParams.ParamValues.Add(new ParamValue(192,
-                        (int)0, "Full Cool"));
+                        0, "Full Cool"));
                     ControllerParams.ParamValues.Add(new ParamValue(192,
-                        (int)1, "Partial Cool"));
+                        1, "Partial Cool"));
                 }
-                ControllerParams.ParamValues.Add(new ParamValue(192, (int)
-                    2, "Evap Fan Only"));
-                ControllerParams.ParamValues.Add(new ParamValue(192, (int)
-                    3, "All Units Off"));
-                ControllerParams.ParamValues.Add(new ParamValue(193, (int)
-                    0, "+/- .5C/0.9F"));
-                ControllerParams.ParamValues.Add(new ParamValue(193, (int)
-                    1, "+/- 1C/1.8F"));
-                ControllerParams.ParamValues.Add(new ParamValue(193, (int)
-                    2, "+/- 1.5C/2.7F"));
-                ControllerParams.ParamValues.Add(new ParamValue(193, (int)
-                    3, "+/- 2.0C/3.6F"));
-                ControllerParams.ParamValues.Add(new ParamValue(194, (int)
-                    0, "0 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(194, (int)
-                    1, "3 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(194, (int)
-                    2, "6 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(194, (int)
-                    3, "9 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(194, (int)
-                    4, "12 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(194, (int)
-                    5, "15 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(194, (int)
-                    6, "18 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(194, (int)
-                    7, "21 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(195, (int)
-                    0, "15/30 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(195, (int)
-                    1, "17/34 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(195, (int)
-                    2, "19/38 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(195, (int)
-                    3, "21/42 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(195, (int)
-                    4, "23/46 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(195, (int)
-                    5, "13.5/27 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(195, (int)
-                    6, "18/36 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(196, (int)
-                    0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(196, (int)
-                    1, "tESt"));
+                ControllerParams.ParamValues.Add(new ParamValue(192, 2, "Evap Fan Only"));
+                ControllerParams.ParamValues.Add(new ParamValue(192, 3, "All Units Off"));
+                ControllerParams.ParamValues.Add(new ParamValue(193, 0, "+/- .5C/0.9F"));
+                ControllerParams.ParamValues.Add(new ParamValue(193, 1, "+/- 1C/1.8F"));
+                ControllerParams.ParamValues.Add(new ParamValue(193, 2, "+/- 1.5C/2.7F"));
+                ControllerParams.ParamValues.Add(new ParamValue(193, 3, "+/- 2.0C/3.6F"));
+                ControllerParams.ParamValues.Add(new ParamValue(194, 0, "0 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(194, 1, "3 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(194, 2, "6 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(194, 3, "9 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(194, 4, "12 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(194, 5, "15 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(194, 6, "18 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(194, 7, "21 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(195, 0, "15/30 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(195, 1, "17/34 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(195, 2, "19/38 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(195, 3, "21/42 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(195, 4, "23/46 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(195, 5, "13.5/27 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(195, 6, "18/36 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(196, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(196, 1, "tESt"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)65, "65%"));
+                    65, "65%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)66, "66%"));
+                    66, "66%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)67, "67%"));
+                    67, "67%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)68, "68%"));
+                    68, "68%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)69, "69%"));
+                    69, "69%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)70, "70%"));
+                    70, "70%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)71, "71%"));
+                    71, "71%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)72, "72%"));
+                    72, "72%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)73, "73%"));
+                    73, "73%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)74, "74%"));
+                    74, "74%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)75, "75%"));
+                    75, "75%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)76, "76%"));
+                    76, "76%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)77, "77%"));
+                    77, "77%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)78, "78%"));
+                    78, "78%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)79, "79%"));
+                    79, "79%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)80, "80%"));
+                    80, "80%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)81, "81%"));
+                    81, "81%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)82, "82%"));
+                    82, "82%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)83, "83%"));
+                    83, "83%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)84, "84%"));
+                    84, "84%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)85, "85%"));
+                    85, "85%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)86, "86%"));
+                    86, "86%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)87, "87%"));
+                    87, "87%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)88, "88%"));
+                    88, "88%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)89, "89%"));
+                    89, "89%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)90, "90%"));
+                    90, "90%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)91, "91%"));
+                    91, "91%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)92, "92%"));
+                    92, "92%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)93, "93%"));
+                    93, "93%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)94, "94%"));
+                    94, "94%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)95, "95%"));
+                    95, "95%"));
                 ControllerParams.ParamValues.Add(new ParamValue(196,
-                    (int)101, "htESt"));
-                ControllerParams.ParamValues.Add(new ParamValue(197, (int)
-                    0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(197, (int)
-                    1, "ON"));
-                ControllerParams.ParamValues.Add(new ParamValue(198, (int)
-                    0, "NOR"));
-                ControllerParams.ParamValues.Add(new ParamValue(198, (int)
-                    1, "BULB"));
-                ControllerParams.ParamValues.Add(new ParamValue(199, (int)
-                    0, "ALT"));
-                ControllerParams.ParamValues.Add(new ParamValue(199, (int)
-                    1, "LOW"));
-                ControllerParams.ParamValues.Add(new ParamValue(199, (int)
-                    2, "HIGH"));
+                    101, "htESt"));
+                ControllerParams.ParamValues.Add(new ParamValue(197, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(197, 1, "ON"));
+                ControllerParams.ParamValues.Add(new ParamValue(198, 0, "NOR"));
+                ControllerParams.ParamValues.Add(new ParamValue(198, 1, "BULB"));
+                ControllerParams.ParamValues.Add(new ParamValue(199, 0, "ALT"));
+                ControllerParams.ParamValues.Add(new ParamValue(199, 1, "LOW"));
+                ControllerParams.ParamValues.Add(new ParamValue(199, 2, "HIGH"));
 
                 // C600 440 Params
-                ControllerParams.ParamValues.Add(new ParamValue(1218, (int)0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(1218, (int)1, "Delay"));
-                ControllerParams.ParamValues.Add(new ParamValue(1218, (int)2, "User"));
-                ControllerParams.ParamValues.Add(new ParamValue(1218, (int)3, "Test"));
-                ControllerParams.ParamValues.Add(new ParamValue(1218, (int)4, "GasLimit"));
+                ControllerParams.ParamValues.Add(new ParamValue(1218, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(1218, 1, "Delay"));
+                ControllerParams.ParamValues.Add(new ParamValue(1218, 2, "User"));
+                ControllerParams.ParamValues.Add(new ParamValue(1218, 3, "Test"));
+                ControllerParams.ParamValues.Add(new ParamValue(1218, 4, "GasLimit"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)0, "0 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)5, "5 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)10, "10 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)15, "15 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)20, "20 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)25, "25 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)30, "30 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)35, "35 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)40, "40 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)45, "45 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)50, "50 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)55, "55 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)60, "60 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)65, "65 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)70, "70 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)75, "75 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)80, "80 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)85, "85 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)90, "90 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)95, "95 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)100, "100 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)105, "105 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)110, "110 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)115, "115 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)120, "120 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)125, "125 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)130, "130 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)135, "135 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)140, "140 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)145, "145 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)150, "150 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)155, "155 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)160, "160 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)165, "165 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)170, "170 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)175, "175 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)180, "180 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)185, "185 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)190, "190 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)195, "195 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)200, "200 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)205, "205 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)210, "210 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)215, "215 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)220, "220 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 0, "0 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 5, "5 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 10, "10 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 15, "15 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 20, "20 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 25, "25 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 30, "30 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 35, "35 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 40, "40 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 45, "45 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 50, "50 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 55, "55 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 60, "60 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 65, "65 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 70, "70 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 75, "75 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 80, "80 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 85, "85 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 90, "90 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 95, "95 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 100, "100 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 105, "105 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 110, "110 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 115, "115 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 120, "120 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 125, "125 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 130, "130 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 135, "135 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 140, "140 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 145, "145 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 150, "150 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 155, "155 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 160, "160 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 165, "165 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 170, "170 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 175, "175 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 180, "180 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 185, "185 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 190, "190 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 195, "195 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 200, "200 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 205, "205 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 210, "210 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 215, "215 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 220, "220 CMH"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)1, "1 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)2, "2 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)3, "3 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)4, "4 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)5, "5 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)6, "6 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)7, "7 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)8, "8 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)9, "9 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)10, "10 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)11, "11 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)12, "12 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)13, "13 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)14, "14 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)15, "15 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)16, "16 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)17, "17 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)18, "18 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)19, "19 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)20, "20 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)21, "21 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)22, "22 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)23, "23 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)24, "24 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)25, "25 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)26, "26 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)27, "27 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)28, "28 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)29, "29 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)30, "30 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)31, "31 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)32, "32 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)33, "33 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)34, "34 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)35, "35 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)36, "36 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)37, "37 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)38, "38 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)39, "39 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)40, "40 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)41, "41 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)42, "42 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)43, "43 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)44, "44 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)45, "45 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)46, "46 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)47, "47 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)48, "48 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)49, "49 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)50, "50 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)51, "51 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)52, "52 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)53, "53 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)54, "54 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)55, "55 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)56, "56 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)57, "57 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)58, "58 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)59, "59 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)60, "60 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)61, "61 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)62, "62 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)63, "63 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)64, "64 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)65, "65 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)66, "66 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)67, "67 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)68, "68 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)69, "69 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)70, "70 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)71, "71 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)72, "72 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 1, "1 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 2, "2 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 3, "3 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 4, "4 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 5, "5 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 6, "6 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 7, "7 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 8, "8 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 9, "9 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 10, "10 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 11, "11 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 12, "12 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 13, "13 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 14, "14 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 15, "15 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 16, "16 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 17, "17 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 18, "18 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 19, "19 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 20, "20 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 21, "21 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 22, "22 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 23, "23 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 24, "24 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 25, "25 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 26, "26 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 27, "27 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 28, "28 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 29, "29 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 30, "30 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 31, "31 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 32, "32 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 33, "33 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 34, "34 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 35, "35 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 36, "36 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 37, "37 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 38, "38 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 39, "39 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 40, "40 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 41, "41 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 42, "42 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 43, "43 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 44, "44 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 45, "45 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 46, "46 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 47, "47 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 48, "48 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 49, "49 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 50, "50 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 51, "51 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 52, "52 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 53, "53 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 54, "54 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 55, "55 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 56, "56 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 57, "57 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 58, "58 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 59, "59 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 60, "60 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 61, "61 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 62, "62 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 63, "63 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 64, "64 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 65, "65 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 66, "66 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 67, "67 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 68, "68 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 69, "69 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 70, "70 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 71, "71 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 72, "72 Hours"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1223, (int)0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(1223, (int)1, "Delay"));
-                ControllerParams.ParamValues.Add(new ParamValue(1223, (int)2, "User"));
-                ControllerParams.ParamValues.Add(new ParamValue(1223, (int)3, "Test"));
-                ControllerParams.ParamValues.Add(new ParamValue(1223, (int)4, "GasLimit"));
+                ControllerParams.ParamValues.Add(new ParamValue(1223, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(1223, 1, "Delay"));
+                ControllerParams.ParamValues.Add(new ParamValue(1223, 2, "User"));
+                ControllerParams.ParamValues.Add(new ParamValue(1223, 3, "Test"));
+                ControllerParams.ParamValues.Add(new ParamValue(1223, 4, "GasLimit"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)0, "0 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)5, "5 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)10, "10 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)15, "15 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)20, "20 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)25, "25 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)30, "30 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)35, "35 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)40, "40 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)45, "45 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)50, "50 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)55, "55 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)60, "60 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)65, "65 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)70, "70 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)75, "75 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)80, "80 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)85, "85 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)90, "90 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)95, "95 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)100, "100 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)105, "105 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)110, "110 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)115, "115 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)120, "120 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)125, "125 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)130, "130 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)135, "135 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)140, "140 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)145, "145 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)150, "150 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)155, "155 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)160, "160 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)165, "165 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)170, "170 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)175, "175 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)180, "180 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)185, "185 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)190, "190 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)195, "195 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)200, "200 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)205, "205 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)210, "210 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)215, "215 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1224, (int)220, "220 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 0, "0 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 5, "5 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 10, "10 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 15, "15 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 20, "20 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 25, "25 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 30, "30 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 35, "35 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 40, "40 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 45, "45 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 50, "50 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 55, "55 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 60, "60 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 65, "65 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 70, "70 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 75, "75 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 80, "80 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 85, "85 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 90, "90 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 95, "95 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 100, "100 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 105, "105 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 110, "110 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 115, "115 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 120, "120 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 125, "125 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 130, "130 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 135, "135 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 140, "140 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 145, "145 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 150, "150 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 155, "155 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 160, "160 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 165, "165 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 170, "170 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 175, "175 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 180, "180 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 185, "185 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 190, "190 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 195, "195 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 200, "200 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 205, "205 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 210, "210 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 215, "215 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1224, 220, "220 CMH"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)1, "1 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)2, "2 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)3, "3 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)4, "4 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)5, "5 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)6, "6 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)7, "7 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)8, "8 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)9, "9 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)10, "10 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)11, "11 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)12, "12 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)13, "13 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)14, "14 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)15, "15 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)16, "16 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)17, "17 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)18, "18 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)19, "19 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)20, "20 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)21, "21 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)22, "22 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)23, "23 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)24, "24 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)25, "25 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)26, "26 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)27, "27 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)28, "28 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)29, "29 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)30, "30 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)31, "31 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)32, "32 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)33, "33 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)34, "34 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)35, "35 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)36, "36 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)37, "37 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)38, "38 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)39, "39 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)40, "40 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)41, "41 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)42, "42 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)43, "43 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)44, "44 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)45, "45 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)46, "46 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)47, "47 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)48, "48 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)49, "49 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)50, "50 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)51, "51 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)52, "52 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)53, "53 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)54, "54 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)55, "55 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)56, "56 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)57, "57 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)58, "58 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)59, "59 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)60, "60 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)61, "61 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)62, "62 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)63, "63 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)64, "64 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)65, "65 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)66, "66 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)67, "67 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)68, "68 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)69, "69 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)70, "70 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)71, "71 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1225, (int)72, "72 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 1, "1 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 2, "2 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 3, "3 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 4, "4 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 5, "5 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 6, "6 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 7, "7 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 8, "8 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 9, "9 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 10, "10 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 11, "11 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 12, "12 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 13, "13 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 14, "14 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 15, "15 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 16, "16 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 17, "17 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 18, "18 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 19, "19 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 20, "20 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 21, "21 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 22, "22 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 23, "23 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 24, "24 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 25, "25 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 26, "26 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 27, "27 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 28, "28 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 29, "29 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 30, "30 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 31, "31 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 32, "32 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 33, "33 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 34, "34 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 35, "35 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 36, "36 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 37, "37 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 38, "38 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 39, "39 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 40, "40 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 41, "41 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 42, "42 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 43, "43 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 44, "44 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 45, "45 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 46, "46 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 47, "47 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 48, "48 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 49, "49 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 50, "50 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 51, "51 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 52, "52 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 53, "53 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 54, "54 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 55, "55 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 56, "56 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 57, "57 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 58, "58 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 59, "59 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 60, "60 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 61, "61 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 62, "62 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 63, "63 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 64, "64 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 65, "65 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 66, "66 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 67, "67 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 68, "68 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 69, "69 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 70, "70 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 71, "71 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1225, 72, "72 Hours"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1228, (int)0, "C"));
-                ControllerParams.ParamValues.Add(new ParamValue(1228, (int)1, "F"));
-                ControllerParams.ParamValues.Add(new ParamValue(1229, (int)0, "C"));
-                ControllerParams.ParamValues.Add(new ParamValue(1229, (int)1, "F"));
+                ControllerParams.ParamValues.Add(new ParamValue(1228, 0, "C"));
+                ControllerParams.ParamValues.Add(new ParamValue(1228, 1, "F"));
+                ControllerParams.ParamValues.Add(new ParamValue(1229, 0, "C"));
+                ControllerParams.ParamValues.Add(new ParamValue(1229, 1, "F"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1230, (int)0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(1230, (int)1, "ON"));
+                ControllerParams.ParamValues.Add(new ParamValue(1230, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(1230, 1, "ON"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1232, (int)0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(1232, (int)1, "ON"));
+                ControllerParams.ParamValues.Add(new ParamValue(1232, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(1232, 1, "ON"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)0, "0%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)1, "1%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)2, "2%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)3, "3%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)4, "4%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)5, "5%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)6, "6%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)7, "7%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)8, "8%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)9, "9%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)10, "10%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)11, "11%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)12, "12%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)13, "13%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)14, "14%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)15, "15%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)16, "16%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)17, "17%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)18, "18%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1233, (int)19, "19%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 0, "0%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 1, "1%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 2, "2%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 3, "3%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 4, "4%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 5, "5%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 6, "6%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 7, "7%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 8, "8%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 9, "9%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 10, "10%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 11, "11%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 12, "12%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 13, "13%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 14, "14%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 15, "15%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 16, "16%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 17, "17%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 18, "18%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1233, 19, "19%"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)2, "2%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)3, "3%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)4, "4%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)5, "5%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)6, "6%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)7, "7%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)8, "8%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)9, "9%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)10, "10%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)11, "11%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)12, "12%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)13, "13%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)14, "14%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)15, "15%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)16, "16%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)17, "17%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)18, "18%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)19, "19%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)20, "20%"));
-                ControllerParams.ParamValues.Add(new ParamValue(1234, (int)21, "21%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 2, "2%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 3, "3%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 4, "4%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 5, "5%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 6, "6%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 7, "7%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 8, "8%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 9, "9%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 10, "10%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 11, "11%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 12, "12%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 13, "13%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 14, "14%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 15, "15%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 16, "16%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 17, "17%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 18, "18%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 19, "19%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 20, "20%"));
+                ControllerParams.ParamValues.Add(new ParamValue(1234, 21, "21%"));
                 if (CommonData.DatacorderSoftwareRev > 6321)
                 {
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)10, "1.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)12, "1.2%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)14, "1.4%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)16, "1.6%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)18, "1.8%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)20, "2.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)22, "2.2%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)24, "2.4%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)26, "2.6%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)28, "2.8%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)30, "3.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)35, "3.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)40, "4.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)45, "4.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)50, "5.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)55, "5.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)60, "6.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)65, "6.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)70, "7.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)75, "7.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)80, "8.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)85, "8.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)90, "9.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)95, "9.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)100, "10.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)105, "10.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)110, "11.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)115, "11.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)120, "12.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)125, "12.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)130, "13.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)135, "13.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)140, "14.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)145, "14.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)150, "15.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)155, "15.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)160, "16.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)165, "16.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)170, "17.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)175, "17.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)180, "18.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)185, "18.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)190, "19.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 10, "1.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 12, "1.2%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 14, "1.4%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 16, "1.6%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 18, "1.8%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 20, "2.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 22, "2.2%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 24, "2.4%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 26, "2.6%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 28, "2.8%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 30, "3.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 35, "3.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 40, "4.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 45, "4.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 50, "5.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 55, "5.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 60, "6.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 65, "6.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 70, "7.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 75, "7.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 80, "8.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 85, "8.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 90, "9.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 95, "9.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 100, "10.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 105, "10.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 110, "11.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 115, "11.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 120, "12.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 125, "12.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 130, "13.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 135, "13.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 140, "14.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 145, "14.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 150, "15.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 155, "15.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 160, "16.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 165, "16.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 170, "17.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 175, "17.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 180, "18.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 185, "18.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 190, "19.0%"));
 
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)10, "1.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)12, "1.2%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)14, "1.4%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)16, "1.6%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)18, "1.8%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)20, "2.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)22, "2.2%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)24, "2.4%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)26, "2.6%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)28, "2.8%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)30, "3.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)35, "3.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)40, "4.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)45, "4.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)50, "5.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)55, "5.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)60, "6.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)65, "6.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)70, "7.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)75, "7.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)80, "8.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)85, "8.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)90, "9.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)95, "9.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)100, "10.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)105, "10.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)110, "11.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)115, "11.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)120, "12.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)125, "12.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)130, "13.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)135, "13.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)140, "14.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)145, "14.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)150, "15.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)155, "15.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)160, "16.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)165, "16.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)170, "17.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 10, "1.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 12, "1.2%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 14, "1.4%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 16, "1.6%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 18, "1.8%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 20, "2.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 22, "2.2%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 24, "2.4%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 26, "2.6%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 28, "2.8%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 30, "3.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 35, "3.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 40, "4.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 45, "4.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 50, "5.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 55, "5.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 60, "6.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 65, "6.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 70, "7.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 75, "7.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 80, "8.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 85, "8.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 90, "9.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 95, "9.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 100, "10.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 105, "10.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 110, "11.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 115, "11.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 120, "12.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 125, "12.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 130, "13.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 135, "13.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 140, "14.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 145, "14.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 150, "15.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 155, "15.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 160, "16.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 165, "16.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 170, "17.0%"));
 
                 }
                 else if (CommonData.DatacorderSoftwareRev == 6321 && AppSettings.ControllerVersion > 9600)
                 {
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)10, "1.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)12, "1.2%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)14, "1.4%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)16, "1.6%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)18, "1.8%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)20, "2.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)22, "2.2%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)24, "2.4%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)26, "2.6%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)28, "2.8%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)30, "3.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)35, "3.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)40, "4.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)45, "4.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)50, "5.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)55, "5.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)60, "6.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)65, "6.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)70, "7.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)75, "7.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)80, "8.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)85, "8.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)90, "9.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)95, "9.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)100, "10.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)105, "10.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)110, "11.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)115, "11.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)120, "12.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)125, "12.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)130, "13.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)135, "13.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)140, "14.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)145, "14.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)150, "15.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)155, "15.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)160, "16.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)165, "16.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)170, "17.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)175, "17.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)180, "18.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)185, "18.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)190, "19.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 10, "1.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 12, "1.2%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 14, "1.4%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 16, "1.6%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 18, "1.8%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 20, "2.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 22, "2.2%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 24, "2.4%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 26, "2.6%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 28, "2.8%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 30, "3.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 35, "3.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 40, "4.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 45, "4.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 50, "5.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 55, "5.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 60, "6.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 65, "6.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 70, "7.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 75, "7.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 80, "8.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 85, "8.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 90, "9.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 95, "9.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 100, "10.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 105, "10.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 110, "11.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 115, "11.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 120, "12.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 125, "12.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 130, "13.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 135, "13.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 140, "14.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 145, "14.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 150, "15.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 155, "15.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 160, "16.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 165, "16.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 170, "17.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 175, "17.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 180, "18.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 185, "18.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 190, "19.0%"));
 
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)10, "1.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)12, "1.2%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)14, "1.4%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)16, "1.6%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)18, "1.8%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)20, "2.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)22, "2.2%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)24, "2.4%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)26, "2.6%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)28, "2.8%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)30, "3.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)35, "3.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)40, "4.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)45, "4.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)50, "5.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)55, "5.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)60, "6.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)65, "6.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)70, "7.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)75, "7.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)80, "8.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)85, "8.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)90, "9.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)95, "9.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)100, "10.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)105, "10.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)110, "11.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)115, "11.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)120, "12.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)125, "12.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)130, "13.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)135, "13.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)140, "14.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)145, "14.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)150, "15.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)155, "15.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)160, "16.0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)165, "16.5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)170, "17.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 10, "1.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 12, "1.2%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 14, "1.4%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 16, "1.6%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 18, "1.8%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 20, "2.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 22, "2.2%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 24, "2.4%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 26, "2.6%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 28, "2.8%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 30, "3.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 35, "3.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 40, "4.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 45, "4.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 50, "5.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 55, "5.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 60, "6.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 65, "6.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 70, "7.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 75, "7.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 80, "8.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 85, "8.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 90, "9.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 95, "9.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 100, "10.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 105, "10.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 110, "11.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 115, "11.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 120, "12.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 125, "12.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 130, "13.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 135, "13.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 140, "14.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 145, "14.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 150, "15.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 155, "15.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 160, "16.0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 165, "16.5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 170, "17.0%"));
                 }
                 else
                 {
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)0, "0%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)1, "1%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)2, "2%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)3, "3%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)4, "4%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)5, "5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)6, "6%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)7, "7%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)8, "8%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)9, "9%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)10, "10%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)11, "11%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)12, "12%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)13, "13%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)14, "14%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)15, "15%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)16, "16%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)17, "17%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)18, "18%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1235, (int)19, "19%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 0, "0%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 1, "1%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 2, "2%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 3, "3%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 4, "4%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 5, "5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 6, "6%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 7, "7%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 8, "8%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 9, "9%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 10, "10%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 11, "11%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 12, "12%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 13, "13%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 14, "14%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 15, "15%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 16, "16%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 17, "17%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 18, "18%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1235, 19, "19%"));
 
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)2, "2%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)3, "3%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)4, "4%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)5, "5%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)6, "6%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)7, "7%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)8, "8%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)9, "9%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)10, "10%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)11, "11%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)12, "12%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)13, "13%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)14, "14%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)15, "15%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)16, "16%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)17, "17%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)18, "18%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)19, "19%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)20, "20%"));
-                    ControllerParams.ParamValues.Add(new ParamValue(1236, (int)21, "21%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 2, "2%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 3, "3%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 4, "4%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 5, "5%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 6, "6%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 7, "7%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 8, "8%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 9, "9%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 10, "10%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 11, "11%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 12, "12%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 13, "13%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 14, "14%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 15, "15%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 16, "16%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 17, "17%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 18, "18%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 19, "19%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 20, "20%"));
+                    ControllerParams.ParamValues.Add(new ParamValue(1236, 21, "21%"));
 
 
                 }
 
-                ControllerParams.ParamValues.Add(new ParamValue(2414, (int)
-                    0, "BOTH"));
-                ControllerParams.ParamValues.Add(new ParamValue(2414, (int)
-                    1, "CFM"));
-                ControllerParams.ParamValues.Add(new ParamValue(2414, (int)
-                    2, "CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(2419, (int)
-                    0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(2419, (int)
-                    1, "durIA"));
+                ControllerParams.ParamValues.Add(new ParamValue(2414, 0, "BOTH"));
+                ControllerParams.ParamValues.Add(new ParamValue(2414, 1, "CFM"));
+                ControllerParams.ParamValues.Add(new ParamValue(2414, 2, "CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(2419, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(2419, 1, "durIA"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(2420, (int)
-                    0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(2420, (int)
-                    1, "durIA"));
+                ControllerParams.ParamValues.Add(new ParamValue(2420, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(2420, 1, "durIA"));
 
                 // C600 Added as part of 5k
-                ControllerParams.ParamValues.Add(new ParamValue(4977, (int)0, "3 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(4977, (int)1, "6 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(4977, (int)2, "9 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(4977, (int)3, "12 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(4977, (int)4, "24 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(4977, (int)5, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(4977, (int)6, "AUTO"));
-                ControllerParams.ParamValues.Add(new ParamValue(4977, (int)7, "PuLS"));
-                ControllerParams.ParamValues.Add(new ParamValue(4977, (int)8, "AUTO2"));
-                ControllerParams.ParamValues.Add(new ParamValue(4978, (int)0, "C"));
-                ControllerParams.ParamValues.Add(new ParamValue(4978, (int)1, "F"));
-                ControllerParams.ParamValues.Add(new ParamValue(4979, (int)0, "Evap Fan Only"));
-                ControllerParams.ParamValues.Add(new ParamValue(4979, (int)1, "Full System Shutdown"));
-                ControllerParams.ParamValues.Add(new ParamValue(4980, (int)0, "+/- .5C/0.9F"));
-                ControllerParams.ParamValues.Add(new ParamValue(4980, (int)1, "+/- 1C/1.8F"));
-                ControllerParams.ParamValues.Add(new ParamValue(4980, (int)2, "+/- 1.5C/2.7F"));
-                ControllerParams.ParamValues.Add(new ParamValue(4980, (int)3, "+/- 2.0C/3.6F"));
-                ControllerParams.ParamValues.Add(new ParamValue(4981, (int)0, "0 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(4981, (int)1, "3 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(4981, (int)2, "6 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(4981, (int)3, "9 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(4981, (int)4, "12 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(4981, (int)5, "15 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(4981, (int)6, "18 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(4981, (int)7, "21 Secs"));
-                ControllerParams.ParamValues.Add(new ParamValue(4982, (int)0, "15/30 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(4982, (int)1, "17/34 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(4982, (int)2, "19/38 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(4982, (int)3, "21/42 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(4982, (int)4, "23/46 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(4982, (int)5, "13.5/27 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(4982, (int)6, "18/36 Amps"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)1, "tESt"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)65, "65%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)66, "66%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)67, "67%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)68, "68%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)69, "69%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)70, "70%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)71, "71%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)72, "72%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)73, "73%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)74, "74%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)75, "75%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)76, "76%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)77, "77%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)78, "78%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)79, "79%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)80, "80%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)81, "81%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)82, "82%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)83, "83%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)84, "84%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)85, "85%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)86, "86%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)87, "87%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)88, "88%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)89, "89%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)90, "90%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)91, "91%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)92, "92%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)93, "93%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)94, "94%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)95, "95%"));
-                ControllerParams.ParamValues.Add(new ParamValue(4983, (int)101, "htESt"));
-                ControllerParams.ParamValues.Add(new ParamValue(4984, (int)0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(4984, (int)1, "ON"));
-                ControllerParams.ParamValues.Add(new ParamValue(4985, (int)0, "NOR"));
-                ControllerParams.ParamValues.Add(new ParamValue(4985, (int)1, "BULB"));
-                ControllerParams.ParamValues.Add(new ParamValue(4986, (int)0, "ALT"));
-                ControllerParams.ParamValues.Add(new ParamValue(4986, (int)1, "LOW"));
-                ControllerParams.ParamValues.Add(new ParamValue(4986, (int)2, "HIGH"));
+                ControllerParams.ParamValues.Add(new ParamValue(4977, 0, "3 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(4977, 1, "6 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(4977, 2, "9 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(4977, 3, "12 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(4977, 4, "24 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(4977, 5, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(4977, 6, "AUTO"));
+                ControllerParams.ParamValues.Add(new ParamValue(4977, 7, "PuLS"));
+                ControllerParams.ParamValues.Add(new ParamValue(4977, 8, "AUTO2"));
+                ControllerParams.ParamValues.Add(new ParamValue(4978, 0, "C"));
+                ControllerParams.ParamValues.Add(new ParamValue(4978, 1, "F"));
+                ControllerParams.ParamValues.Add(new ParamValue(4979, 0, "Evap Fan Only"));
+                ControllerParams.ParamValues.Add(new ParamValue(4979, 1, "Full System Shutdown"));
+                ControllerParams.ParamValues.Add(new ParamValue(4980, 0, "+/- .5C/0.9F"));
+                ControllerParams.ParamValues.Add(new ParamValue(4980, 1, "+/- 1C/1.8F"));
+                ControllerParams.ParamValues.Add(new ParamValue(4980, 2, "+/- 1.5C/2.7F"));
+                ControllerParams.ParamValues.Add(new ParamValue(4980, 3, "+/- 2.0C/3.6F"));
+                ControllerParams.ParamValues.Add(new ParamValue(4981, 0, "0 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(4981, 1, "3 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(4981, 2, "6 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(4981, 3, "9 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(4981, 4, "12 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(4981, 5, "15 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(4981, 6, "18 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(4981, 7, "21 Secs"));
+                ControllerParams.ParamValues.Add(new ParamValue(4982, 0, "15/30 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(4982, 1, "17/34 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(4982, 2, "19/38 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(4982, 3, "21/42 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(4982, 4, "23/46 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(4982, 5, "13.5/27 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(4982, 6, "18/36 Amps"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 1, "tESt"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 65, "65%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 66, "66%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 67, "67%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 68, "68%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 69, "69%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 70, "70%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 71, "71%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 72, "72%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 73, "73%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 74, "74%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 75, "75%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 76, "76%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 77, "77%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 78, "78%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 79, "79%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 80, "80%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 81, "81%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 82, "82%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 83, "83%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 84, "84%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 85, "85%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 86, "86%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 87, "87%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 88, "88%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 89, "89%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 90, "90%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 91, "91%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 92, "92%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 93, "93%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 94, "94%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 95, "95%"));
+                ControllerParams.ParamValues.Add(new ParamValue(4983, 101, "htESt"));
+                ControllerParams.ParamValues.Add(new ParamValue(4984, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(4984, 1, "ON"));
+                ControllerParams.ParamValues.Add(new ParamValue(4985, 0, "NOR"));
+                ControllerParams.ParamValues.Add(new ParamValue(4985, 1, "BULB"));
+                ControllerParams.ParamValues.Add(new ParamValue(4986, 0, "ALT"));
+                ControllerParams.ParamValues.Add(new ParamValue(4986, 1, "LOW"));
+                ControllerParams.ParamValues.Add(new ParamValue(4986, 2, "HIGH"));
 
 
                 // C600 440 Params
-                ControllerParams.ParamValues.Add(new ParamValue(1218, (int)0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(1218, (int)1, "Delay"));
-                ControllerParams.ParamValues.Add(new ParamValue(1218, (int)2, "User"));
-                ControllerParams.ParamValues.Add(new ParamValue(1218, (int)3, "Test"));
-                ControllerParams.ParamValues.Add(new ParamValue(1218, (int)4, "GasLimit"));
+                ControllerParams.ParamValues.Add(new ParamValue(1218, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(1218, 1, "Delay"));
+                ControllerParams.ParamValues.Add(new ParamValue(1218, 2, "User"));
+                ControllerParams.ParamValues.Add(new ParamValue(1218, 3, "Test"));
+                ControllerParams.ParamValues.Add(new ParamValue(1218, 4, "GasLimit"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)0, "0 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)5, "5 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)10, "10 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)15, "15 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)20, "20 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)25, "25 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)30, "30 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)35, "35 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)40, "40 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)45, "45 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)50, "50 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)55, "55 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)60, "60 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)65, "65 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)70, "70 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)75, "75 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)80, "80 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)85, "85 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)90, "90 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)95, "95 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)100, "100 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)105, "105 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)110, "110 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)115, "115 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)120, "120 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)125, "125 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)130, "130 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)135, "135 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)140, "140 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)145, "145 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)150, "150 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)155, "155 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)160, "160 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)165, "165 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)170, "170 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)175, "175 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)180, "180 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)185, "185 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)190, "190 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)195, "195 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)200, "200 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)205, "205 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)210, "210 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)215, "215 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(1219, (int)220, "220 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 0, "0 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 5, "5 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 10, "10 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 15, "15 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 20, "20 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 25, "25 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 30, "30 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 35, "35 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 40, "40 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 45, "45 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 50, "50 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 55, "55 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 60, "60 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 65, "65 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 70, "70 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 75, "75 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 80, "80 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 85, "85 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 90, "90 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 95, "95 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 100, "100 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 105, "105 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 110, "110 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 115, "115 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 120, "120 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 125, "125 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 130, "130 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 135, "135 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 140, "140 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 145, "145 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 150, "150 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 155, "155 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 160, "160 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 165, "165 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 170, "170 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 175, "175 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 180, "180 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 185, "185 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 190, "190 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 195, "195 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 200, "200 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 205, "205 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 210, "210 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 215, "215 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(1219, 220, "220 CMH"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)1, "1 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)2, "2 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)3, "3 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)4, "4 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)5, "5 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)6, "6 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)7, "7 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)8, "8 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)9, "9 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)10, "10 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)11, "11 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)12, "12 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)13, "13 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)14, "14 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)15, "15 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)16, "16 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)17, "17 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)18, "18 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)19, "19 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)20, "20 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)21, "21 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)22, "22 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)23, "23 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)24, "24 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)25, "25 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)26, "26 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)27, "27 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)28, "28 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)29, "29 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)30, "30 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)31, "31 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)32, "32 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)33, "33 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)34, "34 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)35, "35 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)36, "36 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)37, "37 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)38, "38 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)39, "39 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)40, "40 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)41, "41 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)42, "42 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)43, "43 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)44, "44 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)45, "45 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)46, "46 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)47, "47 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)48, "48 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)49, "49 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)50, "50 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)51, "51 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)52, "52 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)53, "53 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)54, "54 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)55, "55 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)56, "56 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)57, "57 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)58, "58 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)59, "59 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)60, "60 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)61, "61 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)62, "62 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)63, "63 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)64, "64 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)65, "65 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)66, "66 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)67, "67 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)68, "68 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)69, "69 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)70, "70 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)71, "71 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(1220, (int)72, "72 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 1, "1 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 2, "2 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 3, "3 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 4, "4 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 5, "5 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 6, "6 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 7, "7 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 8, "8 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 9, "9 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 10, "10 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 11, "11 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 12, "12 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 13, "13 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 14, "14 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 15, "15 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 16, "16 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 17, "17 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 18, "18 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 19, "19 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 20, "20 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 21, "21 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 22, "22 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 23, "23 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 24, "24 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 25, "25 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 26, "26 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 27, "27 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 28, "28 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 29, "29 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 30, "30 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 31, "31 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 32, "32 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 33, "33 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 34, "34 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 35, "35 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 36, "36 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 37, "37 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 38, "38 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 39, "39 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 40, "40 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 41, "41 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 42, "42 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 43, "43 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 44, "44 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 45, "45 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 46, "46 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 47, "47 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 48, "48 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 49, "49 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 50, "50 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 51, "51 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 52, "52 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 53, "53 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 54, "54 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 55, "55 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 56, "56 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 57, "57 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 58, "58 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 59, "59 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 60, "60 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 61, "61 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 62, "62 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 63, "63 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 64, "64 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 65, "65 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 66, "66 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 67, "67 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 68, "68 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 69, "69 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 70, "70 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 71, "71 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(1220, 72, "72 Hours"));
             
 
-                ControllerParams.ParamValues.Add(new ParamValue(5029, (int)0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(5029, (int)1, "Delay"));
-                ControllerParams.ParamValues.Add(new ParamValue(5029, (int)2, "User"));
-                ControllerParams.ParamValues.Add(new ParamValue(5029, (int)3, "Test"));
-                ControllerParams.ParamValues.Add(new ParamValue(5029, (int)4, "GasLimit"));
+                ControllerParams.ParamValues.Add(new ParamValue(5029, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(5029, 1, "Delay"));
+                ControllerParams.ParamValues.Add(new ParamValue(5029, 2, "User"));
+                ControllerParams.ParamValues.Add(new ParamValue(5029, 3, "Test"));
+                ControllerParams.ParamValues.Add(new ParamValue(5029, 4, "GasLimit"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)0, "0 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)5, "5 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)10, "10 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)15, "15 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)20, "20 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)25, "25 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)30, "30 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)35, "35 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)40, "40 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)45, "45 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)50, "50 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)55, "55 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)60, "60 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)65, "65 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)70, "70 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)75, "75 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)80, "80 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)85, "85 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)90, "90 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)95, "95 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)100, "100 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)105, "105 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)110, "110 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)115, "115 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)120, "120 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)125, "125 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)130, "130 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)135, "135 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)140, "140 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)145, "145 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)150, "150 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)155, "155 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)160, "160 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)165, "165 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)170, "170 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)175, "175 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)180, "180 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)185, "185 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)190, "190 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)195, "195 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)200, "200 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)205, "205 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)210, "210 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)215, "215 CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5030, (int)220, "220 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 0, "0 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 5, "5 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 10, "10 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 15, "15 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 20, "20 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 25, "25 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 30, "30 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 35, "35 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 40, "40 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 45, "45 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 50, "50 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 55, "55 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 60, "60 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 65, "65 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 70, "70 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 75, "75 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 80, "80 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 85, "85 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 90, "90 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 95, "95 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 100, "100 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 105, "105 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 110, "110 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 115, "115 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 120, "120 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 125, "125 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 130, "130 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 135, "135 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 140, "140 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 145, "145 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 150, "150 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 155, "155 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 160, "160 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 165, "165 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 170, "170 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 175, "175 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 180, "180 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 185, "185 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 190, "190 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 195, "195 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 200, "200 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 205, "205 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 210, "210 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 215, "215 CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5030, 220, "220 CMH"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)1, "1 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)2, "2 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)3, "3 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)4, "4 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)5, "5 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)6, "6 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)7, "7 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)8, "8 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)9, "9 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)10, "10 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)11, "11 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)12, "12 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)13, "13 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)14, "14 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)15, "15 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)16, "16 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)17, "17 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)18, "18 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)19, "19 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)20, "20 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)21, "21 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)22, "22 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)23, "23 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)24, "24 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)25, "25 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)26, "26 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)27, "27 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)28, "28 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)29, "29 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)30, "30 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)31, "31 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)32, "32 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)33, "33 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)34, "34 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)35, "35 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)36, "36 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)37, "37 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)38, "38 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)39, "39 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)40, "40 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)41, "41 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)42, "42 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)43, "43 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)44, "44 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)45, "45 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)46, "46 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)47, "47 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)48, "48 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)49, "49 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)50, "50 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)51, "51 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)52, "52 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)53, "53 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)54, "54 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)55, "55 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)56, "56 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)57, "57 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)58, "58 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)59, "59 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)60, "60 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)61, "61 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)62, "62 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)63, "63 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)64, "64 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)65, "65 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)66, "66 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)67, "67 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)68, "68 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)69, "69 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)70, "70 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)71, "71 Hours"));
-                ControllerParams.ParamValues.Add(new ParamValue(5031, (int)72, "72 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 1, "1 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 2, "2 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 3, "3 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 4, "4 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 5, "5 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 6, "6 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 7, "7 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 8, "8 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 9, "9 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 10, "10 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 11, "11 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 12, "12 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 13, "13 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 14, "14 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 15, "15 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 16, "16 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 17, "17 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 18, "18 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 19, "19 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 20, "20 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 21, "21 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 22, "22 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 23, "23 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 24, "24 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 25, "25 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 26, "26 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 27, "27 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 28, "28 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 29, "29 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 30, "30 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 31, "31 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 32, "32 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 33, "33 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 34, "34 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 35, "35 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 36, "36 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 37, "37 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 38, "38 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 39, "39 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 40, "40 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 41, "41 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 42, "42 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 43, "43 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 44, "44 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 45, "45 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 46, "46 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 47, "47 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 48, "48 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 49, "49 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 50, "50 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 51, "51 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 52, "52 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 53, "53 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 54, "54 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 55, "55 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 56, "56 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 57, "57 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 58, "58 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 59, "59 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 60, "60 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 61, "61 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 62, "62 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 63, "63 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 64, "64 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 65, "65 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 66, "66 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 67, "67 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 68, "68 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 69, "69 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 70, "70 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 71, "71 Hours"));
+                ControllerParams.ParamValues.Add(new ParamValue(5031, 72, "72 Hours"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)0, "0%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)1, "1%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)2, "2%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)3, "3%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)4, "4%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)5, "5%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)6, "6%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)7, "7%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)8, "8%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)9, "9%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)10, "10%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)11, "11%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)12, "12%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)13, "13%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)14, "14%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)15, "15%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)16, "16%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)17, "17%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)18, "18%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5034, (int)19, "19%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 0, "0%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 1, "1%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 2, "2%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 3, "3%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 4, "4%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 5, "5%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 6, "6%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 7, "7%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 8, "8%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 9, "9%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 10, "10%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 11, "11%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 12, "12%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 13, "13%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 14, "14%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 15, "15%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 16, "16%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 17, "17%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 18, "18%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5034, 19, "19%"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)2, "2%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)3, "3%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)4, "4%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)5, "5%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)6, "6%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)7, "7%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)8, "8%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)9, "9%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)10, "10%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)11, "11%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)12, "12%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)13, "13%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)14, "14%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)15, "15%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)16, "16%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)17, "17%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)18, "18%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)19, "19%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)20, "20%"));
-                ControllerParams.ParamValues.Add(new ParamValue(5035, (int)21, "21%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 2, "2%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 3, "3%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 4, "4%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 5, "5%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 6, "6%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 7, "7%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 8, "8%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 9, "9%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 10, "10%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 11, "11%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 12, "12%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 13, "13%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 14, "14%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 15, "15%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 16, "16%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 17, "17%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 18, "18%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 19, "19%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 20, "20%"));
+                ControllerParams.ParamValues.Add(new ParamValue(5035, 21, "21%"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(5171, (int)0, "BOTH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5171, (int)1, "CFM"));
-                ControllerParams.ParamValues.Add(new ParamValue(5171, (int)2, "CMH"));
-                ControllerParams.ParamValues.Add(new ParamValue(5173, (int)0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(5173, (int)1, "durIA"));
+                ControllerParams.ParamValues.Add(new ParamValue(5171, 0, "BOTH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5171, 1, "CFM"));
+                ControllerParams.ParamValues.Add(new ParamValue(5171, 2, "CMH"));
+                ControllerParams.ParamValues.Add(new ParamValue(5173, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(5173, 1, "durIA"));
 
-                ControllerParams.ParamValues.Add(new ParamValue(5298, (int)0, "OFF"));
-                ControllerParams.ParamValues.Add(new ParamValue(5298, (int)1, "ON"));
+                ControllerParams.ParamValues.Add(new ParamValue(5298, 0, "OFF"));
+                ControllerParams.ParamValues.Add(new ParamValue(5298, 1, "ON"));
 
                 foreach (MLAttribute attr in
                     ControllerParams.ControllerParamAttributes)
