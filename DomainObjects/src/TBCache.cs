@@ -10,11 +10,6 @@ namespace DomainObjects
         {
             get
             {
-                if (_cacheLockObject == null)
-                {
-                    _cacheLockObject = new object();
-                    _cacheLockObject = 9;
-                }
                 return _cacheLockObject;
             }
         }

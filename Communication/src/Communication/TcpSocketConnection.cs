@@ -679,31 +679,7 @@ namespace Communication
 
         public override StatusCodes DisConnect()
         {
-            Task.Run(() =>
-            {
-                try
-                {
-                    if (_secureStream != null)
-                        _secureStream.Close();
-
-                    if (_backingTcpClient != null)
-                        _backingTcpClient.Close();
-
-                    _secureStream = null;
-                    _backingTcpClient = null;
-                    _backingTcpClient = new TcpClient();
-                    DeviceConnected = false;
-
-                    if (LogFileWriter != null)
-                    {
-                        LogFileWriter.Close();
-                        LogFileWriter = null;
-                    }
-                }
-                catch (Exception ex)
-                {
-                }
-            }).Wait();
+            DisconnectAsync();
             return StatusCodes.OK;
         }
         public override StatusCodes Connect(int iRetryCount = 0, int lRetryDelay = 50)
