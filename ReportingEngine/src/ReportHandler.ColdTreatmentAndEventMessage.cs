@@ -257,8 +257,9 @@ namespace ReportingEngine
                     item1 = string.Empty;
                     if (_coldtrmntlist[i].MaxSpanMinutes != 0)
                     {
-                        float maxmin = (float)Math.Round(_coldtrmntlist[i].MaxSpanMinutes) / 1440;
-                        float hourcomp = (float)Math.Round(_coldtrmntlist[i].MaxSpanMinutes) % 1440;
+                        float spanMinutes = (float)Math.Round(_coldtrmntlist[i].MaxSpanMinutes);
+                        float maxmin = spanMinutes / 1440;
+                        float hourcomp = spanMinutes % 1440;
                         int hr = (int)(hourcomp / 60);
                         float minutecomp = hourcomp % 60;
                         string time = string.Format("{0}{1}{2}{3}{4}", string.Format("{0:00}", (int)maxmin), ":", string.Format("{0:00}", hr), ":", string.Format("{0:00}", minutecomp));
@@ -282,8 +283,9 @@ namespace ReportingEngine
 
                     if (_coldtrmntlist[i + 25].MaxSpanMinutes != 0)
                     {
-                        float maxmin = (float)Math.Round(_coldtrmntlist[i + 25].MaxSpanMinutes) / 1440;
-                        float hourcomp = (float)Math.Round(_coldtrmntlist[i + 25].MaxSpanMinutes) % 1440;
+                        float spanMinutes = (float)Math.Round(_coldtrmntlist[i + 25].MaxSpanMinutes);
+                        float maxmin = spanMinutes / 1440;
+                        float hourcomp = spanMinutes % 1440;
                         int hr = (int)(hourcomp / 60);
                         float minutecomp = hourcomp % 60;
                         string time = string.Format("{0}{1}{2}{3}{4}", string.Format("{0:00}", (int)maxmin), ":", string.Format("{0:00}", hr), ":", string.Format("{0:00}", minutecomp));
