@@ -99,9 +99,9 @@ namespace DataReaderCommunication
         private bool _fileDownloadStarted;
         /// <summary>
         /// Written by PostCommand, the DataReceived thread, the timer thread and CancelProcess, and
-        /// polled by the public methods' wait loops.
+        /// polled by the public methods' wait loops, so every read of it sees the latest write.
         /// </summary>
-        private CommandStates _commandState;
+        private volatile CommandStates _commandState;
         /// <summary>
         /// Remembered so that SendAck can reopen the same port if it finds it closed.
         /// </summary>
