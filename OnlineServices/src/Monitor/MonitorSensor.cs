@@ -372,7 +372,7 @@ namespace OnlineServices.Monitor
             {
                 if (TypeofSensor == SensorType.DI || TypeofSensor == SensorType.DO)
                 {
-                    MonitorAttribute.AttributeValue = ((this.DisplayText.ToLower() == "yes" || this.DisplayText.ToLower() == "on") ? 0 : 1);
+                    MonitorAttribute.AttributeValue = ((this.DisplayText.ToLower() == "yes" || this.DisplayText.ToLower() == "on") ? 1 : 0);
                 }
                 else
                 {
