@@ -66,6 +66,13 @@ public class DomainObjectsTests
                 Assert.Equal(StatusCodes.SUCCESS, attribute.Read(true));
             }
             Assert.Equal(values, attributes.Select(attribute => attribute.AttributeValue));
+
+            // The two-byte form is written high byte first, as it is read
+            MLAttribute word = Attribute(8, 2, 2);
+            word.AttributeValue = (ushort)300;
+            Assert.Equal(StatusCodes.Ok, word.Write(true));
+            Assert.Equal(StatusCodes.SUCCESS, word.Read(true));
+            Assert.Equal(300, word.AttributeValue);
         }
     }
 

@@ -650,9 +650,8 @@ namespace DomainObjects
                                 arbyDataOutbytes[0] = (byte)((byte)AttributeValue & 0xFF);
                             break;
                         case Common.AttributeType.BYTE_FORMAT_1D:
-                            // BitConverter follows the machine's byte order, which is
-                            // little-endian on x86/x64 hosts.
-                            arbyDataOutbytes = System.BitConverter.GetBytes((UInt16)AttributeValue);
+                            // Byte 0 is the high byte, as DecodeData reads it: 300 is sent as 01 2C.
+                            arbyDataOutbytes = new byte[] { (byte)((UInt16)AttributeValue >> 8), (byte)(UInt16)AttributeValue };
                             break;
                         case Common.AttributeType.UNSIGNED_INT_FORMAT:
                             arbyDataOutbytes = System.BitConverter.GetBytes((UInt16)AttributeValue);
