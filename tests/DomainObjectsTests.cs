@@ -26,6 +26,13 @@ public class DomainObjectsTests
             clock.AttributeValue = null;
             Assert.Equal(StatusCodes.SUCCESS, clock.Read(true));
             Assert.Equal(new DateTime(2026, 3, 4, 5, 6, 0), clock.AttributeValue);
+
+            // A month of 0 doesn't decode: the read fails and the value is left as it was
+            MLAttribute month = new MLAttribute(900, SystemType.ML3, 5301, 5499, Accessbility.RW, AttrSRC.ATTR_SRC_CNTRLRTB, 3, 1, 3, 1, 1, false, false, false, 0, "Month");
+            month.AttributeValue = (byte)0;
+            Assert.Equal(StatusCodes.Ok, month.Write(true));
+            Assert.Equal(StatusCodes.I2C_DATA_ERROR, clock.Read(true));
+            Assert.Equal(new DateTime(2026, 3, 4, 5, 6, 0), clock.AttributeValue);
         }
     }
 

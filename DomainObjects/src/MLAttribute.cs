@@ -412,7 +412,7 @@ namespace DomainObjects
         #region private functions
         /// <summary>
         /// Returns the cache status, or I2C_DATA_ERROR when the block is empty or shorter than
-        /// ByteOffset + ByteLength. AttributeValue is assigned only on the success path, so any
+        /// ByteOffset + ByteLength or its bytes don't decode. AttributeValue is assigned only on the success path, so any
         /// failure leaves the previous value in place.
         /// </summary>
         private Common.StatusCodes ReadAttributeData(bool forceRead)
@@ -516,6 +516,7 @@ namespace DomainObjects
             }
             catch (Exception ex)
             {
+                Status = Common.StatusCodes.I2C_DATA_ERROR;
             }
             finally
             {
