@@ -142,7 +142,8 @@ namespace CommEngine
 
             if (attributeActualLength >= 0)
             {
-                Array.Resize(ref cacheEntry.Data, byteOffset + attributeActualLength);
+                if (cacheEntry.Data.Length < byteOffset + attributeActualLength)
+                    Array.Resize(ref cacheEntry.Data, byteOffset + attributeActualLength);
                 cacheEntry.DataLength = (byte)cacheEntry.Data.Length;
                 for (int i = byteOffset; i < byteOffset + attributeActualLength; i++)
                 {
