@@ -18,8 +18,11 @@ public class CommunicationTests
         Assert.Equal(StatusCodes.OK, response.StatusCode);
         Assert.Equal(new byte[] { 7, 8, 9 }, response.ResponseData);
 
+        Assert.Equal(new byte[] { 7, 8, 9 }, CCNHelper.ValidateResponseForDownload(reply));
+
         reply[12] ^= 1;
         Assert.Null(CCNHelper.ValidateResponse(reply));
+        Assert.Null(CCNHelper.ValidateResponseForDownload(reply));
     }
 
     [Fact]

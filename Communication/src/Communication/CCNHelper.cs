@@ -174,6 +174,10 @@ namespace Communication
                         /* Find the CRC from buffer */
                         var returnedCRC = BitConverter.ToUInt16(inputData, inputData.Length - 2);
 
+                        /* A response whose CRC does not match is not returned */
+                        if (returnedCRC != GetCCNCRC(dataToCheck, (ushort)(dataToCheck.Length - 2), 0))
+                            return null;
+
                         if (responseDataLength > LIIDATA_OFFSET)
                         {
                             /* Assign actual offset for calculation */
