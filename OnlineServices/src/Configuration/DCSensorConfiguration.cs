@@ -303,7 +303,7 @@ namespace OnlineServices.Configuration
             // DCSensorCfgNo is stored as an int, so it is read back with typeof(int), while the
             // other values are bytes.
             DCSensorCfgNo = (int)info.GetValue("DCSensorCfgNo", typeof(int));
-            Desc = info.GetValue("Desc", typeof(string)).ToString();
+            Desc = (string)info.GetValue("Desc", typeof(string));
             ReturnRes = (byte)info.GetValue("ReturnRes", typeof(byte));
             SupplyRes = (byte)info.GetValue("SupplyRes", typeof(byte));
             USDA1Res = (byte)info.GetValue("USDA1Res", typeof(byte));
@@ -321,6 +321,20 @@ namespace OnlineServices.Configuration
             NWSensorID6 = (byte)info.GetValue("NWSensorID6", typeof(byte));
             NWSensorID7 = (byte)info.GetValue("NWSensorID7", typeof(byte));
             CfgType = (byte)info.GetValue("CfgType", typeof(byte));
+            // A file saved before the values below were written holds only the nineteen above.
+            if (info.MemberCount > 19)
+            {
+                NWSensorID8 = (byte)info.GetValue("NWSensorID8", typeof(byte));
+                NWSensorID9 = (byte)info.GetValue("NWSensorID9", typeof(byte));
+                NWSensorID10 = (byte)info.GetValue("NWSensorID10", typeof(byte));
+                NWSensorID11 = (byte)info.GetValue("NWSensorID11", typeof(byte));
+                NWSensorID12 = (byte)info.GetValue("NWSensorID12", typeof(byte));
+                NWSensorID13 = (byte)info.GetValue("NWSensorID13", typeof(byte));
+                NWSensorID14 = (byte)info.GetValue("NWSensorID14", typeof(byte));
+                NWSensorID15 = (byte)info.GetValue("NWSensorID15", typeof(byte));
+                CfgOptionNum = (int)info.GetValue("CfgOptionNum", typeof(int));
+                LoggingInterval = (byte)info.GetValue("LoggingInterval", typeof(byte));
+            }
         }
 
         /// <summary>
@@ -348,6 +362,16 @@ namespace OnlineServices.Configuration
             info.AddValue("NWSensorID6", this.NWSensorID6);
             info.AddValue("NWSensorID7", this.NWSensorID7);
             info.AddValue("CfgType", this.CfgType);
+            info.AddValue("NWSensorID8", this.NWSensorID8);
+            info.AddValue("NWSensorID9", this.NWSensorID9);
+            info.AddValue("NWSensorID10", this.NWSensorID10);
+            info.AddValue("NWSensorID11", this.NWSensorID11);
+            info.AddValue("NWSensorID12", this.NWSensorID12);
+            info.AddValue("NWSensorID13", this.NWSensorID13);
+            info.AddValue("NWSensorID14", this.NWSensorID14);
+            info.AddValue("NWSensorID15", this.NWSensorID15);
+            info.AddValue("CfgOptionNum", this.CfgOptionNum);
+            info.AddValue("LoggingInterval", this.LoggingInterval);
         }
 
 		#region INotifyPropertyChanged Members
