@@ -23,6 +23,25 @@ namespace OnlineServices.Configuration
         private static string CUSTOM_RPT_TMPL_FILE = "Custom_DC_Config.TMPL";
 
         /// <summary>
+        /// Restricts deserialization to the types the configuration lists are saved with
+        /// </summary>
+        private sealed class ConfigListBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            private static readonly Type[] savedTypes = { typeof(System.Collections.Generic.List<ControllerConfigurationModel>), typeof(ControllerConfigurationModel), typeof(ControllerConfigurationModel[]),
+                typeof(System.Collections.Generic.List<DataCoderConfiguration>), typeof(DataCoderConfiguration), typeof(DataCoderConfiguration[]), typeof(DCSensorConfiguration), typeof(SystemType) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(String.Format("{0}, {1}", typeName, assemblyName));
+
+                if (Array.IndexOf(savedTypes, type) >= 0)
+                    return type;
+
+                throw new System.Runtime.Serialization.SerializationException("Unexpected type in configuration file: " + typeName);
+            }
+        }
+
+        /// <summary>
         /// GetCustomConfigFileName
         /// This method returns the custom config file based on the configuration source
         /// for the given configuration source 
@@ -116,6 +135,7 @@ namespace OnlineServices.Configuration
                 filename = GetCustomConfigFileName(cfgSource);
                 if (!System.IO.File.Exists(filename)) return null;
                 stream = System.IO.File.Open(filename, System.IO.FileMode.Open);
+                formatter.Binder = new ConfigListBinder();
                 switch (cfgSource)
                 {
                     case ConfigSource.Controller:
