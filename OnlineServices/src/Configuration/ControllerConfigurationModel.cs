@@ -384,7 +384,8 @@ namespace OnlineServices.Configuration
             if (associatedDCCfg == -1)
                 dcConfig = null;
             else
-                dcConfig = DCConfigs.Find(item => item.DCCfgNumbger == associatedDCCfg);
+                dcConfig = DCConfigs.Find(item => item.DCCfgNumbger == associatedDCCfg && item.SysType == sysType)
+                    ?? DCConfigs.Find(item => item.DCCfgNumbger == associatedDCCfg);
 
             AssociatedDCCfg = dcConfig;
             SupportedPlatform = supportedPlatform;
@@ -501,6 +502,7 @@ namespace OnlineServices.Configuration
             int associatedCfgNumber = source.AssociatedDCCfg != null ? source.AssociatedDCCfg.DCCfgNumbger : -1;
             var clone = new ControllerConfigurationModel(associatedCfgNumber, (int)source.SysType, source.ModelNumber, source.ModelName, source.Words[0], source.Words[1], source.Words[2], source.Words[3], source.Words[4], source.Words[5], source.Words[6], (int)ConfigSource.Scroll, source.SupportedPlatform);
             clone.SysType = source.SysType;
+            clone.AssociatedDCCfg = source.AssociatedDCCfg;
             return clone;
         }
 
