@@ -93,24 +93,39 @@ public class ReportingEngineTests
     }
 
     [Fact]
-    public void AnO2SensorAllOffWithNoCo2SetpointLeavesTheSetpointLineAsItIs()
+    public void AnO2OrCo2SensorAllOffMarksItsOwnSetpointOff()
     {
-        // One sample a day, the O2 sensor (46) OFF, the CO2 setpoint 24.00 (shown as dashes, so left out of the line)
-        JObject unit = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "unit.json")));
-        JObject records = (JObject)unit["records"];
-        records["setpoint"] = -5555;
-        records["co2"] = 2400;
-        foreach (JToken config in records["configs"])
+        // One sample a day, sensor k at -55.55 + 0.25 k: the first of the local sensors given (O2 46, CO2 47) OFF; a gas setpoint of 24.00 is shown as dashes, so left out of the line
+        Func<string, int, int, string> dcx = (local, o2, co2) =>
         {
-            config["local"] = "00002E0000000000";
-            config["network"] = "0000000000000000";
-            config["interval"] = 1440;
+            JObject unit = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "unit.json")));
+            JObject records = (JObject)unit["records"];
+            records["setpoint"] = -5555;
+            records["o2"] = o2;
+            records["co2"] = co2;
+            foreach (JToken config in records["configs"])
+            {
+                config["local"] = local;
+                config["network"] = "0000000000000000";
+                config["interval"] = 1440;
+            }
+            Records days = new Records(unit);
+            return DcxFiles.Dcx(5350, Enumerable.Range(1, days.Count).Select(days.Raw).ToArray());
+        };
+        string file = dcx("00002E0000000000", 500, 2400);
+        List<string> lines = Report(Request(file, ReportTypeTempalte.SENSOR_RPT), out ReportHeader header, out List<ReportTextViewObjects> rows);
+        Assert.Equal(new[] { "Setpoint:-55.55, O2:OFF, Container: ABCU1234565, Serial: CTL12345" + Environment.NewLine, "Time        O2 ", "24:00\t   OFF  " }, lines.Skip(2).Take(3));
+        Assert.Equal(lines[2], Report(Request(file, ReportTypeTempalte.EVENT_RPT), out header, out rows)[2]);
+
+        // With O2 and CO2 in the line, or CO2 alone, only the text of the sensor all OFF changes, in the lines and the grid
+        foreach ((string local, int o2, string setpoints) in new[] { ("00002E2F00000000", 500, "O2:OFF,   CO2:03.00"), ("00002F2E00000000", 500, "O2:05.00,   CO2:OFF"),
+            ("00002E2F00000000", 2400, "  CO2:03.00"), ("00002F2E00000000", 2400, "  CO2:OFF") })
+        {
+            file = dcx(local, o2, 300);
+            string line = "Setpoint:-55.55, " + setpoints + ", Container: ABCU1234565, Serial: CTL12345";
+            foreach (ReportTypeTempalte type in new[] { ReportTypeTempalte.SENSOR_RPT, ReportTypeTempalte.EVENT_RPT })
+                Assert.Equal((line + Environment.NewLine, line), (Report(Request(file, type), out header, out rows)[2], rows.First(row => row.StringData.StartsWith("Setpoint:")).StringData));
         }
-        Records days = new Records(unit);
-        string dcx = DcxFiles.Dcx(5350, Enumerable.Range(1, days.Count).Select(days.Raw).ToArray());
-        List<string> lines = Report(Request(dcx, ReportTypeTempalte.SENSOR_RPT), out ReportHeader header, out List<ReportTextViewObjects> rows);
-        Assert.Equal(new[] { "Setpoint:-55.55, O2:05.00, Container: ABCU1234565, Serial: CTL12345" + Environment.NewLine, "Time        O2 ", "24:00\t   OFF  " }, lines.Skip(2).Take(3));
-        Assert.Equal(lines[2], Report(Request(dcx, ReportTypeTempalte.EVENT_RPT), out header, out rows)[2]);
     }
 
     [Fact]

@@ -199,15 +199,15 @@ namespace ReportingEngine
                                                         {
                                                                 SensorList sensorsetpoint = _senandeventcolle.Where(x => x.ReportLine.Contains("Setpoint:")).LastOrDefault();
                                                                 int indexset = _senandeventcolle.IndexOf(sensorsetpoint);
-                                                                int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf("CO2:");
+                                                                int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf(" O2:");
                                                                 if (isetidx >= 0)
-                                                                    _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "CO2:OFF");
+                                                                    _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), " O2:OFF");
 
                                                                 ReportTextViewObjects sensordata = gridDataCollection.Where(x => x.StringData.Contains("Setpoint:")).LastOrDefault();
                                                                 int indexdata = gridDataCollection.IndexOf(sensordata);
-                                                                int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf("CO2:");
+                                                                int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf(" O2:");
                                                                 if (isetdataidx >= 0)
-                                                                    gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "CO2:OFF");
+                                                                    gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), " O2:OFF");
                                                         }
                                                 }
                                                 if (co2All != null && co2All.Count() > 0)
@@ -217,15 +217,15 @@ namespace ReportingEngine
                                                         {
                                                                 SensorList sensorsetpoint = _senandeventcolle.Where(x => x.ReportLine.Contains("Setpoint:")).LastOrDefault();
                                                                 int indexset = _senandeventcolle.IndexOf(sensorsetpoint);
-                                                                int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf("O2:");
+                                                                int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf("CO2:");
                                                                 if (isetidx >= 0)
-                                                                    _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "O2:OFF");
+                                                                    _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "CO2:OFF");
 
                                                                 ReportTextViewObjects sensordata = gridDataCollection.Where(x => x.StringData.Contains("Setpoint:")).LastOrDefault();
                                                                 int indexdata = gridDataCollection.IndexOf(sensordata);
-                                                                int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf("O2:");
+                                                                int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf("CO2:");
                                                                 if (isetdataidx >= 0)
-                                                                    gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "O2:OFF");
+                                                                    gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "CO2:OFF");
                                                         }
                                                 }
                                 }
@@ -563,15 +563,15 @@ namespace ReportingEngine
                                 {
                                         SensorList sensorsetpoint = _senandeventcolle.Where(x => x.ReportLine.Contains("Setpoint:")).LastOrDefault();
                                         int indexset = _senandeventcolle.IndexOf(sensorsetpoint);
-                                        int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf("CO2:");
+                                        int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf(" O2:");
                                         if (isetidx >= 0)
-                                            _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "CO2:OFF");
+                                            _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), " O2:OFF");
 
                                         ReportTextViewObjects sensordata = gridDataCollection.Where(x => x.StringData.Contains("Setpoint:")).LastOrDefault();
                                         int indexdata = gridDataCollection.IndexOf(sensordata);
-                                        int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf("CO2:");
+                                        int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf(" O2:");
                                         if (isetdataidx >= 0)
-                                            gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "CO2:OFF");
+                                            gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), " O2:OFF");
                                 }
                         }
                         if (co2All != null && co2All.Count() > 0)
@@ -581,15 +581,15 @@ namespace ReportingEngine
                                 {
                                         SensorList sensorsetpoint = _senandeventcolle.Where(x => x.ReportLine.Contains("Setpoint:")).LastOrDefault();
                                         int indexset = _senandeventcolle.IndexOf(sensorsetpoint);
-                                        int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf("O2:");
+                                        int isetidx = _senandeventcolle[indexset].ReportLine.IndexOf("CO2:");
                                         if (isetidx >= 0)
-                                            _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "O2:OFF");
+                                            _senandeventcolle[indexset].ReportLine = _senandeventcolle[indexset].ReportLine.Replace(_senandeventcolle[indexset].ReportLine.Substring(isetidx, 9), "CO2:OFF");
 
                                         ReportTextViewObjects sensordata = gridDataCollection.Where(x => x.StringData.Contains("Setpoint:")).LastOrDefault();
                                         int indexdata = gridDataCollection.IndexOf(sensordata);
-                                        int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf("O2:");
+                                        int isetdataidx = gridDataCollection[indexdata].StringData.IndexOf("CO2:");
                                         if (isetdataidx >= 0)
-                                            gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "O2:OFF");
+                                            gridDataCollection[indexdata].StringData = gridDataCollection[indexdata].StringData.Replace(gridDataCollection[indexdata].StringData.Substring(isetdataidx, 9), "CO2:OFF");
                                 }
                         }
                         return string.Empty;
