@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Common;
+using DomainObjects;
+using Newtonsoft.Json.Linq;
 using OfflineServices;
 using OfflineServices.DCXParsing;
+using Unit;
 using Utilities;
 using Xunit;
 
@@ -38,6 +41,14 @@ public class OfflineServicesTests
         Assert.Equal((SystemType.ML2iScroll, "ML2iScroll"), (info.SysType, info.Platform));
         Assert.Equal((DcxFiles.Records.Date(1), DcxFiles.Records.Date(4), DateTime.Today), (info.DateOfFirstRecord, info.DateOfLastRecord, info.InterrDate));
         Assert.Equal((0.1f, 0.2f, 0.3f, 0.4f), (info.USDA1Reading, info.USDA2Reading, info.USDA3Reading, info.CargoReading));
+
+        // The configuration's type and CA serial: supply and return for the standard options (1, 2), USDA for another (9 here from day 3)
+        JObject unit = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "unit.json")));
+        unit["records"]["configs"][1]["option"] = 9;
+        Records usda = new Records(unit);
+        new DCXParser().DoBasicParse(DcxFiles.Dcx(5350, Enumerable.Range(1, usda.Count).Select(usda.Raw).ToArray()), out List<HeaderRecord> usdaRecords);
+        Assert.Equal(new[] { DCXConfigTypes.SUPPLY_AND_RETURN, DCXConfigTypes.SUPPLY_AND_RETURN, DCXConfigTypes.USDA, DCXConfigTypes.USDA }.Select(type => (type, "CAS00001")),
+            usdaRecords.OfType<DailyRecordDCX>().Select(day => (day.AssociatedConfigRecord.ConfigType, day.AssociatedConfigRecord.CASerial)));
     }
 
     [Fact]

@@ -37,11 +37,11 @@ namespace OfflineServices
                 return 0;
             }
         }
-        public DCXConfigTypes ConfigType { get; set; }
+        public DCXConfigTypes ConfigType { get { return _configType; } set { _configType = value; } }
         public int LoggingInterval { get { return _loggingInterval; } }
         public string ContainerID { get { return _containerID; } }
         public string ControllerSerial { get { return _controllerSerialNo; } }
-        public string CASerial { get; set; }
+        public string CASerial { get { return _CASerialNo; } set { _CASerialNo = value; } }
         public int NumSensors { get; set; }
         public List<DCXSensorCfg> SensorConfigs { get; set; }
         internal static List<SensorProperties> SensorPropertiesList { get; set; }
