@@ -150,6 +150,18 @@ public class OfflineServicesTests
         // A file cut inside its first header is not read as a header
         File.WriteAllBytes(path, File.ReadAllBytes(path).Take(13 + 100).ToArray());
         ReadHeaders(path, InterrMgrErrCodes.INTER_ERR_FILE_IO);
+
+        // A record header reads back whole: 13 bytes, or 15 for a large daily record (its size in 4 bytes)
+        byte[] daily = "QQQZZ".Select(c => (byte)c).Concat(new byte[] { 2, 0, 20, 0, 1, 12, 7, 233 }).ToArray();
+        byte[] large = "QQQZZ".Select(c => (byte)c).Concat(new byte[] { 15, 0, 20, 0, 0, 0, 1, 12, 7, 233 }).ToArray();
+        File.WriteAllBytes(path, daily.Concat(large).ToArray());
+        file.Open(path, true);
+        RecordHdr header = new RecordHdr();
+        header.ReadFromFile(ref file);
+        Assert.Equal(daily, header.Bytes);
+        header.ReadFromFile(ref file);
+        Assert.Equal(large, header.Bytes);
+        file.Close();
     }
 
     [Fact]

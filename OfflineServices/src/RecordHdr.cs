@@ -241,8 +241,8 @@ namespace OfflineServices
         {
             get
             {
-                byte[] returnBytes = new byte[REC_LEN];
-                System.Buffer.BlockCopy(_byteData, 0, returnBytes, 0, REC_LEN);
+                byte[] returnBytes = new byte[_byteData.Length];
+                System.Buffer.BlockCopy(_byteData, 0, returnBytes, 0, _byteData.Length);
                 return returnBytes;
             }
 
