@@ -77,6 +77,12 @@ public class OfflineServicesTests
         File.WriteAllBytes(path, bytes);
         DCXParsingException error = Assert.Throws<DCXParsingException>(() => new DCXParser().DoBasicParse(path, out records));
         Assert.Equal((int)InterrMgrErrCodes.INTER_ERR_BAD_HEADER, error.ErrorNumber);
+
+        // and so is one with a record that fails to parse: a large daily record of 12 bytes, short of its 15-byte fixed part
+        bytes[0] = (byte)'Q';
+        File.WriteAllBytes(path, bytes.Concat("QQQZZ".Select(c => (byte)c)).Concat(new byte[] { 15, 0, 12, 0, 0, 0, 1, 12, 7, 233 }).Concat(new byte[12]).ToArray());
+        error = Assert.Throws<DCXParsingException>(() => new DCXParser().DoBasicParse(path, out records));
+        Assert.Equal((int)InterrMgrErrCodes._CORRUPT_FILE, error.ErrorNumber);
     }
 
     [Fact]

@@ -907,6 +907,7 @@ namespace OfflineServices.DCXParsing
             catch(Exception exception)
             {
                 MessageLogger.HandleException(exception, LoggingType.DebugLog);
+                DoFullParseResponse = InterrMgrErrCodes._CORRUPT_FILE;
             }
             return DoFullParseResponse;
         }
