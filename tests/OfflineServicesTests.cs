@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Common;
+using DomainObjects;
+using Newtonsoft.Json.Linq;
 using OfflineServices;
 using OfflineServices.DCXParsing;
+using Unit;
 using Utilities;
 using Xunit;
 
@@ -38,6 +41,14 @@ public class OfflineServicesTests
         Assert.Equal((SystemType.ML2iScroll, "ML2iScroll"), (info.SysType, info.Platform));
         Assert.Equal((DcxFiles.Records.Date(1), DcxFiles.Records.Date(4), DateTime.Today), (info.DateOfFirstRecord, info.DateOfLastRecord, info.InterrDate));
         Assert.Equal((0.1f, 0.2f, 0.3f, 0.4f), (info.USDA1Reading, info.USDA2Reading, info.USDA3Reading, info.CargoReading));
+
+        // The configuration's type and CA serial: supply and return for the standard options (1, 2), USDA for another (9 here from day 3)
+        JObject unit = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "unit.json")));
+        unit["records"]["configs"][1]["option"] = 9;
+        Records usda = new Records(unit);
+        new DCXParser().DoBasicParse(DcxFiles.Dcx(5350, Enumerable.Range(1, usda.Count).Select(usda.Raw).ToArray()), out List<HeaderRecord> usdaRecords);
+        Assert.Equal(new[] { DCXConfigTypes.SUPPLY_AND_RETURN, DCXConfigTypes.SUPPLY_AND_RETURN, DCXConfigTypes.USDA, DCXConfigTypes.USDA }.Select(type => (type, "CAS00001")),
+            usdaRecords.OfType<DailyRecordDCX>().Select(day => (day.AssociatedConfigRecord.ConfigType, day.AssociatedConfigRecord.CASerial)));
     }
 
     [Fact]
@@ -66,6 +77,12 @@ public class OfflineServicesTests
         File.WriteAllBytes(path, bytes);
         DCXParsingException error = Assert.Throws<DCXParsingException>(() => new DCXParser().DoBasicParse(path, out records));
         Assert.Equal((int)InterrMgrErrCodes.INTER_ERR_BAD_HEADER, error.ErrorNumber);
+
+        // and so is one with a record that fails to parse: a large daily record of 12 bytes, short of its 15-byte fixed part
+        bytes[0] = (byte)'Q';
+        File.WriteAllBytes(path, bytes.Concat("QQQZZ".Select(c => (byte)c)).Concat(new byte[] { 15, 0, 12, 0, 0, 0, 1, 12, 7, 233 }).Concat(new byte[12]).ToArray());
+        error = Assert.Throws<DCXParsingException>(() => new DCXParser().DoBasicParse(path, out records));
+        Assert.Equal((int)InterrMgrErrCodes._CORRUPT_FILE, error.ErrorNumber);
     }
 
     [Fact]
@@ -139,6 +156,18 @@ public class OfflineServicesTests
         // A file cut inside its first header is not read as a header
         File.WriteAllBytes(path, File.ReadAllBytes(path).Take(13 + 100).ToArray());
         ReadHeaders(path, InterrMgrErrCodes.INTER_ERR_FILE_IO);
+
+        // A record header reads back whole: 13 bytes, or 15 for a large daily record (its size in 4 bytes)
+        byte[] daily = "QQQZZ".Select(c => (byte)c).Concat(new byte[] { 2, 0, 20, 0, 1, 12, 7, 233 }).ToArray();
+        byte[] large = "QQQZZ".Select(c => (byte)c).Concat(new byte[] { 15, 0, 20, 0, 0, 0, 1, 12, 7, 233 }).ToArray();
+        File.WriteAllBytes(path, daily.Concat(large).ToArray());
+        file.Open(path, true);
+        RecordHdr header = new RecordHdr();
+        header.ReadFromFile(ref file);
+        Assert.Equal(daily, header.Bytes);
+        header.ReadFromFile(ref file);
+        Assert.Equal(large, header.Bytes);
+        file.Close();
     }
 
     [Fact]
