@@ -999,7 +999,11 @@ namespace OnlineServices
             {
                 if (this.Attributes != null)
                 {
-                    attribute = this.Attributes.Find(item => (item.AttributeID == attributeId) && (item.ReadWrite == Accessbility.READ || item.ReadWrite == Accessbility.READ_WRITE));
+                    attribute = this.Attributes.Find(item => (item.AttributeID == attributeId) && (item.FirstRelease <= CommonData.DatacorderSoftwareRev && CommonData.DatacorderSoftwareRev <= item.LastRelease) && (item.ReadWrite == Accessbility.READ || item.ReadWrite == Accessbility.READ_WRITE));
+                    if (attribute == null)
+                    {
+                        attribute = this.Attributes.Find(item => (item.AttributeID == attributeId) && (item.FirstRelease <= CommonData.CAControllerSoftwareRev && CommonData.CAControllerSoftwareRev <= item.LastRelease) && (item.ReadWrite == Accessbility.READ || item.ReadWrite == Accessbility.READ_WRITE));
+                    }
                 }
                 else
                 {

@@ -1724,7 +1724,12 @@ namespace OnlineServices
         if (Attributes != null)
         {
           attribute = Attributes.Find(item => (item.AttributeID == attributeId 
+               && item.FirstRelease <= CommonData.DatacorderSoftwareRev && CommonData.DatacorderSoftwareRev <= item.LastRelease
                && (item.ReadWrite == Accessbility.ReadOnly || item.ReadWrite == Accessbility.ReadWrite)));
+          if (attribute == null)
+            attribute = Attributes.Find(item => (item.AttributeID == attributeId
+                 && item.FirstRelease <= CommonData.CAControllerSoftwareRev && CommonData.CAControllerSoftwareRev <= item.LastRelease
+                 && (item.ReadWrite == Accessbility.ReadOnly || item.ReadWrite == Accessbility.ReadWrite)));
         }
         else
         {
