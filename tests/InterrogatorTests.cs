@@ -143,7 +143,18 @@ public class InterrogatorTests
             AppSettings.ContainerID = null;
             InterrogationManager manager = new InterrogationManager(new InterrogatorUtils());
             var (byDate, folder) = ByDate(manager, DcxFiles.Records.Date(1), DcxFiles.Records.Date(2));
+            // A start asked for while the download runs is not taken
+            int completions = 0;
+            ManualResetEventSlim second = new ManualResetEventSlim();
+            manager.OnInterrogationProcessCompleted += result =>
+            {
+                if (Interlocked.Increment(ref completions) == 1)
+                    manager.StartInterrogationByRecordCountAsync(new InterrogationByRecordCountRequest { DataFolderPath = folder, Comment = "again" });
+                else
+                    second.Set();
+            };
             InterrogationCompletedEventArgs all = Run(manager, new InterrogationByRecordCountRequest { DataFolderPath = folder, Comment = "all" });
+            Assert.False(second.Wait(8000));
 
             Assert.All(new[] { byDate, all }, result =>
             {

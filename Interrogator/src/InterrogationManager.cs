@@ -783,7 +783,7 @@ namespace Interrogator
         #endregion Helper Functions
 
         #region Background Worker
-        private async void _interrogatorBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        private void _interrogatorBackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
 
 			MessageLogger.LogMessage("_interrogatorBackgroundWorker_DoWork()- START -------------------------------------XXXXXXXXXXXXXXXXXXXXXXX------------------------");
@@ -807,12 +807,12 @@ namespace Interrogator
                 if (e.Argument is InterrogationByDateRequest)
                 {
                     InterrogationByDateRequest request = (InterrogationByDateRequest)e.Argument;
-                    restStatus = await DownloadDCXDataREST(request.DataFolderPath, "date", request.StartDate, request.EndDate, request.Comment);
+                    restStatus = DownloadDCXDataREST(request.DataFolderPath, "date", request.StartDate, request.EndDate, request.Comment).GetAwaiter().GetResult();
                 }
                 else
                 {
                     InterrogationByRecordCountRequest request = (InterrogationByRecordCountRequest)e.Argument;
-                    restStatus = await DownloadDCXDataREST(request.DataFolderPath, "all", null, null, request.Comment);
+                    restStatus = DownloadDCXDataREST(request.DataFolderPath, "all", null, null, request.Comment).GetAwaiter().GetResult();
                 }
 
                 if (OnInterrogationProcessCompleted != null)
