@@ -113,7 +113,6 @@ namespace Communication
             if (isValidIssuer)
             {
                 MessageLogger.LogMessage("Issuer contains the Valid Certificate");
-                return true;
             }
 
             // Test partial chain cases.
