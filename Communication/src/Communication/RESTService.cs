@@ -61,7 +61,7 @@ namespace Communication
 
         private static bool ServerCertificateValidation(object sender, X509Certificate certificate, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
         {
-            return true;
+            return TcpSocketConnection.ValidateServerCertificate(sender, certificate, chain, sslPolicyErrors);
         }
 
         private async Task<HttpResponseMessage> DownloadOperation(CancellationToken token, IFileOperations fileOperations)
