@@ -163,6 +163,10 @@ public class InterrogatorTests
                 Assert.Equal(File.ReadAllBytes(unitDcx), File.ReadAllBytes(Path.Combine(folder, result.DCXFileName)));
             });
             Assert.NotEqual(byDate.DCXFileName, all.DCXFileName);
+
+            // The unit's file can't be fetched: the download fails
+            File.Delete(unitDcx);
+            Assert.False(Run(manager, new InterrogationByRecordCountRequest { DataFolderPath = folder, Comment = "all" }).Success);
         }
     }
 

@@ -261,8 +261,8 @@ namespace Communication
                             {
                                 LogDownloadStatuscode(httpResponse);
                                 var filePath = await outputResp.Content.ReadAsStringAsync();
-                                await ReadFileInfo(filePath, fileOperations);
-                                httpResponse = outputResp; break;
+                                var fileResponse = await ReadFileInfo(filePath, fileOperations);
+                                httpResponse = fileResponse.StatusCode == HttpStatusCode.OK ? outputResp : fileResponse; break;
                             }
                         }
                         else
@@ -283,9 +283,9 @@ namespace Communication
                 {
                    
                     var filePath = await httpResponse.Content.ReadAsStringAsync();
-                    await ReadFileInfo(filePath, fileOperations);
+                    var fileResponse = await ReadFileInfo(filePath, fileOperations);
                     LogDownloadStatuscode(httpResponse);
-                    return httpResponse;
+                    return fileResponse.StatusCode == HttpStatusCode.OK ? httpResponse : fileResponse;
                 }
             }
             catch (TaskCanceledException)
