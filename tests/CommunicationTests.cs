@@ -28,9 +28,9 @@ public class CommunicationTests
     [Fact]
     public async Task RestLoginAndInformation()
     {
+        IRESTService rest = RESTService.Instance;
         using (new UnitStandIn())
         {
-            IRESTService rest = RESTService.Instance;
             int logins = 0;
             EventHandler counted = (sender, e) => logins++;
             EventHelper.LogedInEvent += counted;
@@ -47,5 +47,8 @@ public class CommunicationTests
             Assert.Equal("5350", (await rest.GetInterrogatorControllerInformation()).SoftwareRevision);
             Assert.Equal("ABCU1234565", (await rest.GetInterrogatorRecorderInformation()).ContainerID);
         }
+        // With the unit gone, a failed request is not answered as OK
+        Assert.All(new[] { await rest.GetDateTime(), await rest.AutoRelogin(), await rest.GetTripsData() },
+            response => Assert.Equal(HttpStatusCode.ServiceUnavailable, response.StatusCode));
     }
 }

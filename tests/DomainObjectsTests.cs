@@ -80,6 +80,23 @@ public class DomainObjectsTests
             Assert.Equal(StatusCodes.Ok, word.Write(true));
             Assert.Equal(StatusCodes.SUCCESS, word.Read(true));
             Assert.Equal(300, word.AttributeValue);
+
+            // A leak test result built with limits reads as signed hundredths
+            MLAttribute buffer = Attribute(10, 2, 12);
+            buffer.AttributeValue = new byte[] { 0x0C, 0xFE };
+            Assert.Equal(StatusCodes.Ok, buffer.Write(true));
+            MLAttribute result = new MLAttribute(910, SystemType.ML3, 5301, 5499, Accessbility.RW, AttrSRC.ATTR_SRC_CNTRLRTB, 18, 2, 10, 2, 17, false, false, false, 0, "Attribute", null, null, null, null, "");
+            Assert.Equal(StatusCodes.SUCCESS, result.Read(true));
+            Assert.Equal("-5.00", result.AttributeValue);
+
+            // A value not yet set is written as zeros
+            foreach (MLAttribute unset in new[] { word, buffer })
+            {
+                unset.AttributeValue = null;
+                Assert.Equal(StatusCodes.Ok, unset.Write(true));
+            }
+            Assert.Equal(StatusCodes.SUCCESS, result.Read(true));
+            Assert.Equal("0.00", result.AttributeValue);
         }
     }
 

@@ -366,6 +366,9 @@ namespace DomainObjects
                     SeedValue = (UInt16)seedValue;
                     DefaultValue = (UInt16)defaultValue;
                     break;
+                case 17:
+                    AttributeType = Common.AttributeType.BINARY_QUOTIENT;
+                    break;
                 default:
                     break;
             }
@@ -577,10 +580,10 @@ namespace DomainObjects
                         {
                             retVal = TBCache.DataCache.CommitCache();
                         }
-                        if (AttributeType == Common.AttributeType.BUFFER)
+                        if (AttributeType == Common.AttributeType.BUFFER && AttributeValue != null)
                             Utilities.MessageLogger.LogMessage($"Writing to Controller, Attribute {AttributeName}, T/B({TableNo}/{BlockNo}) : {Utilities.MessageHelper.BytesToString((byte[])AttributeValue)}");
                         else
-                            Utilities.MessageLogger.LogMessage($"Writing to Controller, Attribute {AttributeName}, T/B({TableNo}/{BlockNo}) : {AttributeValue.ToString()}");
+                            Utilities.MessageLogger.LogMessage($"Writing to Controller, Attribute {AttributeName}, T/B({TableNo}/{BlockNo}) : {AttributeValue}");
                     }
                 }               
             }

@@ -25,6 +25,7 @@ namespace OfflineServices
         private string _controllerSerialNo;
         private string _CASerialNo;
         private byte _numberOfConfiguredSensors;
+        private static SystemType _sensorSysType;
         #endregion
         #region Properties
         public bool IsValid { get; set; }
@@ -84,8 +85,9 @@ namespace OfflineServices
         public static StatusCodes InitializeSensorData(SystemType sysType)
         {
             SensorFmts = DCXDataPlugin.GetSensorFormat();
-            if (SensorPropertiesList == null || Sensors == null)
+            if (SensorPropertiesList == null || Sensors == null || _sensorSysType != sysType)
             {
+                _sensorSysType = sysType;
                 SensorPropertiesList = DCXDataPlugin.GetSensorFormat(sysType);
                 Sensors = DCXDataPlugin.GetSensorList();
             }

@@ -675,6 +675,7 @@ namespace Communication
             }
             catch (Exception)
             {
+                httpResponse.StatusCode = HttpStatusCode.ServiceUnavailable;
             }
             return httpResponse;
         }
@@ -801,6 +802,7 @@ namespace Communication
             }
             catch (Exception)
             {
+                httpResponse.StatusCode = HttpStatusCode.ServiceUnavailable;
             }
             return httpResponse;
         }
@@ -843,6 +845,7 @@ namespace Communication
             catch (Exception ex)
             {
                 MessageLogger.LogMessage("Exception occured at Tripdata API" + (ex.InnerException ?? ex).ToString());
+                httpResponse.StatusCode = HttpStatusCode.ServiceUnavailable;
             }
             MessageLogger.LogMessage("Get Trips data API is completed");
             return httpResponse;
